@@ -4,7 +4,7 @@ using RENRILIA.Base.DataAccess;
 using RENRILIA.Base.Common;
 using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.SystemFrameworks;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace RENRILIA.Base.BusinessRules
 {
@@ -225,8 +225,8 @@ namespace RENRILIA.Base.BusinessRules
             ApplicationAssert.CheckCondition(operatorData.Tables["Operator"].Rows.Count == 1, "operatorData row count must be 1", ApplicationAssert.LineNumber);
             ApplicationAssert.CheckCondition(operatorDefaultWindowData != null, "operatorDefaultWindowData can't be null", ApplicationAssert.LineNumber);
 
-            SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
-            SqlTransaction transaction = null;
+            MySqlConnection conn = new MySqlConnection(GConfiguration.ConnectionString);
+            MySqlTransaction transaction = null;
 
             foreach (DataRow row in operatorRoleData.Tables["OperatorRole"].Rows)
             {
@@ -242,6 +242,7 @@ namespace RENRILIA.Base.BusinessRules
                 if (DataRowState.Added == row.RowState)
                 {
                     row["OperatorDefaultWindowID"] = new OperatorDefaultWindow().NextOperatorDefaultWindowID();
+                    row["OperatorID"] = operatorData.Tables["Operator"].Rows[0]["OperatorID"];
                 }
             }
             using (RENRILIA.Base.DataAccess.Operators operatorDA = new RENRILIA.Base.DataAccess.Operators())
@@ -300,8 +301,8 @@ namespace RENRILIA.Base.BusinessRules
             ApplicationAssert.CheckCondition(operatorData.Tables["Operator"].Rows.Count == 1, "operatorData row count must be 1", ApplicationAssert.LineNumber);
             ApplicationAssert.CheckCondition(operatorDefaultWindowData != null, "operatorDefaultWindowData can't be null", ApplicationAssert.LineNumber);
 
-            SqlConnection conn = new SqlConnection(GConfiguration.ConnectionString);
-            SqlTransaction transaction = null;
+            MySqlConnection conn = new MySqlConnection(GConfiguration.ConnectionString);
+            MySqlTransaction transaction = null;
 
             foreach (DataRow row in operatorData.Tables["Operator"].Rows)
             {
@@ -359,6 +360,7 @@ namespace RENRILIA.Base.BusinessRules
                         operatorData.AcceptChanges();
                         operatorRoleData.AcceptChanges();
                         operatorDefaultWindowData.AcceptChanges();
+                        operatorDetailData.AcceptChanges();
                         return true;
                     }
                     else

@@ -5,7 +5,7 @@ using RENRILIA.Base.Common.Exceptions;
 using RENRILIA.Base.DataAccess;
 using RENRILIA.Base.SystemFrameworks;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace RENRILIA.Base.BusinessRules
 {
@@ -207,8 +207,8 @@ namespace RENRILIA.Base.BusinessRules
 			ApplicationAssert.CheckCondition(roleData!=null,"roleData can't be null", ApplicationAssert.LineNumber);
 			ApplicationAssert.CheckCondition(roleDefData!=null,"roleDataDef can't be null", ApplicationAssert.LineNumber);
 
-			SqlConnection myconn = new SqlConnection(GConfiguration.ConnectionString);
-			SqlTransaction mytran = null;  //事务
+			MySqlConnection myconn = new MySqlConnection(GConfiguration.ConnectionString);
+			MySqlTransaction mytran = null;  //事务
 			DataRow temp;
 
 			foreach(DataRow dr in roleData.Tables["Role"].Rows)

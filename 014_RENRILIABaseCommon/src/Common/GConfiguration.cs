@@ -1,0 +1,27 @@
+using System.Configuration;
+
+namespace RENRILIA.Base.Common
+{
+    public class GConfiguration
+    {
+        #region Fields
+        /// <summary>
+        /// Key of the connectionStrings entry in the application configuration file.
+        /// </summary>
+        private static string connectonStringKey = "ConnectionString";
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// Connection string of the RENRILIA database.
+        /// </summary>
+        public static string ConnectionString
+        {
+            get
+            {
+                return ConfigurationManager.ConnectionStrings[connectonStringKey].ConnectionString;
+            }
+        }
+        #endregion
+    }
+}
