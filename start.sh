@@ -4,7 +4,7 @@ set -e
 cd "$(dirname "$0")"
 bash db/start.sh
 cd bin
-export MONO_IOMAP=all
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/../etc/fonts.conf"
 for host in RENRILIA.Base.WCFService.exe CMSService.exe; do
   [ -f "$host" ] && { mono "$host" & sleep 3; }
 done

@@ -8,7 +8,7 @@ if [ ! -f "$cnf" ]; then  # before MariaDB's first start
   printf '[mysqld]\nlower_case_table_names=1\nbind-address=127.0.0.1\n' > "$cnf"
 fi
 need=""
-for p in mono-devel libgdiplus xvfb xauth mariadb-server fonts-noto-cjk; do
+for p in mono-devel libgdiplus xvfb xauth mariadb-server fonts-noto-cjk fonts-droid-fallback; do
   dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
@@ -16,7 +16,9 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 bash db/start.sh
+export FONTCONFIG_FILE="$PWD/etc/fonts.conf"
 dotnet build RENRILIA.sln -nologo -v q
+bash stubs/teamviewer/build.sh
 rm -rf TestResults
 xvfb-run -a dotnet test tests/RENRILIA.Tests/RENRILIA.Tests.csproj --no-build \
   --logger "trx;LogFileName=results.trx" --results-directory TestResults "$@"

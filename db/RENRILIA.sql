@@ -466,3 +466,12 @@ INSERT IGNORE INTO `PreLoadTable` (`PreLoadTableID`,`PreLoadTableName`,`IsSTDCod
 ('PL0003','RENRILIA..BranchBank',0,NULL,1),
 ('PL0004','RENRILIA..Department',1,NULL,1),
 ('PL0005','RENRILIA..SysParm',0,'SELECT SysParmID, SysParmValue FROM RENRILIA..SysParm',1);
+
+-- Menu of the main window (frmMain): SecuObjCatalogID 'Menu', one group row a module (ParentID NULL), one row an
+-- entry screen (DllName, ModuleName opened through Helper.CreateForm), granted to R00001 through RoleDef.
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME0100', 'MenuStorage', '仓储管理', 'Warehouse', 'Menu', 'frmMain', NULL, 1, NULL, NULL, NULL),
+('ME0101', 'frmSProductList', '产品资料', 'Products', 'Menu', 'frmMain', 'ME0100', 1, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmSProductList', NULL);
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD0100', 'R00001', 'ME0100'),
+('RD0101', 'R00001', 'ME0101');

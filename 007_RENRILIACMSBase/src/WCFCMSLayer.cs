@@ -1176,7 +1176,9 @@ namespace RENRILIA.CMS.Base
                 try
                 {
                     //将传入值转换为object[][]
-                    object[][] paraArray = HashToArray(parameters);
+                    // The operation takes object[] (of {key, value} pairs); an object[][] passed as
+                    // it fails to serialize, so the pairs go in a plain object[].
+                    object[] paraArray = Array.ConvertAll(HashToArray(parameters), pair => (object)pair);
                     // The procedure name and flattened parameters are sent together with the
                     // session, and the report DataSet is built by the service.
                     ds = wsBusinessLayer.GetDataSetbyProcedure(procedureName,paraArray, Helper.sessionID);

@@ -8,6 +8,7 @@ using RENRILIA.CMS.Common.Data;
 using System.Configuration;
 using System.Data;
 using RENRILIA.Base.Base;
+using WCFService = RENRILIA.CMS.Base.WCFService;
 
 #endregion
 
@@ -82,7 +83,7 @@ namespace RENRILIA.CMS.ServiceCenter
         /// </summary>
         public static WCFService.ServiceClient GetWCFServiceReference()
         {
-            WCFService.ServiceClient client = new RENRILIA.CMS.ServiceCenter.WCFService.ServiceClient("Binding1_Service");
+            WCFService.ServiceClient client = new RENRILIA.CMS.Base.WCFService.ServiceClient("Binding1_Service");
             client.Endpoint.Address = new System.ServiceModel.EndpointAddress(ConfigurationManager.AppSettings[C_WEBSERVICEURI_KEY]);
 
             return client;

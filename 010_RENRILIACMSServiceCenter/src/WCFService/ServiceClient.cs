@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.ServiceModel;
 
-namespace RENRILIA.CMS.ServiceCenter.WCFService
+namespace RENRILIA.CMS.Base.WCFService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ServiceClient : System.ServiceModel.ClientBase<RENRILIA.CMS.ServiceCenter.WCFService.Service>, RENRILIA.CMS.ServiceCenter.WCFService.Service
+    public partial class ServiceClient : System.ServiceModel.ClientBase<RENRILIA.CMS.Base.WCFService.Service>, RENRILIA.CMS.Base.WCFService.Service
     {
         public ServiceClient() {
         }
