@@ -15,7 +15,7 @@ if [ -n "$need" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
-bash db/start.sh
+bash db/start.sh ${RENRILIA_KEEP_DB:---fresh}
 export FONTCONFIG_FILE="$PWD/etc/fonts.conf"
 dotnet build RENRILIA.sln -nologo -v q
 bash stubs/teamviewer/build.sh

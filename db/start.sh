@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts MariaDB on 127.0.0.1 (lower_case_table_names=1 is written before its first start),
-# creates the program's user and loads every script of db/ (each is idempotent).
+# creates the program's user and loads every script of db/ (each is idempotent). With --fresh the three
+# databases are dropped first, so that the tests start from the scripts alone.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 cnf=/etc/mysql/mariadb.conf.d/99-renrilia.cnf
@@ -14,6 +15,7 @@ if ! mariadb-admin ping >/dev/null 2>&1; then
   (mysqld_safe >/dev/null 2>&1 &)
   for i in $(seq 60); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
+[ "$1" = --fresh ] && mariadb -e "DROP DATABASE IF EXISTS RENRILIA; DROP DATABASE IF EXISTS RENRILIACargo; DROP DATABASE IF EXISTS EAFCMS;"
 mariadb -e "CREATE USER IF NOT EXISTS 'renrilia'@'127.0.0.1' IDENTIFIED BY 'renrilia';
 GRANT ALL PRIVILEGES ON *.* TO 'renrilia'@'127.0.0.1'; FLUSH PRIVILEGES;"
 for f in RENRILIA RENRILIACargo EAFCMS; do mariadb < "$here/$f.sql"; done
