@@ -28,8 +28,8 @@ namespace Infragistics.Win.UltraWinEditors
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public bool Nullable { get; set; }
         public NumericType NumericType { get; set; }
-        public int MinValue { get { return (int)Minimum; } set { Minimum = value; } }
-        public double MaxValue { get { return (double)Maximum; } set { Maximum = (decimal)value; } }
+        public object MinValue { get { return Minimum; } set { Minimum = Convert.ToDecimal(value); } }
+        public object MaxValue { get { return Maximum; } set { Maximum = Convert.ToDecimal(value); } }
 
         public string MaskInput
         {
