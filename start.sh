@@ -5,7 +5,7 @@ set -e
 cd "$(dirname "$0")"
 bash db/start.sh
 cd bin
-export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/../etc/fonts.conf"
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/../etc/fonts.conf" LANG=zh_CN.UTF-8  # a Chinese desktop
 pids=""
 mono RENRILIA.Base.WCFService.exe & pids="$pids $!"
 mono CMSService.exe & pids="$pids $!"

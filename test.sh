@@ -20,5 +20,6 @@ export FONTCONFIG_FILE="$PWD/etc/fonts.conf"
 dotnet build RENRILIA.sln -nologo -v q
 bash stubs/teamviewer/build.sh
 rm -rf TestResults
-xvfb-run -a dotnet test tests/RENRILIA.Tests/RENRILIA.Tests.csproj --no-build \
+# The program runs on a Chinese desktop (dates in SQL text are written in its culture).
+LANG=zh_CN.UTF-8 xvfb-run -a dotnet test tests/RENRILIA.Tests/RENRILIA.Tests.csproj --no-build \
   --logger "trx;LogFileName=results.trx" --results-directory TestResults "$@"
