@@ -28,7 +28,7 @@ namespace RENRILIA.Base.DataAccess
         /// </summary>
         public DataSet LoadDataSetBySPCondition(string condition, string spName)
         {
-            return DBHelper.ExecuteDataSet("CALL " + DBHelper.QuoteName(spName) + "(@condition)", new MySqlParameter("@condition", condition));
+            return DBHelper.ExecuteDataSet("CALL " + DBHelper.QuoteName(spName) + "(@condition)", new MySqlParameter("@condition", DBHelper.Translate(condition)));
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace RENRILIA.Base.DataAccess
         /// </summary>
         public DataSet LoadListViewBySPCondition(string condition, string mode, string spName)
         {
-            return DBHelper.ExecuteDataSet("CALL " + DBHelper.QuoteName(spName) + "(@condition, @mode)", new MySqlParameter("@condition", condition), new MySqlParameter("@mode", mode));
+            return DBHelper.ExecuteDataSet("CALL " + DBHelper.QuoteName(spName) + "(@condition, @mode)", new MySqlParameter("@condition", DBHelper.Translate(condition)), new MySqlParameter("@mode", mode));
         }
 
         public int ExecSqlCommand(string sqlCmd)

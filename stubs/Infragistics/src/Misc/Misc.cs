@@ -10,7 +10,7 @@ namespace Infragistics.Win.Misc
 
     public class UltraButton : Button
     {
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool ShowFocusRect { get; set; }
         public bool ShowOutline { get; set; }
@@ -18,8 +18,8 @@ namespace Infragistics.Win.Misc
 
     public class UltraLabel : Label
     {
-        public Appearance Appearance { get; set; }
-        public Appearance HotTrackAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
     }
 
@@ -28,7 +28,7 @@ namespace Infragistics.Win.Misc
         void System.ComponentModel.ISupportInitialize.BeginInit() { }
         void System.ComponentModel.ISupportInitialize.EndInit() { }
 
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }

@@ -13,7 +13,7 @@ namespace Infragistics.Win.Misc
         private IPopupItem popupItem;
         private bool arrowPressed;
 
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
         public string PopupItemKey { get; set; }
         public UltraToolbarsManager PopupItemProvider { get; set; }

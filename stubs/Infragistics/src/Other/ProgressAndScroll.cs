@@ -8,8 +8,8 @@ namespace Infragistics.Win.UltraWinProgressBar
 
     public class UltraProgressBar : System.Windows.Forms.ProgressBar
     {
-        public Appearance Appearance { get; set; }
-        public Appearance FillAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance FillAppearance { get; set; } = new Appearance();
         public new ProgressBarStyle Style
         {
             get { return base.Style == System.Windows.Forms.ProgressBarStyle.Continuous ? ProgressBarStyle.Continuous : ProgressBarStyle.Segmented; }

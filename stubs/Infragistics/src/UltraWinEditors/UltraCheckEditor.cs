@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinEditors
             AutoCheck = false;
         }
 
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public Color BackColorInternal { get; set; }
         public bool UseAppStyling { get; set; }
 

@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinEditors
             CustomFormat = shownFormat;
         }
 
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public MaskMode MaskClipMode { get; set; }
         public bool Nullable { get; set; }

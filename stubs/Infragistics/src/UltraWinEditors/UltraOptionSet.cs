@@ -21,8 +21,8 @@ namespace Infragistics.Win.UltraWinEditors
         private int checkedIndex = -1;
         private bool updating;
 
-        public Appearance Appearance { get; set; }
-        public Appearance ItemAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public int ItemSpacingHorizontal { get; set; }

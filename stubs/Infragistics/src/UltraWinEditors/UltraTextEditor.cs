@@ -1,6 +1,6 @@
 // Stands in for Infragistics.Win.UltraWinEditors.UltraTextEditor and its editor buttons (EditorButton,
 // ButtonsRight, EditorButtonClick) of the Infragistics WinForms controls, written from the project's callers
-// only. It is a TextBox: Value is its text, ValueChanged follows TextChanged, and each button in ButtonsRight
+// only. It is a TextBox: Value is its text (null while it is empty), ValueChanged follows TextChanged, and each button in ButtonsRight
 // sits at the right edge and raises EditorButtonClick. Look settings are stored and ignored.
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public abstract class EditorButtonBase
     {
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
     }
 
     public class EditorButton : EditorButtonBase
@@ -47,16 +47,16 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsRight = new EditorButtonsCollection(this);
         }
 
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string NullText { get; set; }
-        public Appearance NullTextAppearance { get; set; }
+        public Appearance NullTextAppearance { get; set; } = new Appearance();
         public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
 
         public object Value
         {
-            get { return Text; }
+            get { return Text.Length == 0 ? null : Text; }
             set { Text = value == null ? "" : value.ToString(); }
         }
 

@@ -31,9 +31,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
             get { return appearance ?? (appearance = new Appearance()); }
             set { appearance = value; }
         }
-        public Appearance ActiveAppearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance HotTrackAppearance { get; set; }
+        public Appearance ActiveAppearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance HotTrackAppearance { get; set; } = new Appearance();
     }
 
     public class ItemSettings
@@ -233,7 +233,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarGroupsCollection Groups { get { return groups; } }
         public GroupSettings GroupSettings { get { return groupSettings; } }
         public ItemSettings ItemSettings { get { return itemSettings; } }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public Size ImageSizeSmall { get; set; }
         public Color ImageTransparentColor { get; set; }
         public UltraExplorerBarStyle Style { get; set; }
@@ -270,7 +270,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
             button.FlatStyle = FlatStyle.Flat;
             button.FlatAppearance.BorderSize = 0;
             button.TextAlign = ContentAlignment.MiddleLeft;
-            button.Height = 24;
+            button.Height = 28;
             button.Click += delegate
             {
                 if (ItemClick != null) ItemClick(this, new ItemEventArgs(item));
@@ -297,8 +297,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
                     Controls.Add(header);
                 }
                 group.Header.Text = group.Text;
-                group.Header.Bounds = new Rectangle(2, y, width, 24);
-                y += 26;
+                group.Header.Bounds = new Rectangle(2, y, width, 28);
+                y += 30;
                 bool open = Style != UltraExplorerBarStyle.Listbar || group == openGroup;
                 foreach (UltraExplorerBarItem item in group.Items.List)
                 {

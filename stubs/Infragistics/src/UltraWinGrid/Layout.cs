@@ -43,7 +43,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridUIElement UIElement { get { return uiElement; } }
 
         // Looks only.
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
         public int InterBandSpacing { get; set; }
@@ -311,8 +311,8 @@ namespace Infragistics.Win.UltraWinGrid
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public Appearance CellAppearance { get; set; }
-        public Appearance CellButtonAppearance { get; set; }
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance CellButtonAppearance { get; set; } = new Appearance();
         public object EditorComponent { get; set; }
         public FilterComparisonStyle FilterComparisonStyle { get; set; }
         public FilterOperandStyle FilterOperandStyle { get; set; }
@@ -366,7 +366,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; column.Changed(); } }
 
         // Looks only.
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public FixedHeaderIndicator FixedHeaderIndicator { get; set; }
     }
 
@@ -385,41 +385,41 @@ namespace Infragistics.Win.UltraWinGrid
         private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
 
         // Looks only.
-        public Appearance ActiveCellAppearance { get; set; }
-        public Appearance ActiveRowAppearance { get; set; }
+        public Appearance ActiveCellAppearance { get; set; } = new Appearance();
+        public Appearance ActiveRowAppearance { get; set; } = new Appearance();
         public AllowColMoving AllowColMoving { get; set; }
         public AllowColSizing AllowColSizing { get; set; }
         public DefaultableBoolean AllowGroupBy { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
-        public Appearance CellAppearance { get; set; }
+        public Appearance CardAreaAppearance { get; set; } = new Appearance();
+        public Appearance CellAppearance { get; set; } = new Appearance();
         public int CellPadding { get; set; }
         public TextOrientationInfo ColumnHeaderTextOrientation { get; set; }
         public ColumnSizingArea ColumnSizingArea { get; set; }
         public int DefaultColWidth { get; set; }
         public int DefaultRowHeight { get; set; }
-        public Appearance FixedCellAppearance { get; set; }
+        public Appearance FixedCellAppearance { get; set; } = new Appearance();
         public Color FixedCellSeparatorColor { get; set; }
-        public Appearance FixedHeaderAppearance { get; set; }
-        public Appearance GroupByRowAppearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
+        public Appearance FixedHeaderAppearance { get; set; } = new Appearance();
+        public Appearance GroupByRowAppearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
         public string NullText { get; set; }
-        public Appearance RowAlternateAppearance { get; set; }
-        public Appearance RowAppearance { get; set; }
-        public Appearance RowSelectorAppearance { get; set; }
+        public Appearance RowAlternateAppearance { get; set; } = new Appearance();
+        public Appearance RowAppearance { get; set; } = new Appearance();
+        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public RowSelectorNumberStyle RowSelectorNumberStyle { get; set; }
         public HeaderStyle RowSelectorStyle { get; set; }
         public int RowSelectorWidth { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
         public int RowSpacingBefore { get; set; }
-        public Appearance SelectedRowAppearance { get; set; }
+        public Appearance SelectedRowAppearance { get; set; } = new Appearance();
         public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
-        public Appearance SummaryValueAppearance { get; set; }
-        public Appearance TemplateAddRowAppearance { get; set; }
+        public Appearance SummaryValueAppearance { get; set; } = new Appearance();
+        public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
     }
 
     // Filters that hide rows of a band (used by combos and drop-downs).
@@ -632,14 +632,14 @@ namespace Infragistics.Win.UltraWinGrid
     // Looks only.
     public class GroupByBox
     {
-        public Appearance Appearance { get; set; }
-        public Appearance BandLabelAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance BandLabelAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public UIElementBorderStyle ButtonBorderStyle { get; set; }
         public UIElementBorderStyle ButtonConnectorStyle { get; set; }
         public bool Hidden { get; set; }
         public string Prompt { get; set; }
-        public Appearance PromptAppearance { get; set; }
+        public Appearance PromptAppearance { get; set; } = new Appearance();
     }
 
     public class AddNewBox

@@ -175,7 +175,7 @@ namespace Infragistics.Win.UltraWinGrid
         public CharacterCasing CharacterCasing { get; set; }
 
         // Looks only.
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public Size PreferredDropDownSize { get; set; }
 

@@ -113,9 +113,9 @@ namespace Infragistics.Win.UltraWinListBar
         }
 
         public GroupsCollection Groups { get { return groups; } }
-        public Appearance Appearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance ItemAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance ItemAppearance { get; set; } = new Appearance();
 
         public event ItemEventHandler ItemSelected;
 

@@ -47,8 +47,8 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTabControl Owner { get; set; }
 
         public string Key { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance ActiveAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ActiveAppearance { get; set; } = new Appearance();
         public string ForceApplyResources { get; set; }
 
         public string Text
@@ -143,7 +143,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public UltraTabsCollection Tabs { get { return tabs; } }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public TabScrollButtons ScrollButtons { get; set; }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public UltraTabControlStyle Style { get; set; }

@@ -26,7 +26,7 @@ namespace Infragistics.Win
             get { return displayText ?? (DataValue == null ? "" : DataValue.ToString()); }
             set { displayText = value; }
         }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public CheckState CheckState { get; set; }
         public string ForceApplyResources { get; set; }
 
