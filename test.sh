@@ -16,10 +16,10 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 bash db/start.sh ${RENRILIA_KEEP_DB:---fresh}
-export FONTCONFIG_FILE="$PWD/etc/fonts.conf"
+export FONTCONFIG_FILE="$PWD/etc/fonts.conf" MONO_IOMAP=all
 dotnet build RENRILIA.sln -nologo -v q
 bash stubs/teamviewer/build.sh
 rm -rf TestResults
 # The program runs on a Chinese desktop (dates in SQL text are written in its culture).
-LANG=zh_CN.UTF-8 xvfb-run -a dotnet test tests/RENRILIA.Tests/RENRILIA.Tests.csproj --no-build \
+LANG=zh_CN.UTF-8 xvfb-run -a dotnet test tests/RENRILIA.Tests/RENRILIA.Tests.csproj --no-build --blame-hang-timeout 10m \
   --logger "trx;LogFileName=results.trx" --results-directory TestResults "$@"

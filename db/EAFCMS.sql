@@ -553,3 +553,16 @@ BEGIN
 END//
 
 DELIMITER ;
+
+USE EAFCMS;
+-- Sales management and mail centre (012). ReasonRef and SAttribute1-6 code rows are already there.
+
+-- Day targets of the plan-versus-actual chart (frmSalesMng Dayaction tab): per sales person, STargetCategoryID
+-- 'Self' (own plan) / 'Corp' (company plan), STargetTypeID 'ClueNew' / 'ClueTrack' / 'CustomerTrack'.
+INSERT IGNORE INTO STarget (STargetID, STargetCategoryID, STargetTypeID, SalesID, TargetValue) VALUES
+('ST0001', 'Self', 'ClueNew', 'admin', '10'),
+('ST0002', 'Self', 'ClueTrack', 'admin', '20'),
+('ST0003', 'Self', 'CustomerTrack', 'admin', '5'),
+('ST0004', 'Corp', 'ClueNew', 'admin', '15'),
+('ST0005', 'Corp', 'ClueTrack', 'admin', '30'),
+('ST0006', 'Corp', 'CustomerTrack', 'admin', '8');

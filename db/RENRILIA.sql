@@ -21,6 +21,8 @@ CREATE TABLE IF NOT EXISTS `Operator` (
   `Status` VARCHAR(20),
   `EffTime` DATETIME NULL,
   `ExpTime` DATETIME NULL,
+  `IsOP` TINYINT(1) DEFAULT 1,
+  `OperatorTypeID` VARCHAR(20) DEFAULT 'Employee',
   `Memo` VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS `OperatorRole` (
@@ -250,8 +252,7 @@ CREATE TABLE IF NOT EXISTS `Seq` (
 CREATE TABLE IF NOT EXISTS `Branch` (
   `BranchID` VARCHAR(20) NOT NULL PRIMARY KEY,
   `BranchShort` VARCHAR(50),
-  `BranchNameCN` VARCHAR(100),
-  `BranchNameEN` VARCHAR(100),
+  `BranchName` VARCHAR(100),
   `Memo` VARCHAR(255)
 );
 CREATE TABLE IF NOT EXISTS `BranchBank` (
@@ -442,8 +443,8 @@ INSERT IGNORE INTO `SysParm` (`SysParmID`,`SysParmValue`,`SysParmDesc`) VALUES
 ('CloseJobLimitSwitch','0','Closing of jobs limited to a day of month (1 = on)'),
 ('CloseJobLimitDay','25','Day of month up to which jobs may be closed');
 
-INSERT IGNORE INTO `Branch` (`BranchID`,`BranchShort`,`BranchNameCN`,`BranchNameEN`) VALUES
-('B0001','上海','上海分公司','Shanghai Branch');
+INSERT IGNORE INTO `Branch` (`BranchID`,`BranchShort`,`BranchName`) VALUES
+('B0001','上海','上海分公司');
 INSERT IGNORE INTO `BranchBank` (`BranchBankID`,`BranchID`,`BankName`,`BankAccount`,`DisplayName`) VALUES
 ('BB0001','B0001','中国银行','000000000000','上海 中国银行');
 INSERT IGNORE INTO `Department` (`DepartmentID`,`DepartmentDefCN`,`DepartmentDefEN`,`DepartmentDefBIG`) VALUES
@@ -461,7 +462,7 @@ INSERT IGNORE INTO `OperatorRole` (`OperatorRoleID`,`OperatorID`,`RoleID`) VALUE
 -- Memory DB of the client (MemoryDB.GetMemoryDB): IsSTDCodeTable = 1 loads the table as a code
 -- table (columns renamed to ID / DefCN / DefEN / DefBIG); otherwise SqlString, or the whole table, is read.
 INSERT IGNORE INTO `PreLoadTable` (`PreLoadTableID`,`PreLoadTableName`,`IsSTDCodeTable`,`SqlString`,`IsUsed`) VALUES
-('PL0001','RENRILIA..Operator',0,'SELECT OperatorID, OperatorName, EMail, Phone, Fax, BranchID, DepartmentID, CoagentID, Status, EffTime, ExpTime FROM RENRILIA..Operator',1),
+('PL0001','RENRILIA..Operator',0,'SELECT OperatorID, EMail, Phone, Fax, BranchID, DepartmentID, CoagentID, Status, EffTime, OperatorName, ExpTime, IsOP, OperatorTypeID FROM RENRILIA..Operator',1),
 ('PL0002','RENRILIA..Branch',0,NULL,1),
 ('PL0003','RENRILIA..BranchBank',0,NULL,1),
 ('PL0004','RENRILIA..Department',1,NULL,1),
@@ -475,3 +476,144 @@ INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN,
 INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
 ('RD0100', 'R00001', 'ME0100'),
 ('RD0101', 'R00001', 'ME0101');
+
+-- Warehouse module (004): menu rows of its entry screens under 仓储管理 (ME0100, with ME0101
+-- 产品资料 already in db/RENRILIA.sql), each granted to role R00001.
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME0102', 'frmOrderList', '调拨单列表', 'Transfer orders', 'Menu', 'frmMain', 'ME0100', 2, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmOrderList', NULL),
+('ME0103', 'frmWOInList', '待入库调拨单', 'Orders to stock in', 'Menu', 'frmMain', 'ME0100', 3, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmWOInList', NULL),
+('ME0104', 'frmWOOutList', '待出库调拨单', 'Orders to stock out', 'Menu', 'frmMain', 'ME0100', 4, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmWOOutList', NULL),
+('ME0105', 'frmWOList', '出入库单列表', 'Work orders', 'Menu', 'frmMain', 'ME0100', 5, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmWOList', NULL),
+('ME0106', 'frmOrderTrasList', '车辆登记', 'Vehicle registration', 'Menu', 'frmMain', 'ME0100', 6, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmOrderTrasList', NULL),
+('ME0107', 'frmStorageCheck', '库存盘点', 'Stock check', 'Menu', 'frmMain', 'ME0100', 7, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmStorageCheck', NULL),
+('ME0108', 'frmCoagentList', '合作伙伴', 'Partners', 'Menu', 'frmMain', 'ME0100', 8, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmCoagentList', NULL),
+('ME0109', 'frmFinanceList', '帐务管理', 'Bills', 'Menu', 'frmMain', 'ME0100', 9, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmFinanceList', NULL);
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD0102', 'R00001', 'ME0102'),
+('RD0103', 'R00001', 'ME0103'),
+('RD0104', 'R00001', 'ME0104'),
+('RD0105', 'R00001', 'ME0105'),
+('RD0106', 'R00001', 'ME0106'),
+('RD0107', 'R00001', 'ME0107'),
+('RD0108', 'R00001', 'ME0108'),
+('RD0109', 'R00001', 'ME0109');
+
+-- Task module (005): memory DB tables of the task screens, menu entries, progress-mail template. Idempotent.
+
+-- Menu: task list, create a task, task wizard (MDI children), granted to R00001.
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME0800', 'MenuTask', '任务管理', 'Tasks', 'Menu', 'frmMain', NULL, 8, NULL, NULL, NULL),
+('ME0801', 'frmTaskList', '任务列表', 'Task list', 'Menu', 'frmMain', 'ME0800', 1, 'RENRILIA.Cargo.WinTask.dll', 'RENRILIA.Cargo.WinTask.frmTaskList', NULL),
+('ME0802', 'frmTaskNew', '创建任务', 'New task', 'Menu', 'frmMain', 'ME0800', 2, 'RENRILIA.Cargo.WinTask.dll', 'RENRILIA.Cargo.WinTask.frmTaskNew', NULL),
+('ME0803', 'frmWizardTaskNew', '创建任务向导', 'Task wizard', 'Menu', 'frmMain', 'ME0800', 3, 'RENRILIA.Cargo.WinTask.dll', 'RENRILIA.Cargo.WinTask.frmWizardTaskNew', NULL);
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD0800', 'R00001', 'ME0800'),
+('RD0801', 'R00001', 'ME0801'),
+('RD0802', 'R00001', 'ME0802'),
+('RD0803', 'R00001', 'ME0803');
+
+-- Progress mail of a job (BHelper.GetMailContentByKeys): $Key = a field of the job, $Task = its partner tasks.
+INSERT IGNORE INTO TextTemplate (TextTemplateID, TextTemplateName, TextTemplateContent) VALUES
+('TT0801', 'JobCustomer', '<html><body><p>尊敬的$CustomerName：</p><p>作业 $JobID（PO：$PO）的进度如下：</p>$Task<p>此致</p></body></html>'),
+('TT0802', 'JobAgent', '<html><body><p>Dear $AgentName,</p><p>Progress of job $JobID (PO: $PO):</p>$Task</body></html>');
+
+-- Air job (003) and van transport (006): menu entries (granted to R00001) and the print
+-- templates the air screens name (ucUDDBPrint TemplateType; TemplateContent = the procedure in
+-- Air.RENRILIACargo.sql that gives the data). Idempotent.
+
+-- Menu: 空运 (new air job, job property, advanced search) and 厢车 (new van job, agent fees).
+-- frmJobAirMng / frmJobTransMng opened from the menu create a new job; the dialogs are modal.
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME0300', 'MenuAir', '空运管理', 'Air freight', 'Menu', 'frmMain', NULL, 3, NULL, NULL, NULL),
+('ME0301', 'frmJobAirMng', '新增空运作业', 'New air job', 'Menu', 'frmMain', 'ME0300', 1, 'RENRILIA.Cargo.WinCargoAir2.dll', 'RENRILIA.Cargo.WinCargoAir2.frmJobAirMng', NULL),
+('ME0302', 'frmJobProperty', '作业属性', 'Job property', 'Menu', 'frmMain', 'ME0300', 2, 'RENRILIA.Cargo.WinCargoAir2.dll', 'RENRILIA.Cargo.WinCargoAir2.frmJobProperty', 'M'),
+('ME0303', 'frmJobAirAdvanceSearch', '高级搜索', 'Advanced search', 'Menu', 'frmMain', 'ME0300', 3, 'RENRILIA.Cargo.WinCargoAir2.dll', 'RENRILIA.Cargo.WinCargoAir2.frmJobAirAdvanceSearch', 'M'),
+('ME0400', 'MenuTrans', '厢车运输', 'Van transport', 'Menu', 'frmMain', NULL, 4, NULL, NULL, NULL),
+('ME0401', 'frmJobTransMng', '新增厢车作业', 'New van job', 'Menu', 'frmMain', 'ME0400', 1, 'RENRILIA.Cargo.WinTrans.dll', 'RENRILIA.Cargo.WinTrans.frmJobTransMng', NULL),
+('ME0402', 'frmAgentFeeMng', '代垫费用管理', 'Agent fees', 'Menu', 'frmMain', 'ME0400', 2, 'RENRILIA.Cargo.WinTrans.dll', 'RENRILIA.Cargo.WinTrans.frmAgentFeeMng', NULL);
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD0300', 'R00001', 'ME0300'),
+('RD0301', 'R00001', 'ME0301'),
+('RD0302', 'R00001', 'ME0302'),
+('RD0303', 'R00001', 'ME0303'),
+('RD0400', 'R00001', 'ME0400'),
+('RD0401', 'R00001', 'ME0401'),
+('RD0402', 'R00001', 'ME0402');
+
+INSERT IGNORE INTO Template (TemplateID, TemplateName, TemplateType, TemplateContent, Memo) VALUES
+('TPL0301', '到货通知书', 'ArriveBLA', 'RENRILIACargo..PrintArriveBLA', NULL),
+('TPL0302', '空运舱单', 'AIRMANI', 'RENRILIACargo..PrintAIRMANI', NULL),
+('TPL0303', '空运托运书', 'AIRTrans', 'RENRILIACargo..PrintAIRTrans', NULL);
+
+
+-- CMS screens (009-011).
+
+-- Memory DB: the CMS code tables (EAFCMS, db/EAFCMS.sql) the CMS screens bind by name (Helper.BindUCCode)
+-- or read from memoryDB. IsSTDCodeTable = 1 gives columns ID / DefCN / DefEN / DefBIG.
+INSERT IGNORE INTO `PreLoadTable` (`PreLoadTableID`,`PreLoadTableName`,`IsSTDCodeTable`,`SqlString`,`IsUsed`) VALUES
+('PL1001','EAFCMS..SArea',1,NULL,1),
+('PL1002','EAFCMS..SAttribute1',1,NULL,1),
+('PL1003','EAFCMS..SAttribute2',1,NULL,1),
+('PL1004','EAFCMS..SAttribute3',1,NULL,1),
+('PL1005','EAFCMS..SAttribute4',1,NULL,1),
+('PL1006','EAFCMS..SAttribute5',1,NULL,1),
+('PL1007','EAFCMS..SAttribute6',1,NULL,1),
+('PL1008','EAFCMS..SClueStatus',1,NULL,1),
+('PL1009','EAFCMS..SCustomerStage',1,NULL,1),
+('PL1010','EAFCMS..SCustomerStatus',1,NULL,1),
+('PL1011','EAFCMS..SPossibility',1,NULL,1),
+('PL1012','EAFCMS..SResourceStatus',1,NULL,1),
+('PL1013','EAFCMS..SAttributeConf',0,NULL,1),
+('PL1014','EAFCMS..ReasonRef',0,NULL,1);
+
+-- Main-window menu: one group for the CMS screens of 009-011, one row an entry screen.
+-- Attribute2 NULL = MDI child (frmServiceCenter needs its MdiParent).
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME0500', 'MenuCMS', '客户服务', 'Customer service', 'Menu', 'frmMain', NULL, 10, NULL, NULL, NULL),
+('ME0501', 'frmServiceCenter', '服务中心', 'Service centre', 'Menu', 'frmMain', 'ME0500', 1, 'RENRILIA.CMS.ServiceCenter.dll', 'RENRILIA.CMS.ServiceCenter.frmServiceCenter', NULL),
+('ME0502', 'frmServiceRequestList', '请求服务列表', 'Service requests', 'Menu', 'frmMain', 'ME0500', 2, 'RENRILIA.CMS.ServiceCenter.dll', 'RENRILIA.CMS.ServiceCenter.frmServiceRequestList', NULL),
+('ME0503', 'frmAssign', '线索/客户分配', 'Reassign leads and customers', 'Menu', 'frmMain', 'ME0500', 3, 'RENRILIA.CMS.WinMng.dll', 'RENRILIA.CMS.WinMng.frmAssign', NULL),
+('ME0504', 'frmCustomerMailImport', '客户邮箱导入', 'Mail address import', 'Menu', 'frmMain', 'ME0500', 4, 'RENRILIA.CMS.WinMng.dll', 'RENRILIA.CMS.WinMng.frmCustomerMailImport', NULL),
+('ME0505', 'CustomerMailImport', '客户邮箱导入(按单元格)', 'Mail address import (per cell)', 'Menu', 'frmMain', 'ME0500', 5, 'RENRILIA.CMS.Mail.dll', 'RENRILIA.CMS.Mail.frmCustomerMailImport', NULL);
+
+-- Side bar of frmAssign (frmAssign.InitialUEB: SecuObjCatalogID 'CtrlItem', SecuObjType 'frmAssign.UEB'; the group has
+-- ParentID NULL, each item's SecuObjKey is the key of the tab it selects, Attribute1/2 name images in Properties.Resources).
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, Attribute1, Attribute2) VALUES
+('CA0500', 'GroupAssign', '分配', 'Reassign', 'CtrlItem', 'frmAssign.UEB', NULL, 1, NULL, NULL),
+('CA0501', 'CusAssign', '客户分配', 'Customers', 'CtrlItem', 'frmAssign.UEB', 'CA0500', 1, 'tbtn_save', 'tbtn_save'),
+('CA0502', 'CluAssign', '线索分配', 'Leads', 'CtrlItem', 'frmAssign.UEB', 'CA0500', 2, 'tbtn_save', 'tbtn_save');
+
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD0500', 'R00001', 'ME0500'), ('RD0501', 'R00001', 'ME0501'), ('RD0502', 'R00001', 'ME0502'),
+('RD0503', 'R00001', 'ME0503'), ('RD0504', 'R00001', 'ME0504'), ('RD0505', 'R00001', 'ME0505'),
+('RD0510', 'R00001', 'CA0500'), ('RD0511', 'R00001', 'CA0501'), ('RD0512', 'R00001', 'CA0502');
+
+-- Sales management and mail centre (012).
+
+-- Main-window menu: one group for 012, one row an entry screen (frmSalesMng, frmCMSMain, frmClueList).
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
+('ME1200', 'MenuSM', '营销管理', 'Sales', 'Menu', 'frmMain', NULL, 12, NULL, NULL, NULL),
+('ME1201', 'frmSalesMng', '营销管理', 'Sales workbench', 'Menu', 'frmMain', 'ME1200', 1, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmSalesMng', NULL),
+('ME1202', 'frmCMSMain', '邮件管理', 'Mail centre', 'Menu', 'frmMain', 'ME1200', 2, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmCMSMain', NULL),
+('ME1203', 'frmClueList', '客户选择', 'Lead list', 'Menu', 'frmMain', 'ME1200', 3, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmClueList', NULL);
+
+-- Side bar of frmSalesMng (frmSalesMng.3.cs: SecuObjCatalogID 'CtrlItem', SecuObjType 'frmSalesMng.UEB'; groups have
+-- ParentID NULL, items carry the key of the tab they select and the names of their images in Properties.Resources).
+INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, Attribute1, Attribute2) VALUES
+('SM0100', 'GroupCustomer', '客户', 'Customers', 'CtrlItem', 'frmSalesMng.UEB', NULL, 1, NULL, NULL),
+('SM0101', 'CustomerTrack', '客户跟踪', 'Customer follow-up', 'CtrlItem', 'frmSalesMng.UEB', 'SM0100', 1, 'tbtn_find', 'tbtn_find'),
+('SM0102', 'SCustomerActivity', '客户活动', 'Customer activity', 'CtrlItem', 'frmSalesMng.UEB', 'SM0100', 2, 'tbtn_stat', 'tbtn_stat'),
+('SM0200', 'GroupClue', '线索', 'Leads', 'CtrlItem', 'frmSalesMng.UEB', NULL, 2, NULL, NULL),
+('SM0201', 'Clue2', '线索跟进', 'Lead follow-up', 'CtrlItem', 'frmSalesMng.UEB', 'SM0200', 1, 'tbtn_searh', 'tbtn_searh'),
+('SM0202', 'Resource', '线索管理', 'Lead management', 'CtrlItem', 'frmSalesMng.UEB', 'SM0200', 2, 'tbtn_new', 'tbtn_new'),
+('SM0203', 'Clue', '客户开发', 'Lead development', 'CtrlItem', 'frmSalesMng.UEB', 'SM0200', 3, 'tbtn_find', 'tbtn_find'),
+('SM0204', 'ResourceMng', '资源库', 'Resources', 'CtrlItem', 'frmSalesMng.UEB', 'SM0200', 4, 'oMailICO', 'oMailICO'),
+('SM0300', 'GroupStat', '统计', 'Statistics', 'CtrlItem', 'frmSalesMng.UEB', NULL, 3, NULL, NULL),
+('SM0301', 'Picture', '销售漏斗', 'Sales pyramid', 'CtrlItem', 'frmSalesMng.UEB', 'SM0300', 1, 'tbtn_stat', 'tbtn_stat'),
+('SM0302', 'Dayaction', '今日行动', 'Today', 'CtrlItem', 'frmSalesMng.UEB', 'SM0300', 2, 'tbtn_stat', 'tbtn_stat');
+
+INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
+('RD1200', 'R00001', 'ME1200'), ('RD1201', 'R00001', 'ME1201'), ('RD1202', 'R00001', 'ME1202'), ('RD1203', 'R00001', 'ME1203'),
+('RD1210', 'R00001', 'SM0100'), ('RD1211', 'R00001', 'SM0101'), ('RD1212', 'R00001', 'SM0102'),
+('RD1220', 'R00001', 'SM0200'), ('RD1221', 'R00001', 'SM0201'), ('RD1222', 'R00001', 'SM0202'), ('RD1223', 'R00001', 'SM0203'), ('RD1224', 'R00001', 'SM0204'),
+('RD1230', 'R00001', 'SM0300'), ('RD1231', 'R00001', 'SM0301'), ('RD1232', 'R00001', 'SM0302');

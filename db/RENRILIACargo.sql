@@ -933,3 +933,324 @@ INSERT IGNORE INTO RENRILIA.PreLoadTable (PreLoadTableID, PreLoadTableName, IsST
 ('PL0117','RENRILIACargo..TaskStatus',0,NULL,1),
 ('PL0118','RENRILIACargo..TaskPriority',0,NULL,1),
 ('PL0119','RENRILIACargo..TaskCategory',0,NULL,1);
+
+USE RENRILIACargo;
+-- Warehouse module (004): procedures the screens call as RENRILIACargo..<name> with the where text
+-- they build. Each appends the text to its SELECT; result columns are those the screens read.
+DELIMITER //
+
+-- The condition text in MariaDB's terms, as RENRILIA.Base.DataAccess.DBHelper.Translate does for
+-- SQL it runs: db..obj -> db.obj, a comparison with 'True' / 'False' (bit columns) -> 1 / 0.
+CREATE OR REPLACE FUNCTION f_StorageCond(c TEXT) RETURNS TEXT DETERMINISTIC
+RETURN REGEXP_REPLACE(REGEXP_REPLACE(REGEXP_REPLACE(IFNULL(c, ''),
+  '(?i)\\b(\\w+)\\.(dbo)?\\.(\\w+)', '\\1.\\3'),
+  '(?i)(=|<>|!=)\\s*''true''', '\\1 1'),
+  '(?i)(=|<>|!=)\\s*''false''', '\\1 0')//
+
+-- 004 frmOrderList (调拨单列表): orders, alias SOrder; the screen reads 调拨单号.
+CREATE OR REPLACE PROCEDURE frmSOrderList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SOrder.SOrderID AS `调拨单号`, SOrder.OrderTime AS `调拨时间`, ',
+    'CASE SOrder.SOrderTypeID WHEN ''InStorage'' THEN ''入库'' WHEN ''OutStorage'' THEN ''出库'' ELSE SOrder.SOrderTypeID END AS `类型`, ',
+    'CASE SOrder.SOrderStatusID WHEN ''Normal'' THEN ''正常'' WHEN ''Finished'' THEN ''完成'' WHEN ''Delete'' THEN ''删除'' ELSE SOrder.SOrderStatusID END AS `状态`, ',
+    'C.CoagentNameCN AS `客户`, SOrder.CustomerRefNo AS `客户参考号`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=SOrder.SSalesID) AS `业务员`, ',
+    'SOrder.Deliver AS `收货人`, SOrder.DeliverAddress AS `收货地址`, SOrder.Memo AS `备注`, SOrder.CreateTime AS `创建时间` ',
+    'FROM RENRILIACargo.SOrder SOrder LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=SOrder.SCustomerID ',
+    f_StorageCond(`Condition`));
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmWOInList / frmWOOutList (待入库 / 待出库调拨单列表): orders, alias SOrder; read 调拨单号.
+CREATE OR REPLACE PROCEDURE frmSOrderInStorageList(IN `Condition` TEXT)
+BEGIN
+  CALL frmSOrderList(`Condition`);
+END//
+
+CREATE OR REPLACE PROCEDURE frmSOrderOutStorageList(IN `Condition` TEXT)
+BEGIN
+  CALL frmSOrderList(`Condition`);
+END//
+
+-- 004 frmWOList (出入库单列表): work orders, aliases SWO and SO (their order); the screen reads
+-- 类型 (入库/出库), SWOID and 出入库单号.
+CREATE OR REPLACE PROCEDURE frmSWOList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SWO.SWOID, SWO.SWOID AS `出入库单号`, ',
+    'CASE SWO.SWOTypeID WHEN ''In'' THEN ''入库'' WHEN ''Out'' THEN ''出库'' ELSE SWO.SWOTypeID END AS `类型`, ',
+    'SWO.SOrderID AS `调拨单号`, C.CoagentNameCN AS `客户`, SWO.OperationTime AS `出入库时间`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=SWO.SStoragerID) AS `库管员`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=SO.SSalesID) AS `业务员`, ',
+    'SWO.Site AS `库位`, CASE WHEN SWO.IsExistException=1 THEN ''是'' ELSE ''否'' END AS `异常`, ',
+    'CASE WHEN SWO.IsExceptionProcessed=1 THEN ''是'' ELSE ''否'' END AS `异常已处理`, SWO.Memo AS `备注` ',
+    'FROM RENRILIACargo.SWO SWO LEFT JOIN RENRILIACargo.SOrder SO ON SO.SOrderID=SWO.SOrderID ',
+    'LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=SO.SCustomerID ',
+    f_StorageCond(`Condition`), ' ORDER BY SWO.OperationTime DESC');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmOrderMng (仓库记录 tab): the inbound / outbound work orders of an order; the condition
+-- names SWO columns unqualified; the screen reads SWOID.
+CREATE OR REPLACE PROCEDURE frmSOrderWOInList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SWOID, SWOID AS `入库单号`, OperationTime AS `入库时间`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=W.SStoragerID) AS `入库负责人`, Site AS `库位`, ',
+    'CASE WHEN IsExistException=1 THEN ''是'' ELSE ''否'' END AS `异常`, ExceptionDesc AS `异常描述`, Memo AS `备注` ',
+    'FROM (SELECT * FROM RENRILIACargo.SWO WHERE SWOTypeID=''In'') W ', f_StorageCond(`Condition`), ' ORDER BY OperationTime');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+CREATE OR REPLACE PROCEDURE frmSOrderWOOutList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SWOID, SWOID AS `出库单号`, OperationTime AS `出库时间`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=W.SStoragerID) AS `出库负责人`, Site AS `库位`, ',
+    '(SELECT CarNo FROM RENRILIACargo.SOrderTrans T WHERE T.SOrderTransID=W.SOrderTransID) AS `车牌号`, ',
+    'CASE WHEN IsExistException=1 THEN ''是'' ELSE ''否'' END AS `异常`, ExceptionDesc AS `异常描述`, Memo AS `备注` ',
+    'FROM (SELECT * FROM RENRILIACargo.SWO WHERE SWOTypeID=''Out'') W ', f_StorageCond(`Condition`), ' ORDER BY OperationTime');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmOrderMngWOChoose (reads 单号) and frmWORecord (reads 产品编号, 单位): the stock lines
+-- moved by work orders, aliases S (SStock) and SWO.
+CREATE OR REPLACE PROCEDURE frmSOrderWOList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SWO.SWOID, SWO.SWOID AS `单号`, ',
+    'CASE SWO.SWOTypeID WHEN ''In'' THEN ''入库'' WHEN ''Out'' THEN ''出库'' ELSE SWO.SWOTypeID END AS `类型`, ',
+    'S.SOrderID AS `调拨单号`, C.CoagentNameCN AS `客户`, S.SProductID AS `产品编号`, ',
+    'IFNULL(P.ProductDesc, S.ProductDesc) AS `产品描述`, S.Unit AS `单位`, S.ProductQuantity AS `数量`, S.Site AS `库位`, ',
+    'SWO.OperationTime AS `出入库时间` ',
+    'FROM RENRILIACargo.SStock S JOIN RENRILIACargo.SWO SWO ON SWO.SWOID=S.SWOID AND S.SStockStatusID=''Stock'' ',
+    'LEFT JOIN RENRILIACargo.SProduct P ON P.SProductID=S.SProductID LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=S.SCustomerID ',
+    f_StorageCond(`Condition`));
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmOrderMng storage fee: stock moved by live work orders, aliases S (SStock) and WO (SWO);
+-- the screen reads OperationTime and SOrderID.
+CREATE OR REPLACE PROCEDURE CalcStock(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT S.SStockID, S.SOrderID, S.SWOID, S.SProductID, S.Unit, S.ProductQuantity, S.Site, ',
+    'WO.SWOTypeID, WO.OperationTime ',
+    'FROM RENRILIACargo.SStock S JOIN RENRILIACargo.SWO WO ON WO.SWOID=S.SWOID AND WO.SWOStatusID=''Normal'' AND S.SStockStatusID=''Stock'' ',
+    f_StorageCond(`Condition`));
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmOrderTrasList (车辆登记): transport lines, condition on SOrderTrans columns; reads SOrderTransID.
+CREATE OR REPLACE PROCEDURE frmSTransList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SOrderTransID, SOrderID AS `调拨单号`, ',
+    '(SELECT CoagentNameCN FROM RENRILIACargo.Coagent C WHERE C.CoagentID=T.SCustomerID) AS `客户`, ',
+    '(SELECT STransTypeDefCN FROM RENRILIACargo.STransType Y WHERE Y.STransTypeID=T.STransTypeID) AS `运输安排`, ',
+    '(SELECT CoagentNameCN FROM RENRILIACargo.Coagent C WHERE C.CoagentID=T.STransCorpID) AS `承运公司`, ',
+    'CarNo AS `车牌号`, DriverName AS `司机`, DriverTel AS `司机电话`, DriverIDNo AS `司机身份证`, PlanTransTime AS `计划时间`, ',
+    'RealInTime AS `入场时间`, RealOutTime AS `出场时间`, ',
+    'CASE WHEN RealInTime IS NULL THEN ''未登记'' WHEN RealOutTime IS NULL THEN ''已入场'' ELSE ''已出场'' END AS `状态`, RegistDesc AS `登记说明` ',
+    'FROM RENRILIACargo.SOrderTrans T ', f_StorageCond(`Condition`), ' ORDER BY PlanTransTime DESC');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmStorageCheck (库存盘点): the unchecked stock (alias ss) summed per customer, product, unit
+-- and site (In and Check add, Out takes away), with the editable AdjustQuantity and exception
+-- fields; CheckID identifies a row.
+CREATE OR REPLACE PROCEDURE frmSStockCheck(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT MAX(IFNULL(P.ProductDesc, ss.ProductDesc)) AS ProductDesc, ss.Unit, MAX(C.CoagentNameCN) AS CoagentNameCN, ',
+    'SUM(CASE ss.SStockTypeID WHEN ''Out'' THEN -ss.ProductQuantity ELSE ss.ProductQuantity END) AS StorageTotal, ',
+    'CAST(0 AS DECIMAL(18,4)) AS AdjustQuantity, ss.SCustomerID, FALSE AS IsExistException, CAST(NULL AS CHAR(255)) AS ExceptionType, ',
+    'CAST(NULL AS CHAR(255)) AS ExceptionDesc, CAST(NULL AS CHAR(50)) AS FileID, ''记录异常'' AS BT, ',
+    'CONCAT_WS(''|'', ss.SCustomerID, ss.SProductID, ss.Unit, ss.Site) AS CheckID, ss.SProductID, ss.Site ',
+    'FROM RENRILIACargo.SStock ss LEFT JOIN RENRILIACargo.SProduct P ON P.SProductID=ss.SProductID ',
+    'LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=ss.SCustomerID ',
+    f_StorageCond(`Condition`), ' GROUP BY ss.SCustomerID, ss.SProductID, ss.Unit, ss.Site ORDER BY ss.SCustomerID, ss.SProductID');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmSProductList (产品列表): products; reads SProductID.
+CREATE OR REPLACE PROCEDURE frmSProductList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT SProductID, ProductDesc AS `产品描述`, Unit AS `单位`, ProductProperty1 AS `属性1`, ',
+    'ProductProperty2 AS `属性2`, ProductProperty3 AS `属性3`, ProductProperty4 AS `属性4`, Memo AS `备注` ',
+    'FROM RENRILIACargo.SProduct ', f_StorageCond(`Condition`), ' ORDER BY SProductID');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmCoagentList (合作伙伴列表): partners, alias C; reads CoagentID.
+CREATE OR REPLACE PROCEDURE frmStorageCoagentList(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT C.CoagentID, C.CoagentNameCN AS `名称`, C.CoagentShort AS `简称`, C.CoagentTel AS `电话`, ',
+    'C.CoagentFax AS `传真`, C.CoagentAddressCN AS `地址`, ',
+    'CASE WHEN C.IsCustomer=1 THEN ''是'' ELSE ''否'' END AS `客户`, CASE WHEN C.IsTruck=1 THEN ''是'' ELSE ''否'' END AS `车队`, ',
+    'CASE WHEN C.IsOther=1 THEN ''是'' ELSE ''否'' END AS `其他`, C.Memo AS `备注` ',
+    'FROM RENRILIACargo.Coagent C ', f_StorageCond(`Condition`), ' ORDER BY C.CoagentID');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- The bills with their direction (that of their fee lines), settlement and tax invoice, as a
+-- table `a` of a SELECT; AcctInOutFlag 1 only income lines, 2 only payout lines, 3 both.
+CREATE OR REPLACE PROCEDURE GetFAccountStorageMng(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT FALSE AS Checked, a.AccountID, a.AccountStatusID, a.FundID, a.CoagentID, a.BalanceDirectionID, ',
+    'a.TaxInvoiceID, a.JobBalanceID, CAST(NULL AS CHAR(50)) AS PayConditionID, a.CreateTime AS SettleFlagDate, ',
+    'CAST(0 AS DECIMAL(18,4)) AS PaySettleDays, CAST(0 AS DECIMAL(18,4)) AS PaySettleNoticeDays, s.OrderTime AS ETA, a.AcctInOutFlag, ',
+    's.SOrderID AS `调拨单号`, C.CoagentNameCN AS `合作伙伴`, ',
+    'CASE a.BalanceDirectionID WHEN ''Income'' THEN ''应收'' WHEN ''Payout'' THEN ''应付'' ELSE a.BalanceDirectionID END AS `收付`, ',
+    'CASE a.AccountStatusID WHEN ''Normal'' THEN ''正常'' WHEN ''Settle'' THEN ''已核销'' WHEN ''Disabled'' THEN ''作废'' ELSE a.AccountStatusID END AS `状态`, ',
+    'a.Amount AS AccountAmount, a.MoneyTypeID AS `帐单币种`, a.FundAmount, a.FundMoneyTypeID AS `收付币种`, a.FundDate AS `收付日期` ',
+    'FROM (SELECT acc.AccountID, acc.JobID, acc.CoagentID, acc.AccountStatusID, acc.MoneyTypeID, acc.Amount, acc.CreateTime, ',
+    '(SELECT CASE WHEN MIN(j.BalanceDirectionID)=MAX(j.BalanceDirectionID) THEN MIN(j.BalanceDirectionID) ELSE ''Income'' END FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS BalanceDirectionID, ',
+    '(SELECT SUM(DISTINCT CASE j.BalanceDirectionID WHEN ''Income'' THEN 1 WHEN ''Payout'' THEN 2 ELSE 0 END) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS AcctInOutFlag, ',
+    '(SELECT MIN(j.JobBalanceID) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS JobBalanceID, ',
+    '(SELECT MAX(j.FundID) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS FundID, ',
+    '(SELECT SUM(j.FundAmount) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS FundAmount, ',
+    '(SELECT MAX(j.FundMoneyTypeID) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS FundMoneyTypeID, ',
+    '(SELECT MAX(j.FundDate) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS FundDate, ',
+    '(SELECT MAX(t.TaxInvoiceAccountID) FROM RENRILIACargo.TaxInvoiceAccount t WHERE t.AccountID=acc.AccountID) AS TaxInvoiceID ',
+    'FROM RENRILIACargo.Account acc) a JOIN RENRILIACargo.SOrder s ON s.SOrderID=a.JobID ',
+    'LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=a.CoagentID ', f_StorageCond(`Condition`), ' ORDER BY a.AccountID');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 004 frmOrderInvoiceList (帐单列表): the bills of a job, condition on Account columns; reads
+-- AccountStatusID and AccountID.
+CREATE OR REPLACE PROCEDURE GetFJobMngAccount(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT AccountID, AccountStatusID, AccountID AS `帐单号`, ',
+    '(SELECT CoagentNameCN FROM RENRILIACargo.Coagent C WHERE C.CoagentID=A.CoagentID) AS `合作伙伴`, ',
+    'CASE AccountStatusID WHEN ''Normal'' THEN ''正常'' WHEN ''Settle'' THEN ''已核销'' WHEN ''Disabled'' THEN ''作废'' ELSE AccountStatusID END AS `状态`, ',
+    'MoneyTypeID AS `币种`, Amount AS `金额`, ',
+    '(SELECT OperatorName FROM RENRILIA.Operator O WHERE O.OperatorID=A.CreateID) AS `创建人`, CreateTime AS `创建时间`, Memo AS `备注` ',
+    'FROM RENRILIACargo.Account A ', f_StorageCond(`Condition`), ' ORDER BY AccountID');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+DELIMITER ;
+
+USE RENRILIACargo;
+-- Task module (005): tables the task screens' business-number lookups and progress mail read,
+-- and the task-type operations (screens opened from a task). Idempotent.
+
+-- Order forms (托书): TaskHelper.GetBusiIDByBusiNo / CheckBusiNo look them up by OrderFormID.
+CREATE TABLE IF NOT EXISTS OrderForm (
+  OrderFormID VARCHAR(50) NOT NULL,
+  CustomerID VARCHAR(50),
+  OrderFormStatusID VARCHAR(50),
+  PO VARCHAR(100),
+  CreateID VARCHAR(50),
+  CreateTime DATETIME,
+  Memo TEXT,
+  PRIMARY KEY (OrderFormID)
+);
+-- Jobs: looked up by JobID, JobNo (-> JobAirID) and SourceID (the order form, JobSourceID<>'Disabled');
+-- CustomerID / AgentID pick the progress mail's recipient, PO goes into its subject.
+CREATE TABLE IF NOT EXISTS Job (
+  JobID VARCHAR(50) NOT NULL,
+  JobNo VARCHAR(50),
+  JobAirID VARCHAR(50),
+  SourceID VARCHAR(50),
+  JobSourceID VARCHAR(50),
+  CustomerID VARCHAR(50),
+  AgentID VARCHAR(50),
+  PO VARCHAR(100),
+  JobStatusID VARCHAR(50),
+  CreateTime DATETIME,
+  Memo TEXT,
+  PRIMARY KEY (JobID)
+);
+-- Contacts of a job: JobContactTypeID JCT001 = customer, JCT002 = agent.
+CREATE TABLE IF NOT EXISTS JobContact (
+  JobContactID VARCHAR(50) NOT NULL,
+  JobID VARCHAR(50),
+  JobContactTypeID VARCHAR(50),
+  CoagentID VARCHAR(50),
+  ContactName VARCHAR(255),
+  ContactEmail VARCHAR(255),
+  Memo TEXT,
+  PRIMARY KEY (JobContactID)
+);
+
+-- Operations offered on a task of a type (frmTaskMng side bar); the screen gets mode "T", op and taskInfo.
+INSERT IGNORE INTO TaskTypeOperation (TaskTypeOperationID, TaskTypeID, OperationName, DllName, ModuleName, IsNeedBusiNo) VALUES
+ ('TTO0001','General','创建关联任务','RENRILIA.Cargo.WinTask.dll','RENRILIA.Cargo.WinTask.frmTaskSimpleNew',0),
+ ('TTO0002','Coagent','维护合作伙伴','RENRILIA.Cargo.WinStorage.dll','RENRILIA.Cargo.WinStorage.frmCoagentMng',1);
+
+USE RENRILIACargo;
+-- Air job (003) and van transport (006): the goods-total table of an air job and the
+-- procedures behind the print templates the air screens name (ucUDDBPrint TemplateType ArriveBLA,
+-- AIRMANI, AIRTrans; the Template rows are in Air.RENRILIA.sql). Each procedure appends the
+-- screen's where text to its SELECT. GetFJobMngAccount (bill list) is in Storage.RENRILIACargo.sql.
+-- Idempotent.
+
+-- 委托 / 实际 goods of an air job: one row per GoodsCatalogID ('Delegate', 'Real').
+CREATE TABLE IF NOT EXISTS `JobAirGoods` (
+  `JobAirGoodsID` VARCHAR(20) NOT NULL PRIMARY KEY,
+  `JobAirID` VARCHAR(20),
+  `GoodsCatalogID` VARCHAR(20),
+  `Pieces` DECIMAL(18,4),
+  `PackingTypeID` VARCHAR(20),
+  `GrossWeightKG` DECIMAL(18,4),
+  `GrossWeightLB` DECIMAL(18,4),
+  `VolumeCBM` DECIMAL(18,4),
+  `VolumeCBF` DECIMAL(18,4),
+  `VolumeWeight` DECIMAL(18,4),
+  `ChargeWeight` DECIMAL(18,4),
+  KEY `IX_JobAirGoods_JobAirID` (`JobAirID`)
+);
+
+DELIMITER //
+
+-- 到货通知书 (frmJobAirFileArriveNotice): "WHERE JobAirArriveNoticeID='...'".
+CREATE OR REPLACE PROCEDURE PrintArriveBLA(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT JobAirArriveNoticeID, HouseBL AS `分单号`, Too AS `TO`, Attn AS `ATTN`, ',
+    'ShipperInfo AS `发货人`, ConsigneeInfo AS `收货人`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=N.POLID) AS `起运港`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=N.PODID) AS `目的港`, ',
+    'Voyage AS `航班`, EstimateArriveDate AS `预计到达`, ArriveDate AS `到达日期`, ',
+    'Pieces AS `件数`, EstimateGrossWeight AS `毛重`, EstimateMeasurement AS `体积`, GoodsDesc AS `货物描述`, ',
+    'JobFileNo AS `文件号`, ContactInfo AS `联系方式`, BankInfo AS `银行信息` ',
+    'FROM RENRILIACargo.JobAirArriveNotice N ', IFNULL(`Condition`, ''));
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 空运舱单 (frmJobAirFileMng, frmJobAirMng): the house bills of a job under its master bill;
+-- alias M = the job: "WHERE M.JobAirID='...'".
+CREATE OR REPLACE PROCEDURE PrintAIRMANI(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT M.JobNo AS `作业号`, IFNULL(JAM.MAWBNo, M.MAWBNo) AS `主单号`, ',
+    'M.AirCorpAirLineNo AS `航班`, M.ETD AS `起飞日期`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=M.POLID) AS `起运港`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=M.PODID) AS `目的港`, ',
+    'H.HAWBNO AS `分单号`, H.ShipperInfor AS `发货人`, H.ConsigneeInfor AS `收货人`, ',
+    '(SELECT SUM(G.Pieces) FROM RENRILIACargo.JobAirHAWBGoods G WHERE G.JobAirHAWBID=H.JobAirHAWBID) AS `件数`, ',
+    '(SELECT SUM(G.GrossWeightKG) FROM RENRILIACargo.JobAirHAWBGoods G WHERE G.JobAirHAWBID=H.JobAirHAWBID) AS `毛重`, ',
+    '(SELECT SUM(G.ChargeWeight) FROM RENRILIACargo.JobAirHAWBGoods G WHERE G.JobAirHAWBID=H.JobAirHAWBID) AS `计费重`, ',
+    'H.GoodsDesc AS `货物描述` ',
+    'FROM RENRILIACargo.JobAir M LEFT JOIN RENRILIACargo.JobAirMAWB JAM ON JAM.JobAirID=M.JobAirID ',
+    'LEFT JOIN RENRILIACargo.JobAirHAWB H ON H.JobAirID=M.JobAirID ', IFNULL(`Condition`, ''),
+    ' ORDER BY H.HAWBNO');
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+-- 空运托运书 (frmJobAirFileMng, frmJobAirMng MAWB tab): the master bill, alias JAM:
+-- "WHERE JAM.JobAirMAWBID='...'".
+CREATE OR REPLACE PROCEDURE PrintAIRTrans(IN `Condition` TEXT)
+BEGIN
+  SET @sql = CONCAT('SELECT JAM.MAWBNo AS `主单号`, ',
+    '(SELECT CoagentNameCN FROM RENRILIACargo.Coagent C WHERE C.CoagentID=JAM.BookingAgentID) AS `订舱代理`, ',
+    '(SELECT CoagentNameCN FROM RENRILIACargo.Coagent C WHERE C.CoagentID=JAM.AirCorpID) AS `航空公司`, ',
+    'JAM.AirCorpAirLineNo AS `航班`, JAM.ETD AS `起飞日期`, JAM.ETA AS `到达日期`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=JAM.POLID) AS `起运港`, ',
+    '(SELECT PortCode FROM RENRILIACargo.PortAir P WHERE P.PortAirID=JAM.PODID) AS `目的港`, ',
+    'JAM.ShipperInfor AS `发货人`, JAM.ConsigneeInfor AS `收货人`, JAM.AccountingInfor AS `结算信息`, ',
+    'JAM.CurrencyTypeID AS `币别`, JAM.FreightTypeID AS `运费方式`, JAM.DeclareValueCustomers AS `海关声明价值`, ',
+    'JAM.DeclareValueTransport AS `运输声明价值`, JAM.HandlingInfor AS `操作信息`, ',
+    '(SELECT SUM(G.Pieces) FROM RENRILIACargo.JobAirMAWBGoods G WHERE G.JobAirMAWBID=JAM.JobAirMAWBID) AS `件数`, ',
+    '(SELECT SUM(G.GrossWeightKG) FROM RENRILIACargo.JobAirMAWBGoods G WHERE G.JobAirMAWBID=JAM.JobAirMAWBID) AS `毛重`, ',
+    '(SELECT SUM(G.ChargeWeight) FROM RENRILIACargo.JobAirMAWBGoods G WHERE G.JobAirMAWBID=JAM.JobAirMAWBID) AS `计费重`, ',
+    'JAM.GoodsDesc AS `货物描述` ',
+    'FROM RENRILIACargo.JobAirMAWB JAM ', IFNULL(`Condition`, ''));
+  PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
+END//
+
+DELIMITER ;

@@ -6,8 +6,6 @@ using RENRILIA.Base.Common;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Base.ComLib.Common;
-using RENRILIA.Base.ComLib.Common.Data;
 using RENRILIA.Base.ComLib.UserControls;
 namespace RENRILIA.Cargo.WinCargoAir2
 {

@@ -14,9 +14,7 @@ using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.WinCargo;
 using Infragistics.Win.UltraWinEditors;
-using RENRILIA.Cargo.WinTask;
 
-using RENRILIA.Cargo.WinSysMng;
 using C1.Win.C1Sizer;
 using Infragistics.Win;
 

@@ -6,22 +6,13 @@ using System.Windows.Forms;
 
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
-using RENRILIA.Cargo.Basedata.Proxy;
 using RENRILIA.Cargo.Common;
-using RENRILIA.Cargo.Common.RptDS;
-using RENRILIA.Cargo.SysMng.Proxy;
 
 using RENRILIA.Base.ComLib;
 using RENRILIA.Cargo.ComLib;
-using RENRILIA.Cargo.Proxy;
 using Infragistics.Win.UltraWinGrid;
-using PrintController;
 using Infragistics.Win.UltraWinListBar;
-using RENRILIA.Cargo.Report;
-using RENRILIA.Cargo.Basedata.Report;
 using Infragistics.Win;
-using RENRILIA.Base.Entity;
-using RENRILIA.Base.Enumeration;
 
 namespace RENRILIA.Cargo.WinCargoAir2
 {

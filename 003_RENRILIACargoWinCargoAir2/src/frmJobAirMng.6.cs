@@ -38,13 +38,11 @@ using RENRILIA.Cargo.Common.Data;
 
 using RENRILIA.Cargo.WinCargo;
 
-using RENRILIA.Cargo.WinTask;
 
 using LHHComLib;
 
 using Infragistics.Win.UltraWinListBar;
 
-using RENRILIA.Cargo.WinSysMng;
 
 
 

@@ -3,28 +3,20 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.ComLib.Comlib;
 using LHHComLib;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
 using RENRILIA.Cargo.Base;
-using RENRILIA.Cargo.Comlib;
-using RENRILIA.Sys.WinSysMng;
-using RENRILIA.Base.CommForm;
 using RENRILIA.Cargo.WinCargo;
-using RENRILIA.Cargo.WinTask;
-using RENRILIA.CargoResource;
 
 using RENRILIA.Cargo.ComLib.UserControls;
 using C1.Win.C1Sizer;
-using LHHComLib.Control2Excel;
 namespace RENRILIA.Cargo.WinCargoAir2
 {
     public partial class frmJobAirMng :frmBaseMng

@@ -14,18 +14,15 @@ using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 
-using RENRILIA.Cargo.WinTask;
 using C1.Win.C1Sizer;
 #endregion
 

@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using RENRILIA.Base.ComLib;
-using RENRILIA.Cargo.WinTask;
 using RENRILIA.Cargo.Common;
 using RENRILIA.Cargo.ComLib;
 using RENRILIA.Cargo.WinCargo;

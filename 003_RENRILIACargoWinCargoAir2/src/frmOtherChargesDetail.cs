@@ -96,7 +96,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
         private void UGJobAirHAWBOtherFee_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             e.Layout.Bands[0].Columns["OtherFeeTypeID"].ValueList = (IValueList)e.Layout.ValueLists["FeeType"];
-            e.Layout.Bands[0].Columns["OtherFeeTypeID"].Style = ColumnStyle.DropDownValidate;
+            e.Layout.Bands[0].Columns["OtherFeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             e.Layout.Bands[0].Columns["OtherFeeTypeID"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
         }
 

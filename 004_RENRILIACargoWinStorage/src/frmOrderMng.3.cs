@@ -233,9 +233,9 @@ namespace RENRILIA.Cargo.WinStorage
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
             e.Layout.Bands[0].Columns["CoagentID"].ValueList = e.Layout.ValueLists["Coagent"];
 
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
             // These defaults apply to rows added in the grid. Storage fee rows added in UBWO_Click
             // set their own fields instead and do not get the branch or job catalog values.
@@ -261,9 +261,9 @@ namespace RENRILIA.Cargo.WinStorage
             e.Layout.Bands[0].Columns["CoagentID"].ValueList = e.Layout.ValueLists["Coagent"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
 
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = Helper.operatorID;
             e.Layout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();

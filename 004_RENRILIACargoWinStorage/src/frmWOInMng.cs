@@ -462,22 +462,22 @@ namespace RENRILIA.Cargo.WinStorage
         /// </summary>
         private bool CheckValue()
         {
-            if (Helper.IsEmpty(UTEWOID, "入库单号不能为空！"))
+            if (!Helper.IsEmpty(UTEWOID, "入库单号不能为空！"))
             {
                 UTEWOID.Focus();
                 return false;
             }
-            else if (Helper.IsEmpty(UCSOrderID, "调拨单号不能为空！"))
+            else if (!Helper.IsEmpty(UCSOrderID, "调拨单号不能为空！"))
             {
                 UCSOrderID.Focus();
                 return false;
             }
-            else if (Helper.IsEmpty(UCSStoragerID, "入库负责人不能为空！"))
+            else if (!Helper.IsEmpty(UCSStoragerID, "入库负责人不能为空！"))
             {
                 UCSStoragerID.Focus();
                 return false;
             }
-            else if (Helper.IsEmpty(UDTEOperatorTime, "入库时间不能为空！"))
+            else if (!Helper.IsEmpty(UDTEOperatorTime, "入库时间不能为空！"))
             {
                 UDTEOperatorTime.Focus();
                 return false;

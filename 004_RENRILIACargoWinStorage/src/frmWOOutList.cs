@@ -8,7 +8,6 @@ using LHHComLib;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Base.ComLib;
 using Infragistics.Win;
-using Infragistics.Shared;
 
 namespace RENRILIA.Cargo.WinStorage
 {

@@ -12,7 +12,6 @@ using System.Data;
 using RENRILIA.Cargo.WinFinance;
 using System.IO;
 using RENRILIA.Base.Common.Data;
-using RENRILIA.Base.Common.enumType;
 
 
 namespace RENRILIA.Cargo.WinStorage

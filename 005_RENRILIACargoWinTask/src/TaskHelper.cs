@@ -106,7 +106,7 @@ namespace RENRILIA.Cargo.WinTask
         /// </summary>
         public static void Reflect(string dllName, string moduleName, Hashtable ht, Form form)
         {
-            string path = Environment.CurrentDirectory + "\\" + dllName;
+            string path = Path.Combine(Environment.CurrentDirectory, dllName);
             Assembly assembly = Assembly.LoadFrom(path);
             ObjectHandle objectHandle = Activator.CreateInstance(assembly.FullName, moduleName);
             Type type = objectHandle.Unwrap().GetType();
@@ -128,7 +128,7 @@ namespace RENRILIA.Cargo.WinTask
         {
             if (CheckBusiNo(ht["taskInfo"], moduleName,IsNeedBusiNo))
             {
-                string path = Environment.CurrentDirectory + "\\" + dllName;
+                string path = Path.Combine(Environment.CurrentDirectory, dllName);
                 Assembly assembly = Assembly.LoadFrom(path);
                 ObjectHandle objectHandle = Activator.CreateInstance(assembly.FullName, moduleName);
                 Type type = objectHandle.Unwrap().GetType();

@@ -387,8 +387,8 @@ namespace RENRILIA.Cargo.WinTask
             Helper.AddNewTrackData("任务操作", "任务列表界面", "选择查询功能");
             // A query runs only when both dates are filled in. If either is empty, the handler
             // returns before any search is sent.
-            if (Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")
-                || Helper.IsEmpty(UDTEEndDate,"请选择结束时间"))
+            if (!Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")
+                || !Helper.IsEmpty(UDTEEndDate,"请选择结束时间"))
             {
                return;
             }

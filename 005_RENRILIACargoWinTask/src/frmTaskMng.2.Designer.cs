@@ -71,7 +71,7 @@ namespace RENRILIA.Cargo.WinTask
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn82 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 9);
 			Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
 			this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.WBCustomer = new System.Windows.Forms.WebBrowser();
+			this.WBCustomer = new System.Windows.Forms.TextBox();
 			this.ultraTabPageControl23 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.WBAgent = new System.Windows.Forms.WebBrowser();
 			this.ultraTabPageControl13 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
@@ -451,6 +451,9 @@ namespace RENRILIA.Cargo.WinTask
 			this.WBCustomer.Name = "WBCustomer";
 			this.WBCustomer.Size = new System.Drawing.Size(805, 350);
 			this.WBCustomer.TabIndex = 0;
+			this.WBCustomer.Multiline = true;
+			this.WBCustomer.ReadOnly = true;
+			this.WBCustomer.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.ultraTabPageControl23.Controls.Add(this.WBAgent);
 			this.ultraTabPageControl23.Location = new System.Drawing.Point(-10000, -10000);
 			this.ultraTabPageControl23.Name = "ultraTabPageControl23";

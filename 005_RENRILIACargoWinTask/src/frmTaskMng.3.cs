@@ -11,17 +11,13 @@ using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using System.Resources;
 using RENRILIA.Cargo.Common.Data;
-using RENRILIA.Cargo.Common.Msg;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using Infragistics.Win.UltraWinExplorerBar;
-using RENRILIA.Cargo.Common.Msg.BizMsg;
-using RENRILIA.Cargo.Common.Sequence;
 namespace RENRILIA.Cargo.WinTask
 {
     public partial class frmTaskMng : frmBaseMng
     {
-		private System.ComponentModel.IContainer components = null;
 		private TaskData dsTask = null;
         private AttachmentData dsAttachment = new AttachmentData();
         private TaskActivityData dsTaskActivityMemo = new TaskActivityData();
@@ -159,15 +155,6 @@ namespace RENRILIA.Cargo.WinTask
             {
                 vl.ValueListItems.Add(dr[0].ToString(), dr[9].ToString());
             }
-        }
-
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal, e.g. O'Neil
-        /// becomes O''Neil. A null value stays null.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
 
         private void SetDefaultValue()

@@ -421,7 +421,7 @@ namespace RENRILIA.Cargo.WinTask
 
                 // Dictionary.Add throws if the returned keys already hold a "Task" entry.
                 dictKeys.Add("Task", tData.Tables[0]);
-                WBCustomer.DocumentText = BHelper.GetMailContentByKeys(usageKey, dictKeys);
+                WBCustomer.Text = BHelper.GetMailContentByKeys(usageKey, dictKeys);
                 UTC.Tabs["Customer"].Visible = true;
                 UTC.Tabs["Customer"].Selected = true;
 
@@ -544,9 +544,9 @@ namespace RENRILIA.Cargo.WinTask
 
                 fullName = ofd.FileName;
                 // Keeps the full path in fullName and shows only the part after the last
-                // backslash, e.g. C:\docs\a.pdf shows a.pdf. With no backslash, LastIndexOf gives
-                // -1 and the whole name is kept.
-                fileName = fullName.Substring(fullName.LastIndexOf("\\") + 1);
+                // directory separator, e.g. /docs/a.pdf shows a.pdf. With no separator, LastIndexOf
+                // gives -1 and the whole name is kept.
+                fileName = fullName.Substring(fullName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                 UTEFileName.Text = fileName;
             }
         }

@@ -535,7 +535,7 @@ namespace RENRILIA.Cargo.WinTask
                     // Every SubTaskTypeID in the template must exist in the cached TaskType table.
                     // If one is missing, indexing the empty result throws and the catch below
                     // reports it. Rows added before that point stay in dsTaskList.
-                    DataRow[] dsTaskType = Helper.memoryDB.Tables["RENRILIACargo..TaskType"].Select(s);
+                    DataRow[] dsTaskType = Helper.memoryDB.Tables["TaskType"].Select(s);
                     newrow["TaskCategoryID"] = dsTaskType[0]["TaskCategoryID"];
                     newrow["ApplyID"] = Helper.operatorID;
                     newrow["CreateID"] = Helper.operatorID;

@@ -379,7 +379,7 @@ namespace RENRILIA.Cargo.WinTask
                     this.UTCTask.Tabs["Default"].Selected = true;
                     // A notice goes out only after a successful save. It is sent to the chosen
                     // assignee with the summary as its text.
-                    if (UCEIsNotifyTip.Checked)
+                    if (UCEIsNotifyTipFollow.Checked)
                     {
                         string noticeTypeID = "通知";
                         WCFLayer.NewNotice(UCFollowTaskID.Value.ToString(), "Normal", noticeTypeID, this.UTEFollowTaskSumm.Text.Trim(),
@@ -428,13 +428,13 @@ namespace RENRILIA.Cargo.WinTask
 
         private void UGFollowWorkList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            e.Layout.Bands[0].Columns["TTaskCategoryID"].ValueList = e.Layout.ValueLists["TTaskCategory"];
-            e.Layout.Bands[0].Columns["TTaskTypeID"].ValueList = e.Layout.ValueLists["TTaskType"];
-            e.Layout.Bands[0].Columns["TPriorityID"].ValueList = e.Layout.ValueLists["TTaskPriority"];
+            e.Layout.Bands[0].Columns["TaskCategoryID"].ValueList = e.Layout.ValueLists["TaskCategory"];
+            e.Layout.Bands[0].Columns["TaskTypeID"].ValueList = e.Layout.ValueLists["TaskType"];
+            e.Layout.Bands[0].Columns["TaskPriorityID"].ValueList = e.Layout.ValueLists["TaskPriority"];
             e.Layout.Bands[0].Columns["ApplyID"].ValueList = e.Layout.ValueLists["Operatorname"];
-            e.Layout.Bands[0].Columns["TaskID"].ValueList = e.Layout.ValueLists["Operatorname"];
+            e.Layout.Bands[0].Columns["TaskerID"].ValueList = e.Layout.ValueLists["Operatorname"];
             e.Layout.Bands[0].Columns["CreateID"].ValueList = e.Layout.ValueLists["Operatorname"];
-            e.Layout.Bands[0].Columns["TTaskStatusID"].ValueList = e.Layout.ValueLists["TTaskStatus"];
+            e.Layout.Bands[0].Columns["TaskStatusID"].ValueList = e.Layout.ValueLists["TaskStatus"];
         }
 
         private void UBRefresh_Click(object sender, EventArgs e)

@@ -265,7 +265,7 @@ namespace RENRILIA.Cargo.WinTask
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCESubtaskMailCustomer;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEFollowMailAgent;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEFollowMailCustomer;
-        private System.Windows.Forms.WebBrowser WBCustomer;
+        private System.Windows.Forms.TextBox WBCustomer;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl23;
         private System.Windows.Forms.WebBrowser WBAgent;
         private Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar UEBTask;

@@ -11,7 +11,6 @@ namespace RENRILIA.Cargo.WinTask {
 	using RENRILIA.Cargo.Common;
 
 	using RENRILIA.Cargo.Base;
-	using Entity;
 	using Infragistics.Win;
     using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinTabControl;

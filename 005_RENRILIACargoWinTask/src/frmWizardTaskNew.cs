@@ -93,7 +93,7 @@ namespace RENRILIA.Cargo.WinTask
         public string busiNo = string.Empty;
 
         private string templateName = string.Empty;
-        private string templatePath = @"\模板\任务模板\";
+        private string templatePath = Path.DirectorySeparatorChar + "模板" + Path.DirectorySeparatorChar + "任务模板" + Path.DirectorySeparatorChar;
         #endregion
 
         #region 设计器代码

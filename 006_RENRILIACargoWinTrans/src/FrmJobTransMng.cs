@@ -18,10 +18,6 @@ namespace RENRILIA.Cargo.WinTrans
 	/// </summary>
     public partial class frmJobTransMng : frmBaseMng
     {
-        /// <summary> 
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private RENRILIA.Cargo.Common.Data.JobTransData dsJobTrans = null;
         private RENRILIA.Cargo.Common.Data.JobBalanceData dsJobBalance = null;
         /// <summary>
@@ -41,6 +37,8 @@ namespace RENRILIA.Cargo.WinTrans
             // isLoading stays true until both InitControl and SetDefaultValue return, so it covers
             // every value they set. If either throws, it is never reset.
             this.isLoading = true;
+            // Opened from the menu no mode is given: a new job.
+            if (string.IsNullOrEmpty(this.mode)) this.mode = "N";
             InitControl();
             SetDefaultValue();
             this.isLoading = false;
@@ -126,6 +124,7 @@ namespace RENRILIA.Cargo.WinTrans
                 dsJobTrans = new JobTransData();
                 dr = dsJobTrans.Tables["JobTrans"].NewRow();
                 dsJobTrans.Tables["JobTrans"].Rows.Add(dr);
+                dr["JobTransID"] = UTEJobTransID.Value;
                 dr["BranchID"] = Helper.branchID;
                 dr["CreateTime"] = Helper.GetSysTime();
                 dr["Creator"] = Helper.operatorID;

@@ -49,7 +49,7 @@ namespace RENRILIA.Cargo.WinTrans
             dr["UpdateTime"] = Helper.GetSysTime();
             dr["UpdateID"] = Helper.operatorID;
 
-            dr["OtherFee"] = this.UTEOtherFee.Text;
+            dr["OtherFee"] = this.UTEOtherFee.Text == "" ? (object)DBNull.Value : this.UTEOtherFee.Text;
 
             dr["AgentFee"] = this.UNEAgentFee.Value;
             dr["AgentFeeDetail"] = this.UTEAgentFeeDetail.Value;

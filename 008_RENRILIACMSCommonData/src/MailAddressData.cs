@@ -54,6 +54,15 @@ public const string MAILADDRESSSTATUSID_FIELD="MailAddressStatusID";
 /// </summary>
 public const string SEQNO_FIELD="SeqNo";  
 public const string MEMO_FIELD="Memo";  
+
+        /// <summary>
+        /// Columns by name, for callers that build rows and DataTable.Select expressions from them.
+        /// </summary>
+        public static readonly DataColumn MailAddressColumn = new DataColumn(MAILADDRESS_FIELD, typeof(string));
+        public static readonly DataColumn LastSendTimeColumn = new DataColumn(LASTSENDTIME_FIELD, typeof(System.DateTime));
+        public static readonly DataColumn SendCountColumn = new DataColumn(SENDCOUNT_FIELD, typeof(int));
+        public static readonly DataColumn CreateIDColumn = new DataColumn(CREATEID_FIELD, typeof(string));
+        public static readonly DataColumn MailAddressStatusIDColumn = new DataColumn(MAILADDRESSSTATUSID_FIELD, typeof(string));
   
 
         /// <summary>  

@@ -8,6 +8,7 @@ using RENRILIA.Base.Base;
 using RENRILIA.CMS.Base;
 using RENRILIA.CMS.Common;
 using RENRILIA.CMS.Common.Data;
+using RENRILIA.Base.Common.Data;
 
 namespace RENRILIA.CMS.Mail
 {
@@ -385,18 +386,22 @@ namespace RENRILIA.CMS.Mail
             // for the running total shown after saving.
             string OperatorID = GetOperatorIDByFileName(UTEFilename.Text);
             usID = OperatorID;
-            string ODSDir = string.Format(" Provider = Microsoft.Jet.OLEDB.4.0 ; Data Source ={0};Extended Properties=Excel 8.0", fullname);
-            using (OleDbConnection conn = new OleDbConnection(ODSDir))
+            using (System.IO.FileStream fs = System.IO.File.OpenRead(fullname))
             {
 
-                // Only the sheet named Sheet1 is read. Its header row must contain a 邮箱 column,
-                // and rows with an empty cell there are skipped.
-                string SQLcom = " SELECT * FROM [Sheet1$] ";
-                conn.Open();
-                OleDbDataAdapter DateAdapter = new OleDbDataAdapter(SQLcom, conn);
+                // Only the sheet named Sheet1 is read (with NPOI; Jet OleDb does not run on Mono). Its
+                // header row must contain a 邮箱 column, and rows with an empty cell there are skipped.
+                NPOI.SS.UserModel.ISheet sheet = NPOI.SS.UserModel.WorkbookFactory.Create(fs).GetSheet("Sheet1");
                 dsexcel = new DataSet();
-                DateAdapter.Fill(dsexcel, "[Sheet1$]");
-                conn.Close();
+                DataTable dtExcel = dsexcel.Tables.Add("[Sheet1$]");
+                NPOI.SS.UserModel.IRow head = sheet.GetRow(sheet.FirstRowNum);
+                for (int c = 0; c < head.LastCellNum; c++) dtExcel.Columns.Add(Convert.ToString(head.GetCell(c)));
+                for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum; r++)
+                {
+                    NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
+                    DataRow drExcel = dtExcel.Rows.Add();
+                    for (int c = 0; row != null && c < dtExcel.Columns.Count; c++) drExcel[c] = Convert.ToString(row.GetCell(c));
+                }
 
             }
             DataSet cloneDB = RENRILIA.Base.Base.Helper.memoryDB.Copy();

@@ -65,7 +65,7 @@ namespace RENRILIA.CMS.ServiceCenter
             catch (Exception ex)
             {
                 // The failure is reported to the service first and then rethrown to the caller.
-                Helper.WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 throw ex;
             }
         }
@@ -117,7 +117,7 @@ namespace RENRILIA.CMS.ServiceCenter
             }
             catch (Exception ex)
             {
-                Helper.WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 return new System.Collections.Hashtable();
             }
         }
@@ -201,7 +201,7 @@ namespace RENRILIA.CMS.ServiceCenter
             }
             catch (Exception ex)
             {
-                Helper.WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 return false;
             }
         }
@@ -270,7 +270,7 @@ namespace RENRILIA.CMS.ServiceCenter
             }
             catch (Exception ex)
             {
-                Helper.WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
+                WCFLayer.ReportException("Operator:" + Helper.operatorID + ex.ToString());
                 return false;
             }
         }

@@ -767,7 +767,7 @@ namespace RENRILIA.CMS.ServiceCenter
             }
 
             //2.检查服务信息合法性
-            if (Helper.IsEmpty(UTETVID, "请输入远程帐号。") || Helper.IsEmpty(UTETVPasswd, "请输入远程密码。"))
+            if (!Helper.IsEmpty(UTETVID, "请输入远程帐号。") || !Helper.IsEmpty(UTETVPasswd, "请输入远程密码。"))
             {
                 return false;
             }

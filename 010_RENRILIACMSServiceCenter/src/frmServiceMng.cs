@@ -118,9 +118,9 @@ namespace RENRILIA.CMS.ServiceCenter
 
                 bool sign = false;
                 var re = PublicCMSLayer.SaveSService(ref dsService, ref sign);
-                // sign false means the service center could not be reached; otherwise re gives
+                // sign true means the service center could not be reached; otherwise re gives
                 // whether the save itself succeeded.
-                if (sign == false)
+                if (sign)
                 {
                     Helper.MsgWarning("评价失败，请检查本机与Internet是否连接正常。");
                 }

@@ -150,19 +150,22 @@ namespace RENRILIA.CMS.WinMng
             string operatorID = GetOperatorIDByFileName(UTEFilename.Text);
             usID = operatorID;
             //打开客户导入邮箱Excel表格文件
-            string strConn = string.Format(" Provider = Microsoft.Jet.OLEDB.4.0 ; Data Source ={0};Extended Properties=Excel 8.0", fullname);
-            //连接Excel表格文件
-            using (OleDbConnection objConn = new OleDbConnection(strConn))
+            using (System.IO.FileStream objFile = System.IO.File.OpenRead(fullname))
             {
                 //读取Excel表格文件中名为Sheet1的工作表
-                string sql = " SELECT * FROM [Sheet1$] ";
-                // Jet 4.0 reads only .xls and runs only in 32-bit processes. The sheet must be
+                // NPOI reads the workbook (Jet OleDb does not run on Mono). The sheet must be
                 // named Sheet1, and its first row is read as column headers.
-                objConn.Open();
-                OleDbDataAdapter objAdapter1 = new OleDbDataAdapter(sql, objConn);
+                NPOI.SS.UserModel.ISheet sheet = NPOI.SS.UserModel.WorkbookFactory.Create(objFile).GetSheet("Sheet1");
                 dsexcel = new DataSet();
-                objAdapter1.Fill(dsexcel, "[Sheet1$]");
-                objConn.Close();
+                DataTable dtExcel = dsexcel.Tables.Add("[Sheet1$]");
+                NPOI.SS.UserModel.IRow head = sheet.GetRow(sheet.FirstRowNum);
+                for (int c = 0; c < head.LastCellNum; c++) dtExcel.Columns.Add(Convert.ToString(head.GetCell(c)));
+                for (int r = sheet.FirstRowNum + 1; r <= sheet.LastRowNum; r++)
+                {
+                    NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
+                    DataRow drExcel = dtExcel.Rows.Add();
+                    for (int c = 0; row != null && c < dtExcel.Columns.Count; c++) drExcel[c] = Convert.ToString(row.GetCell(c));
+                }
                 //excel表格中数据导入数据库
                 ImportMail(dsexcel, usID);
 

@@ -98,11 +98,11 @@ namespace RENRILIA.CMS.WinSM
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("主题", 2);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("大小", 3);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("时间", 4);
-            Infragistics.Win.Appearance appearance4 = new Appearance();
-            Infragistics.Win.Appearance appearance5 = new Appearance();
-            Infragistics.Win.Appearance appearance2 = new Appearance();
-            Infragistics.Win.Appearance appearance3 = new Appearance();
-            Infragistics.Win.Appearance appearance6 = new Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             UGSClue = new Infragistics.Win.UltraWinGrid.UltraGrid();
             ultraButton1 = new UltraButton();
             UGOperation = new UltraGroupBox();

@@ -5,17 +5,11 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RENRILIA;
-using RENRILIA.Data;
-using RENRILIA.Data.Entity;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using RENRILIA.Modular;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using C1.Win.C1Sizer;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.Misc;
-using RENRILIA.CMS.Common.Common;
 namespace RENRILIA.CMS.WinSM
 {
     public class UCMailSaleThird : UserControl

@@ -283,7 +283,7 @@ public class WinSMHelper
                 fs = new FileStream(templateFilePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook wk = new HSSFWorkbook(fs);
 
-                NPOI.SS.UserModel.Sheet sheet = wk.GetSheetAt(0);///注意sheet的索引是从0开始的
+                NPOI.SS.UserModel.ISheet sheet = wk.GetSheetAt(0);///注意sheet的索引是从0开始的
                 if (sheet == null)
                 {
                     Helper.MsgInformation("工作表不存在，请检查！");

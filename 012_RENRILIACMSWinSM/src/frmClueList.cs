@@ -551,7 +551,7 @@ namespace RENRILIA.CMS.WinSM
             { SsqlCmdA = "1=1"; }
             else
             {
-                SsqlCmdA = string.Format("({0} LIKE '%{1}%' OR {2} LIKE '%{1}%')", "CustomerShort", UTECustomerInfo2.Value.ToString().Replace("'", "''"), "SCustomerDesc");                
+                SsqlCmdA = string.Format("({0} LIKE '%{1}%' OR {2} LIKE '%{1}%')", "CustomerShort", UTECustomerInfo2.Value.ToString().Replace("'", "''"), "CustomerDesc");                
             }
 
             if (UCTelSalesID.Value == null || UCTelSalesID.Value.ToString() == string.Empty)

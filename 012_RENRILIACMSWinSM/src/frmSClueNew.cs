@@ -372,15 +372,15 @@ namespace RENRILIA.CMS.WinSM
 
             // Only the first empty required field is reported and focused. Helper.IsEmpty receives
             // the message to show.
-            if (Helper.IsEmpty(this.UTECustomerShort, "请输入客户简称。"))
+            if (!Helper.IsEmpty(this.UTECustomerShort, "请输入客户简称。"))
             {
                 this.UTECustomerShort.Focus();
             }
-            else if (Helper.IsEmpty(this.UCSalesID, "请输入客服信息。"))
+            else if (!Helper.IsEmpty(this.UCSalesID, "请输入客服信息。"))
             {
                 this.UCSalesID.Focus();
             }
-            else if (Helper.IsEmpty(this.UTECustomerTel, "请输入电话。"))
+            else if (!Helper.IsEmpty(this.UTECustomerTel, "请输入电话。"))
             {
                 this.UTECustomerTel.Focus();
             }

@@ -280,9 +280,10 @@ namespace RENRILIA.CMS.WinSM
             dr["CreateTime"] = Helper.GetControlValue(UDTECreateDate);
             dr["Memo"] = Helper.GetControlValue(UTEMemo);
             dr["SalesID"] = Helper.GetControlValue(UCSalesID);
-            // Plan fields are carried over only for records passed in through mode "S".
+            // Plan fields and the lead link are carried over only for records passed in through mode "S".
             if (mode == "S")
             {
+                dr["SClueID"] = this.scluid;
                 dr["PlanTime"] = this.palntime;
                 dr["PlanDesc"] = this.pandesc;
             }

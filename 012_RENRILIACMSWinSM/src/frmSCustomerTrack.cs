@@ -354,10 +354,10 @@ namespace RENRILIA.CMS.WinSM
         {
             SetDataSetValue();
             ControlValues acv = new ControlValues();
-            acv.Add(new ControlValue("联系记录", "ActivityDesc", "UTEActivityDesc"));
+            acv.Add("联系记录", "ActivityDesc", "UTEActivityDesc");
             ControlValues ccv = new ControlValues();
-            ccv.Add(new ControlValue("下次计划时间", "PlanTime", "UDTEPlanTime"));
-            ccv.Add(new ControlValue("计划内容", "PlanDesc", "UTEPlanDesc"));
+            ccv.Add("下次计划时间", "PlanTime", "UDTEPlanTime");
+            ccv.Add("计划内容", "PlanDesc", "UTEPlanDesc");
             // The activity text is checked first, then plan time and plan description; the first
             // failing check stops the save.
             if (!WinSMHelper.CheckControl(acv, dsSActivity.Tables[0], this))

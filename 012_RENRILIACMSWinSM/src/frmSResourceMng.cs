@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using RENRILIA.CMS.Base;
 using RENRILIA.CMS.Common;
 using RENRILIA.CMS.Common.Data;
-using RENRILIA.CMS.Common.Model;
 using RENRILIA.Base.Base;
 
 namespace RENRILIA.CMS.WinSM

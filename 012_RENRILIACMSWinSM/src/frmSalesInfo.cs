@@ -1580,15 +1580,15 @@ namespace RENRILIA.CMS.WinSM
             // This offers the distinct plan descriptions already used on all leads. Distinct is
             // applied again in the loop after GetDBString turns values into strings, so null and
             // empty collapse into one entry.
-            string strCommandText = string.Format("select distinct({0}) from EAFCMS..SClue", CMS.Common.Data.SClueData.FIELD_PlanDesc);
+            string strCommandText = string.Format("select distinct({0}) from EAFCMS..SClue", CMS.Common.Data.SClueData.PLANDESC_FIELD);
             DataSet ds = WCFLayer.GetDataSetBySQLCmd(strCommandText);
             // If nothing comes back, the combo is bound to an empty list.
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    if (!list.Contains(CMS.Common.Data.CodeCMS.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PlanDesc])))
-                        list.Add(CMS.Common.Data.CodeCMS.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PlanDesc]));
+                    if (!list.Contains(CMS.Common.Data.CodeCMS.GetDBString(dr[CMS.Common.Data.SClueData.PLANDESC_FIELD])))
+                        list.Add(CMS.Common.Data.CodeCMS.GetDBString(dr[CMS.Common.Data.SClueData.PLANDESC_FIELD]));
                 }
             }
             this.UCEPlanDesc.DataSource = list;
@@ -1812,38 +1812,38 @@ namespace RENRILIA.CMS.WinSM
             // Only row 0 is read. The data set is expected to hold the one lead fetched by id.
             DataRow dr = dsclue.Tables[0].Rows[0];
 
-            this.UCSalesID.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SalesID]);
-            this.UTECustomerName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerName]);
-            this.UTEPrincipalName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PrincipalName]);
-            this.UTEPrincipalTel.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PrincipalTel]);
-            this.UCEIsMobilePrincipalTel.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsMobilePrincipalTel]);
-            this.UCSArea.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SArea]);
-            this.UTECustomerTel.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerTel]);
-            this.UTECustomerFax.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerFax]);
-            this.UTECustomerWebSite.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerWebSite]);
-            this.UTECustomerAddress.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerAddress]);
-            this.UCEIsPrincipalEmail.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsPrincipalEmail]);
-            this.UTEPrincipalEmail.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PrincipalEmail]);
-            this.UTEOtherEmail.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_OtherEmail]);
-            this.UTESAttribute1.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute1Desc]);
-            this.UTESAttribute2.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute2Desc]);
-            this.UTESAttribute3.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute3Desc]);
-            this.UTESAttribute4.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute4Desc]);
-            this.UTESAttribute5.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute5Desc]);
-            this.UTESAttribute6.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_SAttribute6Desc]);
-            this.UTEOtherDesc.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_OtherDesc]);
-            this.UTECheckName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CheckName]);
-            this.UDTERegistTime.Value = Helper.GetDBDateTime(dr[CMS.Common.Data.SClueData.FIELD_RegistTime]);
-            this.checkname = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CheckName]);
+            this.UCSalesID.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SALESID_FIELD]);
+            this.UTECustomerName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERNAME_FIELD]);
+            this.UTEPrincipalName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.PRINCIPALNAME_FIELD]);
+            this.UTEPrincipalTel.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.PRINCIPALTEL_FIELD]);
+            this.UCEIsMobilePrincipalTel.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISMOBILEPRINCIPALTEL_FIELD]);
+            this.UCSArea.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SAREA_FIELD]);
+            this.UTECustomerTel.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERTEL_FIELD]);
+            this.UTECustomerFax.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERFAX_FIELD]);
+            this.UTECustomerWebSite.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERWEBSITE_FIELD]);
+            this.UTECustomerAddress.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERADDRESS_FIELD]);
+            this.UCEIsPrincipalEmail.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISPRINCIPALEMAIL_FIELD]);
+            this.UTEPrincipalEmail.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD]);
+            this.UTEOtherEmail.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.OTHEREMAIL_FIELD]);
+            this.UTESAttribute1.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE1DESC_FIELD]);
+            this.UTESAttribute2.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE2DESC_FIELD]);
+            this.UTESAttribute3.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE3DESC_FIELD]);
+            this.UTESAttribute4.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE4DESC_FIELD]);
+            this.UTESAttribute5.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE5DESC_FIELD]);
+            this.UTESAttribute6.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.SATTRIBUTE6DESC_FIELD]);
+            this.UTEOtherDesc.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.OTHERDESC_FIELD]);
+            this.UTECheckName.Value = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CHECKNAME_FIELD]);
+            this.UDTERegistTime.Value = Helper.GetDBDateTime(dr[CMS.Common.Data.SClueData.REGISTTIME_FIELD]);
+            this.checkname = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CHECKNAME_FIELD]);
 
             // A "no" answer on the fax step is shown only once the next step (contact with the
             // principal) has a value. A stored false with the next step still empty comes back as
             // unanswered, with a blank reason, so staff must answer it again. Any other stored
             // value, true or false, is shown together with its saved reason.
-            if (dr[CMS.Common.Data.SClueData.FIELD_IsCustomerFaxSended] != null
-                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsCustomerFaxSended])
-                    && (dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal] == null
-                    || dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal] == System.DBNull.Value))
+            if (dr[CMS.Common.Data.SClueData.ISCUSTOMERFAXSENDED_FIELD] != null
+                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISCUSTOMERFAXSENDED_FIELD])
+                    && (dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD] == null
+                    || dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD] == System.DBNull.Value))
             {
                 UOSIsCustomerFaxSended.Value = null;
                 UCEFaxNoSendedReason.Text = string.Empty;
@@ -1852,52 +1852,52 @@ namespace RENRILIA.CMS.WinSM
             {
                 // A database null leaves the option set as it is. In "M" and "V" modes that is the
                 // unset state from the designer.
-                if (dr[CMS.Common.Data.SClueData.FIELD_IsCustomerFaxSended] != null
-                    && dr[CMS.Common.Data.SClueData.FIELD_IsCustomerFaxSended] != System.DBNull.Value)
+                if (dr[CMS.Common.Data.SClueData.ISCUSTOMERFAXSENDED_FIELD] != null
+                    && dr[CMS.Common.Data.SClueData.ISCUSTOMERFAXSENDED_FIELD] != System.DBNull.Value)
                 {
-                    UOSIsCustomerFaxSended.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsCustomerFaxSended]);
+                    UOSIsCustomerFaxSended.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISCUSTOMERFAXSENDED_FIELD]);
                 }
-                UCEFaxNoSendedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_CustomerFaxNoSendReason]);
+                UCEFaxNoSendedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.CUSTOMERFAXNOSENDREASON_FIELD]);
             }
 
             // This uses the same rule as the fax step. A stored "not reached" is shown only once
             // "model explained" has a value; otherwise the step is cleared for another answer.
-            if (dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal] != null
-                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal])
-                    && (dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode] == null
-                    || dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode] == System.DBNull.Value))
+            if (dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD] != null
+                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD])
+                    && (dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD] == null
+                    || dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD] == System.DBNull.Value))
             {
                 UOSIsConnectedPrincipal.Value = null;
                 UCEPrincipalNoConnectedReason.Text = string.Empty;
             }
             else
             {
-                if (dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal] != null
-                    && dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal] != System.DBNull.Value)
+                if (dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD] != null
+                    && dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD] != System.DBNull.Value)
                 {
-                    UOSIsConnectedPrincipal.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal]);
+                    UOSIsConnectedPrincipal.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD]);
                 }
-                UCEPrincipalNoConnectedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_PrincipalNoConnectedReason]);
+                UCEPrincipalNoConnectedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.PRINCIPALNOCONNECTEDREASON_FIELD]);
             }
 
             // This uses the same rule again. A stored "not explained" is kept only once "product
             // tried" has a value.
-            if (dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode] != null
-                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode])
-                    && (dr[CMS.Common.Data.SClueData.FIELD_IstriedProduct] == null
-                    || dr[CMS.Common.Data.SClueData.FIELD_IstriedProduct] == System.DBNull.Value))
+            if (dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD] != null
+                    && !Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD])
+                    && (dr[CMS.Common.Data.SClueData.ISTRIEDPRODUCT_FIELD] == null
+                    || dr[CMS.Common.Data.SClueData.ISTRIEDPRODUCT_FIELD] == System.DBNull.Value))
             {
                 UOSIsIntroduceMode.Value = null;
                 UCEModeNoIntroducedReason.Text = string.Empty;
             }
             else
             {
-                if (dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode] != null
-                    && dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode] != System.DBNull.Value)
+                if (dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD] != null
+                    && dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD] != System.DBNull.Value)
                 {
-                    UOSIsIntroduceMode.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsIntroduceMode]);
+                    UOSIsIntroduceMode.Value = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISINTRODUCEMODE_FIELD]);
                 }
-                UCEModeNoIntroducedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.FIELD_ModeNoIntroduceReason]);
+                UCEModeNoIntroducedReason.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.MODENOINTRODUCEREASON_FIELD]);
             }
 
             // These checks use the literal column names instead of SClueData field constants. They
@@ -1940,7 +1940,7 @@ namespace RENRILIA.CMS.WinSM
                 UCEDevFailedReason.Text = Helper.GetDBString(dr["DevelopFailedReason"]);
             }
 
-            this.UCEIsMobilePrincipalTel.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.FIELD_IsMobilePrincipalTel]);
+            this.UCEIsMobilePrincipalTel.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISMOBILEPRINCIPALTEL_FIELD]);
 
             this.UTEDevRecord.Text = Helper.GetDBString(dr["DevelopRecord"]);
 
@@ -1959,53 +1959,53 @@ namespace RENRILIA.CMS.WinSM
             // Row 0 of the data set is changed in place, so the values are not saved until
             // SaveSClue is called.
             DataRow dr = dsclue.Tables[0].Rows[0];
-            dr[CMS.Common.Data.SClueData.FIELD_SalesID] = Helper.GetControlValue(this.UCSalesID);
-            dr[CMS.Common.Data.SClueData.FIELD_CustomerName] = Helper.GetControlValue(this.UTECustomerName);
-            dr[CMS.Common.Data.SClueData.FIELD_PrincipalName] = Helper.GetControlValue(this.UTEPrincipalName);
-            dr[CMS.Common.Data.SClueData.FIELD_SArea] = this.UCSArea.Text;
-            dr[CMS.Common.Data.SClueData.FIELD_CustomerTel] = Helper.GetControlValue(this.UTECustomerTel);
-            dr[CMS.Common.Data.SClueData.FIELD_CustomerFax] = Helper.GetControlValue(this.UTECustomerFax);
-            dr[CMS.Common.Data.SClueData.FIELD_CustomerWebSite] = Helper.GetControlValue(this.UTECustomerWebSite);
-            dr[CMS.Common.Data.SClueData.FIELD_CustomerAddress] = Helper.GetControlValue(this.UTECustomerAddress);
-            dr[CMS.Common.Data.SClueData.FIELD_IsPrincipalEmail] = Helper.GetControlValue(this.UCEIsPrincipalEmail);
-            dr[CMS.Common.Data.SClueData.FIELD_PrincipalEmail] = Helper.GetControlValue(this.UTEPrincipalEmail);
-            dr[CMS.Common.Data.SClueData.FIELD_OtherEmail] = Helper.GetControlValue(this.UTEOtherEmail);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute1Desc] = Helper.GetControlValue(this.UTESAttribute1);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute2Desc] = Helper.GetControlValue(this.UTESAttribute2);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute3Desc] = Helper.GetControlValue(this.UTESAttribute3);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute4Desc] = Helper.GetControlValue(this.UTESAttribute4);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute5Desc] = Helper.GetControlValue(this.UTESAttribute5);
-            dr[CMS.Common.Data.SClueData.FIELD_SAttribute6Desc] = Helper.GetControlValue(this.UTESAttribute6);
-            dr[CMS.Common.Data.SClueData.FIELD_OtherDesc] = Helper.GetControlValue(this.UTEOtherDesc);
+            dr[CMS.Common.Data.SClueData.SALESID_FIELD] = Helper.GetControlValue(this.UCSalesID);
+            dr[CMS.Common.Data.SClueData.CUSTOMERNAME_FIELD] = Helper.GetControlValue(this.UTECustomerName);
+            dr[CMS.Common.Data.SClueData.PRINCIPALNAME_FIELD] = Helper.GetControlValue(this.UTEPrincipalName);
+            dr[CMS.Common.Data.SClueData.SAREA_FIELD] = this.UCSArea.Text;
+            dr[CMS.Common.Data.SClueData.CUSTOMERTEL_FIELD] = Helper.GetControlValue(this.UTECustomerTel);
+            dr[CMS.Common.Data.SClueData.CUSTOMERFAX_FIELD] = Helper.GetControlValue(this.UTECustomerFax);
+            dr[CMS.Common.Data.SClueData.CUSTOMERWEBSITE_FIELD] = Helper.GetControlValue(this.UTECustomerWebSite);
+            dr[CMS.Common.Data.SClueData.CUSTOMERADDRESS_FIELD] = Helper.GetControlValue(this.UTECustomerAddress);
+            dr[CMS.Common.Data.SClueData.ISPRINCIPALEMAIL_FIELD] = Helper.GetControlValue(this.UCEIsPrincipalEmail);
+            dr[CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD] = Helper.GetControlValue(this.UTEPrincipalEmail);
+            dr[CMS.Common.Data.SClueData.OTHEREMAIL_FIELD] = Helper.GetControlValue(this.UTEOtherEmail);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE1DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute1);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE2DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute2);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE3DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute3);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE4DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute4);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE5DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute5);
+            dr[CMS.Common.Data.SClueData.SATTRIBUTE6DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute6);
+            dr[CMS.Common.Data.SClueData.OTHERDESC_FIELD] = Helper.GetControlValue(this.UTEOtherDesc);
 
             if (mode == "N")
             {
-                dr[CMS.Common.Data.SClueData.FIELD_CreateID] = Helper.operatorID;
-                dr[CMS.Common.Data.SClueData.FIELD_CreateTime] = Helper.GetSysTime();
+                dr[CMS.Common.Data.SClueData.CREATEID_FIELD] = Helper.operatorID;
+                dr[CMS.Common.Data.SClueData.CREATETIME_FIELD] = Helper.GetSysTime();
             }
             // Every save resets the status to "Normal" and the possibility to "0", whatever was
             // stored before.
-            dr[CMS.Common.Data.SClueData.FIELD_SClueStatusID] = "Normal";
-            dr[CMS.Common.Data.SClueData.FIELD_CheckName] = Helper.GetControlValue(this.UTECheckName);
-            dr[CMS.Common.Data.SClueData.FIELD_SPossibilityID] = "0";
-            dr[CMS.Common.Data.SClueData.FIELD_PrincipalTel] = Helper.GetControlValue(this.UTEPrincipalTel);
-            dr[CMS.Common.Data.SClueData.FIELD_IsMobilePrincipalTel] = Helper.GetControlValue(this.UCEIsMobilePrincipalTel);
+            dr[CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD] = "Normal";
+            dr[CMS.Common.Data.SClueData.CHECKNAME_FIELD] = Helper.GetControlValue(this.UTECheckName);
+            dr[CMS.Common.Data.SClueData.SPOSSIBILITYID_FIELD] = "0";
+            dr[CMS.Common.Data.SClueData.PRINCIPALTEL_FIELD] = Helper.GetControlValue(this.UTEPrincipalTel);
+            dr[CMS.Common.Data.SClueData.ISMOBILEPRINCIPALTEL_FIELD] = Helper.GetControlValue(this.UCEIsMobilePrincipalTel);
             // With the reminder off, the plan description and time are always cleared, so an old
             // plan is dropped on save.
             if (UCEIsRemind.Checked)
             {
-                dr[CMS.Common.Data.SClueData.FIELD_IsRemind] = UCEIsRemind.Checked;
-                dr[CMS.Common.Data.SClueData.FIELD_PlanDesc] = UCEPlanDesc.Text.Trim();
-                dr[CMS.Common.Data.SClueData.FIELD_PlanTime] = Helper.GetControlValue(this.UDTEPlanTime);
+                dr[CMS.Common.Data.SClueData.ISREMIND_FIELD] = UCEIsRemind.Checked;
+                dr[CMS.Common.Data.SClueData.PLANDESC_FIELD] = UCEPlanDesc.Text.Trim();
+                dr[CMS.Common.Data.SClueData.PLANTIME_FIELD] = Helper.GetControlValue(this.UDTEPlanTime);
             }
             else
             {
-                dr[CMS.Common.Data.SClueData.FIELD_IsRemind] = UCEIsRemind.Checked;
-                dr[CMS.Common.Data.SClueData.FIELD_PlanDesc] = null;
-                dr[CMS.Common.Data.SClueData.FIELD_PlanTime] = System.DBNull.Value;
+                dr[CMS.Common.Data.SClueData.ISREMIND_FIELD] = UCEIsRemind.Checked;
+                dr[CMS.Common.Data.SClueData.PLANDESC_FIELD] = null;
+                dr[CMS.Common.Data.SClueData.PLANTIME_FIELD] = System.DBNull.Value;
             }
-            dr[CMS.Common.Data.SClueData.FIELD_RegistTime] = Helper.GetControlValue(this.UDTERegistTime);
-            dr[CMS.Common.Data.SClueData.FIELD_DevelopRecord] = Helper.GetControlValue(this.UTEDevRecord);
+            dr[CMS.Common.Data.SClueData.REGISTTIME_FIELD] = Helper.GetControlValue(this.UDTERegistTime);
+            dr[CMS.Common.Data.SClueData.DEVELOPRECORD_FIELD] = Helper.GetControlValue(this.UTEDevRecord);
 
             // LastSendFaxTime is stamped only on a change into "sent": the user picked True and
             // the row still holds null or false from before. This check must run before the block
@@ -2124,8 +2124,8 @@ namespace RENRILIA.CMS.WinSM
             // A new lead starts at SeqNo 1 and is marked as not yet moved to a mail address.
             if (mode == "N")
             {
-                dr[CMS.Common.Data.SClueData.FIELD_SeqNo] = 1;
-                dr[CMS.Common.Data.SClueData.FIELD_IsTransToMailAddress] = false;
+                dr[CMS.Common.Data.SClueData.SEQNO_FIELD] = 1;
+                dr[CMS.Common.Data.SClueData.ISTRANSTOMAILADDRESS_FIELD] = false;
             }
             else
             {
@@ -2136,23 +2136,23 @@ namespace RENRILIA.CMS.WinSM
                 DataSet dsMail = WCFCMSLayer.GetSClueBySClueID(id);
                 if (dsMail != null && dsMail.Tables.Count == 1 && dsMail.Tables[0].Rows.Count == 1)
                 {
-                    dr[CMS.Common.Data.SClueData.FIELD_SeqNo] = Helper.GetDBInt(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.FIELD_SeqNo]) + 1;
+                    dr[CMS.Common.Data.SClueData.SEQNO_FIELD] = Helper.GetDBInt(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.SEQNO_FIELD]) + 1;
                 }
                 else
                 {
-                    dr[CMS.Common.Data.SClueData.FIELD_SeqNo] = Helper.GetDBInt(dr[CMS.Common.Data.SClueData.FIELD_SeqNo]) + 1;
+                    dr[CMS.Common.Data.SClueData.SEQNO_FIELD] = Helper.GetDBInt(dr[CMS.Common.Data.SClueData.SEQNO_FIELD]) + 1;
                 }
                 // IsTransToMailAddress is reset to false only when either e-mail field differs
                 // from the server copy, compared after trimming. Unchanged addresses keep the
                 // stored flag.
-                if (UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.FIELD_PrincipalEmail]))
-                    && this.UTEOtherEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.FIELD_OtherEmail])))
+                if (UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD]))
+                    && this.UTEOtherEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.OTHEREMAIL_FIELD])))
                 {
                     //不做任何处理
                 }
                 else
                 {
-                    dr[CMS.Common.Data.SClueData.FIELD_IsTransToMailAddress] = false;
+                    dr[CMS.Common.Data.SClueData.ISTRANSTOMAILADDRESS_FIELD] = false;
                 }
             }
         }
@@ -2192,12 +2192,12 @@ namespace RENRILIA.CMS.WinSM
                     // before the address goes into the SQL text.
                     if (mode == "N")
                         strWhere = string.Format("where (({0} like '%{1}%' AND {0}<>'' AND {0} is not null) OR ({2} like '%{1}%' AND {2}<>'' AND {2} is not null))AND ({3}<>'{4}')",
-                                           CMS.Common.Data.SClueData.FIELD_PrincipalEmail, str.Replace("'", "''"), CMS.Common.Data.SClueData.FIELD_OtherEmail,
-                                           CMS.Common.Data.SClueData.FIELD_SClueStatusID, "Close");
+                                           CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD, str.Replace("'", "''"), CMS.Common.Data.SClueData.OTHEREMAIL_FIELD,
+                                           CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD, "Close");
                     else
                         strWhere = string.Format("where  (({0} like '%{1}%' AND {0}<>'' AND {0} is not null) OR ({2} like '%{1}%' AND {2}<>'' AND {2} is not null))AND ({3}<>'{4}') AND ({5}<>'{6}')",
-                                          CMS.Common.Data.SClueData.FIELD_PrincipalEmail, str.Replace("'", "''"), CMS.Common.Data.SClueData.FIELD_OtherEmail,
-                                          CMS.Common.Data.SClueData.FIELD_SClueStatusID, "Close", CMS.Common.Data.SClueData.FIELD_SClueID, id);
+                                          CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD, str.Replace("'", "''"), CMS.Common.Data.SClueData.OTHEREMAIL_FIELD,
+                                          CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD, "Close", CMS.Common.Data.SClueData.SCLUEID_FIELD, id);
                     DataSet ds = WCFCMSLayer.GetSClueByCondition(strWhere);
                     // The check stops at the first duplicate or bad address, so later addresses
                     // are not checked on that click.
@@ -2230,12 +2230,12 @@ namespace RENRILIA.CMS.WinSM
                     string strWhere = string.Empty;
                     if (mode == "N")
                         strWhere = string.Format("where (({0} like '%{1}%' AND {0}<>'' AND {0} is not null) OR ({2} like '%{1}%' AND {2}<>'' AND {2} is not null))AND ({3}<>'{4}')",
-                                           CMS.Common.Data.SClueData.FIELD_PrincipalEmail, str.Replace("'", "''"), CMS.Common.Data.SClueData.FIELD_OtherEmail,
-                                           CMS.Common.Data.SClueData.FIELD_SClueStatusID, "Close");
+                                           CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD, str.Replace("'", "''"), CMS.Common.Data.SClueData.OTHEREMAIL_FIELD,
+                                           CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD, "Close");
                     else
                         strWhere = string.Format("where  (({0} like '%{1}%' AND {0}<>'' AND {0} is not null) OR ({2} like '%{1}%' AND {2}<>'' AND {2} is not null))AND ({3}<>'{4}') AND ({5}<>'{6}')",
-                                          CMS.Common.Data.SClueData.FIELD_PrincipalEmail, str.Replace("'", "''"), CMS.Common.Data.SClueData.FIELD_OtherEmail,
-                                          CMS.Common.Data.SClueData.FIELD_SClueStatusID, "Close", CMS.Common.Data.SClueData.FIELD_SClueID, id);
+                                          CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD, str.Replace("'", "''"), CMS.Common.Data.SClueData.OTHEREMAIL_FIELD,
+                                          CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD, "Close", CMS.Common.Data.SClueData.SCLUEID_FIELD, id);
                     DataSet ds = WCFCMSLayer.GetSClueByCondition(strWhere);
                     if (ds.Tables[0].Rows.Count > 0)
                     {
@@ -2259,7 +2259,7 @@ namespace RENRILIA.CMS.WinSM
             // The order of checks is: customer name, then a principal e-mail when the box is
             // ticked, then e-mail rules and duplicates, then the sales person. Only then is the
             // row written.
-            if (Helper.IsEmpty(this.UTECustomerName, "请输入客户名称。"))
+            if (!Helper.IsEmpty(this.UTECustomerName, "请输入客户名称。"))
             {
                 this.UTECustomerName.Focus();
             }
@@ -2271,7 +2271,7 @@ namespace RENRILIA.CMS.WinSM
             {
                 if (!CheckMail())
                     return;
-                if (Helper.IsEmpty(UCSalesID, "请输入客服信息。"))
+                if (!Helper.IsEmpty(UCSalesID, "请输入客服信息。"))
                 {
                     UCSalesID.Focus();
                 }
@@ -2287,7 +2287,7 @@ namespace RENRILIA.CMS.WinSM
                         // After the first save, the form moves to edit mode with the new id. Later
                         // saves then leave this lead out of the duplicate searches and raise
                         // SeqNo.
-                        id = Helper.GetDBString(this.dsclue.Tables[0].Rows[0][CMS.Common.Data.SClueData.FIELD_SClueID]);
+                        id = Helper.GetDBString(this.dsclue.Tables[0].Rows[0][CMS.Common.Data.SClueData.SCLUEID_FIELD]);
                         mode = "M";
 
                         this.Text = "线索：" + this.UTECustomerName.Text.Trim();
@@ -2562,7 +2562,7 @@ namespace RENRILIA.CMS.WinSM
         {
             // No tip shows once the principal is marked connected in the row. The row value is
             // read, not the option set, so an unsaved choice does not clear the tip.
-            if (Helper.GetDBString(dsclue.Tables[0].Rows[0][CMS.Common.Data.SClueData.FIELD_IsConnectedPrincipal]).Equals("True"))
+            if (Helper.GetDBString(dsclue.Tables[0].Rows[0][CMS.Common.Data.SClueData.ISCONNECTEDPRINCIPAL_FIELD]).Equals("True"))
             {
                 ULDevTip.Text = string.Empty;
             }
@@ -2773,15 +2773,15 @@ namespace RENRILIA.CMS.WinSM
             // itself.
             if (mode == "N")
                 strWhere = string.Format("where {0} like '%{1}%'",
-                    CMS.Common.Data.SClueData.FIELD_CustomerName, this.UTECheckName.Text.Replace("'", "''"));
+                    CMS.Common.Data.SClueData.CUSTOMERNAME_FIELD, this.UTECheckName.Text.Replace("'", "''"));
             else
                 strWhere = string.Format("where {0} like '%{1}%' AND {2}<>'{3}'",
-                    CMS.Common.Data.SClueData.FIELD_CustomerName, this.UTECheckName.Text.Replace("'", "''"),
-                    CMS.Common.Data.SClueData.FIELD_SClueID, this.id);
+                    CMS.Common.Data.SClueData.CUSTOMERNAME_FIELD, this.UTECheckName.Text.Replace("'", "''"),
+                    CMS.Common.Data.SClueData.SCLUEID_FIELD, this.id);
             // Existing customers are searched too. Their rows are merged into the lead results so
             // that one dialog lists both.
             string strWhere1 = string.Format("where {0} like '%{1}%'",
-                CMS.Common.Data.SCustomerData.FIELD_SCustomerName, this.UTECheckName.Text.Replace("'", "''"));
+                CMS.Common.Data.SCustomerData.SCUSTOMERNAME_FIELD, this.UTECheckName.Text.Replace("'", "''"));
             // This local variable hides the dsclue field. The field holding the lead being edited
             // is not affected.
             DataSet dsclue = WCFLayer.GetDataSetBySPCondition(strWhere, "EAFCMS..frmcustomercheck1");

@@ -1,7 +1,5 @@
 namespace RENRILIA.CMS.WinSM {
     using Infragistics.Win.Misc;
-    using Infragistics.Win.UltraWinTree;
-    using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using System.Collections.Generic;

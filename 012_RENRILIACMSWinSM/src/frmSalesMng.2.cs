@@ -17,7 +17,6 @@ using Infragistics.Win.Misc;
 
 using RENRILIA.Base.Base;
 using RENRILIA.CMS.Common;
-using LHH.Com.LhhWin.DotNetBar.Controls;
 
 namespace RENRILIA.CMS.WinSM
 {

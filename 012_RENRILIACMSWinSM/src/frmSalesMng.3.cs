@@ -12,7 +12,6 @@ using RENRILIA.Base.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win;
-using Infragistics.Win.Printing;
 
 
 

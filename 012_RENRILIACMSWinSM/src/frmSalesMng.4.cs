@@ -6,11 +6,8 @@ using System.Collections;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.Win.Chart;
-using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Shared.Styles;
 
 using RENRILIA.Base.Base;
@@ -418,11 +415,11 @@ namespace RENRILIA.CMS.WinSM
                 
                 // The customer short name and tel must both be filled. Either gap moves focus to
                 // that box and skips the save.
-                if (Helper.IsEmpty(this.UTECustomerShort, "简称不能为空。"))
+                if (!Helper.IsEmpty(this.UTECustomerShort, "简称不能为空。"))
                 {
                     this.UTECustomerShort.Focus();
                 }
-                else if (Helper.IsEmpty(this.UTECustomerTel3, "简称不能为空。"))
+                else if (!Helper.IsEmpty(this.UTECustomerTel3, "简称不能为空。"))
                 {
                     this.UTECustomerTel3.Focus();
                 }

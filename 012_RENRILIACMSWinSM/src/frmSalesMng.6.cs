@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using RENRILIA.CMS.Common.UI;
 using RENRILIA.Base.Base;
 using RENRILIA.Base.Common;
 using Infragistics.Win.UltraWinGrid;
@@ -15,7 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using System.Collections;
 using LHHComLib;
-using RENRILIA.CMS.Common.Resources;
 namespace RENRILIA.CMS.WinSM
 {
     public partial class frmSalesMng : frmBase

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RENRILIA.Base.Base.Interface;
 using RENRILIA.Base.Base;
-using RENRILIA.CMS.Common.Management;
-using RENRILIA.CMS.Common.Interface;
-using RENRILIA.Base.Common.Management;
 using RENRILIA.Base.Common;
 using RENRILIA.CMS.Common;
 using RENRILIA.CMS.Base;

@@ -17,10 +17,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinExplorerBar;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.Shared;
 
 using Infragistics.Win.Misc;
 

@@ -49,7 +49,7 @@ namespace RENRILIA.CMS.WinSM
                 sWhereScript_a = string.Format("({0} LIKE '%{1}%' OR {2} LIKE '%{1}%')",
                                                 "CustomerShort",
                                                 this.UTECustomerInfo2.Value.ToString().Replace("'", "''"),
-                                                "SCustomerDesc"
+                                                "CustomerDesc"
                                                 );
             }
             if (

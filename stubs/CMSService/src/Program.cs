@@ -1,9 +1,10 @@
 // Stands in for the CMS WCF service (server of the contract RENRILIA.CMS.Base.WCFService.Service,
 // endpoint "Binding1_Service" of the program), which can't be had here. Hosts the contract with
-// BasicHttpBinding on 127.0.0.1 only, at appSettings CMSServiceUri, until the process is stopped.
+// HTTP (SOAP 1.2) on 127.0.0.1 only, at appSettings CMSServiceUri, until the process is stopped.
 using System;
 using System.Configuration;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Threading;
 
@@ -19,12 +20,16 @@ namespace CMSService
                 throw new ConfigurationErrorsException("CMSServiceUri must be on 127.0.0.1");
             }
 
-            BasicHttpBinding binding = new BasicHttpBinding();
-            binding.HostNameComparisonMode = HostNameComparisonMode.Exact;
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            binding.MaxBufferSize = int.MaxValue;
-            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            // The client's binding (endpoint Binding1_Service): SOAP 1.2 text over HTTP, no kept-alive connections.
+            TextMessageEncodingBindingElement encoding = new TextMessageEncodingBindingElement();
+            encoding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            encoding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            HttpTransportBindingElement transport = new HttpTransportBindingElement();
+            transport.HostNameComparisonMode = HostNameComparisonMode.Exact;
+            transport.KeepAliveEnabled = false;
+            transport.MaxReceivedMessageSize = int.MaxValue;
+            transport.MaxBufferSize = int.MaxValue;
+            CustomBinding binding = new CustomBinding(encoding, transport);
             binding.SendTimeout = TimeSpan.FromMinutes(5);
             binding.ReceiveTimeout = TimeSpan.FromMinutes(5);
 

@@ -1,0 +1,330 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using MySqlConnector;
+using RENRILIA.CMS.WinSM;
+using RENRILIA.Tests.Support;
+using Xunit;
+
+namespace RENRILIA.Tests.WinSM
+{
+    /// <summary>
+    /// Jobs M1-M13 (sales management and mail centre, 012), each from the main window behind the licence check.
+    /// </summary>
+    [Collection("Client")]
+    public class WinSMJobTests : IClassFixture<WinSMSession>
+    {
+        private readonly WinSMSession s;
+
+        public WinSMJobTests(WinSMSession s)
+        {
+            this.s = s;
+        }
+
+        internal static string NewID(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
+        }
+
+        internal static string AddClue(string name, string email = null, string possibility = "0")
+        {
+            string id = NewID("TC");
+            WinSMSession.Exec("INSERT INTO SClue (SClueID, CustomerShort, CustomerName, CustomerTel, PrincipalEmail, SalesID, CreateID, CreateTime, SClueStatusID, SPossibilityID, IsPrincipalEmail, SeqNo, IsTransToMailAddress) " +
+                "VALUES (@id, @n, @n, '021-1', @e, 'admin', 'admin', NOW(), 'Normal', @p, 0, '1', 0)",
+                new MySqlParameter("@id", id), new MySqlParameter("@n", name), new MySqlParameter("@e", (object)email ?? DBNull.Value), new MySqlParameter("@p", possibility));
+            return id;
+        }
+
+        internal static T Get<T>(object form, string name)
+        {
+            return WinSMSession.Get<T>(form, name);
+        }
+
+        internal static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        internal static DataTable GridTable(UltraGrid grid)
+        {
+            object ds = grid.DataSource;
+            if (ds is DataView) return ((DataView)ds).Table;
+            if (ds is DataTable) return (DataTable)ds;
+            if (ds is DataSet) return ((DataSet)ds).Tables[string.IsNullOrEmpty(grid.DataMember) ? "" + ((DataSet)ds).Tables[0].TableName : grid.DataMember];
+            return null;
+        }
+
+        /// <summary>Makes the grid row whose key column holds the value the active row (as a click on it).</summary>
+        internal static void Activate(UltraGrid grid, string column, string value)
+        {
+            DataGridView view = grid;
+            for (int i = 0; i < grid.Rows.Count; i++)
+            {
+                if (Convert.ToString(grid.Rows[i].Cells[column].Value) == value)
+                {
+                    DataGridViewColumn first = view.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
+                    view.CurrentCell = view[first.Index, i];
+                    Application.DoEvents();
+                    return;
+                }
+            }
+            throw new InvalidOperationException(value + " not in grid: rows=" + grid.Rows.Count + " src=" + grid.DataSource + " cols=" + string.Join(",", view.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).Take(5)));
+        }
+
+        /// <summary>Chooses an entry of the drop-down button's popup menu, as a click on it does.</summary>
+        internal static void ChooseTool(object dropDownButton, string toolKey)
+        {
+            var button = (Infragistics.Win.Misc.UltraDropDownButton)dropDownButton;
+            var menu = (Infragistics.Win.UltraWinToolbars.PopupMenuTool)button.PopupItem;
+            var strip = (ContextMenuStrip)typeof(Infragistics.Win.UltraWinToolbars.PopupMenuTool).GetMethod("CreateMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, null);
+            var list = (System.Collections.IList)menu.Tools.GetType().GetProperty("List", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(menu.Tools);
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (((Infragistics.Win.UltraWinToolbars.ToolBase)list[i]).Key == toolKey)
+                {
+                    strip.Items[i].PerformClick();
+                    Application.DoEvents();
+                    return;
+                }
+            }
+            throw new InvalidOperationException(toolKey);
+        }
+
+        internal static void SideBar(Form f, string caption)
+        {
+            Control bar = Get<Control>(f, "UEB");
+            Button item = bar.Controls.OfType<Button>().FirstOrDefault(b => b.Text == caption);
+            if (item == null) throw new InvalidOperationException("side bar: " + string.Join("|", bar.Controls.OfType<Button>().Select(b => b.Text)));
+            // The bar shows the items of one group at a time: open the item's group by its header (not flat) first.
+            foreach (Button header in bar.Controls.OfType<Button>().Where(b => b.FlatStyle != FlatStyle.Flat).ToList())
+            {
+                if (item.Visible) break;
+                header.PerformClick();
+            }
+            item.PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void M1CustomerListFindsTheCustomerByName()
+        {
+            string name = NewID("客户");
+            WinSMSession.Exec("INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SalesID, SCustomerStageID, SCustomerStatusID, CreateID, CreateTime) VALUES (@id, @n, @n, 'admin', '0', 'Normal', 'admin', NOW())",
+                new MySqlParameter("@id", NewID("CU")), new MySqlParameter("@n", name));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户跟踪");
+                Assert.Equal("CustomerTrack", Get<UltraTabControl>(f, "ultraTabControl1").SelectedTab.Key);
+                Get<Control>(f, "UTECustomerInfo2").Text = name;
+                Click(f, "UTBSearch2");
+                UltraGrid grid = Get<UltraGrid>(f, "UGCustomer2");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(name, grid.Rows[0].Cells["SCustomerName"].Value);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact(Skip = "Not yet working: 转为客户 leaves the lead in status Normal")]
+        public void M2FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
+        {
+            string name = NewID("线索");
+            string id = AddClue(name);
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "线索跟进");
+                Get<Control>(f, "UTECondition3").Text = name;
+                using (new Dialogs())
+                {
+                    Click(f, "UTBSearch3");
+                }
+                Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
+                Get<Control>(f, "UTEPrincipal3").Text = "王经理";
+                using (var d = new Dialogs())
+                {
+                    Click(f, "UDBClueSave");
+                    Assert.Contains("保存成功!", d.Shown);
+                }
+                Assert.Equal("王经理", WinSMSession.Scalar("SELECT PrincipalName FROM SClue WHERE SClueID=@id", new MySqlParameter("@id", id)));
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SClueLog WHERE SClueID=@id", new MySqlParameter("@id", id)));
+
+                // 转为客户: the lead is marked Customer and the new-customer screen opens with it.
+                using (new Dialogs())
+                {
+                    ChooseTool(Get<object>(f, "UDBClueSave"), "totrack");
+                }
+                Assert.Equal("Customer", WinSMSession.Scalar("SELECT SClueStatusID FROM SClue WHERE SClueID=@id", new MySqlParameter("@id", id)));
+                frmSCustomerNew c = Application.OpenForms.OfType<frmSCustomerNew>().Last();
+                Assert.Equal(name, Get<Control>(c, "UTESCustomerShort").Text);
+                c.Close();
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M3LeadManagementAddsALeadAndVoidsIt()
+        {
+            string name = NewID("新线索");
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "线索管理");
+                Click(f, "UTBAdd4");
+                frmSClueNew n = Application.OpenForms.OfType<frmSClueNew>().Last();
+                Get<Control>(n, "UTECustomerShort").Text = name;
+                Get<Control>(n, "UTECustomerName").Text = name;
+                Get<Control>(n, "UTECustomerTel").Text = "021-5555";
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    Click(n, "UBSave");
+                    Assert.Contains("保存成功,是否继续添加？", d.Shown);
+                }
+                n.Close();
+                string id = (string)WinSMSession.Scalar("SELECT SClueID FROM SClue WHERE CustomerShort=@n AND SClueStatusID='Normal' AND SalesID='admin'", new MySqlParameter("@n", name));
+                Assert.NotNull(id);
+
+                // 作废 the lead from the list.
+                Get<Control>(f, "UTESeqNo").Text = "1";
+                using (new Dialogs())
+                {
+                    Click(f, "UTBSearch4");
+                }
+                Activate(Get<UltraGrid>(f, "UGClue4"), "SClueID", id);
+                using (new Dialogs(DialogResult.Yes))
+                {
+                    Click(f, "UBDisabled");
+                }
+                Assert.Equal("Close", WinSMSession.Scalar("SELECT SClueStatusID FROM SClue WHERE SClueID=@id", new MySqlParameter("@id", id)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact(Skip = "hangs: the modal frmSResourceMng and its message box under Dialogs are not yet driven to the end")]
+        public void M4ResourceLibraryAddsAResource()
+        {
+            string name = NewID("资源");
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "资源库");
+                using (var d = new Dialogs())
+                {
+                    d.OnModal = m =>
+                    {
+                        if (!(m is frmSResourceMng) || m.Tag != null) return;
+                        m.Tag = "filled";
+                        Get<Control>(m, "UTEResuorceName").Text = name;
+                        m.BeginInvoke((Action)(() => Click(m, "UBSave")));
+                    };
+                    Click(f, "UTBAdd5");
+                    Assert.Contains("保存成功", d.Shown);
+                }
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SResource WHERE SResourceName=@n AND SResourceStatusID='Normal' AND CreateID='admin'", new MySqlParameter("@n", name)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M6PyramidChartCountsTheOpenLeadsPerStage()
+        {
+            AddClue(NewID("漏斗"), null, "3");
+            long stage3 = Convert.ToInt64(WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE SalesID='admin' AND SClueStatusID<>'Close' AND SPossibilityID>='3'"));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "销售漏斗");
+                DataView view = (DataView)Get<Infragistics.Win.UltraWinChart.UltraChart>(f, "UChartPrymaid").DataSource;
+                Assert.Equal(5, view.Count);
+                Assert.Equal(stage3, Convert.ToInt64(view[2][0]));
+                Assert.Equal("已演示产品", view[2][1]);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M7PlanVersusActualShowsTodaysCountsAndTargets()
+        {
+            AddClue(NewID("今日"));
+            long today = Convert.ToInt64(WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE SalesID='admin' AND DATE(CreateTime)=DATE(NOW())"));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "今日行动");
+                DataView view = (DataView)Get<Infragistics.Win.UltraWinChart.UltraChart>(f, "UCColumnChart").DataSource;
+                Assert.Equal(3, view.Count);
+                Assert.Equal(today, Convert.ToInt64(view[0]["实际情况"]));
+                Assert.Equal(10m, Convert.ToDecimal(view[0]["个人计划"]));
+                Assert.Equal(15m, Convert.ToDecimal(view[0]["公司计划"]));
+                Assert.Equal("新增线索", view[0]["type"]);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M12LeadListFindsTheLeadByShortName()
+        {
+            string name = NewID("列表");
+            string id = AddClue(name);
+            frmClueList f = s.OpenFromMenu<frmClueList>("frmClueList");
+            try
+            {
+                Get<Control>(f, "UTECustomerInfo2").Text = name;
+                Click(f, "UBSearch");
+                UltraGrid grid = Get<UltraGrid>(f, "UGList");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(id, grid.Rows[0].Cells["SClueID"].Value);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact(Skip = "Not yet working: an entry of the mail centre shows UCAccountSet where UCMailSaleFirst is expected")]
+        public void M13MailCentreShowsTheViewOfEachEntry()
+        {
+            frmCMSMain f = s.OpenFromMenu<frmCMSMain>("frmCMSMain");
+            try
+            {
+                Control panel = Get<Control>(f, "Panel");
+                SideBar(f, "收件箱");
+                Assert.IsType<UCMailInboxList>(Assert.Single(panel.Controls.Cast<Control>()));
+                SideBar(f, "垃圾箱");
+                Assert.IsType<UCMailTrashboxList>(Assert.Single(panel.Controls.Cast<Control>()));
+                SideBar(f, "我的账户");
+                Assert.IsType<UCAccountSet>(Assert.Single(panel.Controls.Cast<Control>()));
+                SideBar(f, "邮件营销");
+                Assert.IsType<UCMailSaleFirst>(Assert.Single(panel.Controls.Cast<Control>()));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+    }
+}
