@@ -24,7 +24,9 @@ namespace RENRILIA.Tests.Support
         /// <summary>The answer each message box gets.</summary>
         public DialogResult Answer;
 
-        /// <summary>Called with each other modal form shown; it fills the form and closes it.</summary>
+        private readonly HashSet<Form> handled = new HashSet<Form>();
+
+        /// <summary>Called once with each other modal form shown (the topmost); it fills the form and closes it.</summary>
         public Action<Form> OnModal;
 
         public Dialogs(DialogResult answer = DialogResult.OK)
@@ -32,6 +34,7 @@ namespace RENRILIA.Tests.Support
             Answer = answer;
             timer.Tick += delegate
             {
+                Form top = null;
                 foreach (Form f in Application.OpenForms)
                 {
                     if (!f.Modal || !f.Visible) continue;
@@ -42,12 +45,10 @@ namespace RENRILIA.Tests.Support
                         f.Close();
                         return;
                     }
-                    if (OnModal != null)
-                    {
-                        OnModal(f);
-                        return;
-                    }
+                    top = f;
                 }
+                // The topmost other modal form, once.
+                if (top != null && OnModal != null && handled.Add(top)) OnModal(top);
             };
             timer.Start();
         }
