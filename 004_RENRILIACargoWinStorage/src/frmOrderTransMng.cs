@@ -141,6 +141,8 @@ namespace RENRILIA.Cargo.WinStorage
             // This writes into the single row made or loaded in SetDefaultValue. Each control
             // value replaces the column, including empty values.
             DataRow dr = dsSOrderTrans.Tables[0].Rows[0];
+            dr["SOrderID"] = Helper.GetControlValue(UCSOrderID);
+            dr["SCustomerID"] = Helper.GetControlValue(UCSCustomerID);
             dr["CarNo"] = Helper.GetControlValue(UTECarNo);
             dr["DriverIDNo"] = Helper.GetControlValue(UTEDriverIDNo);
             dr["DriverTel"] = Helper.GetControlValue(UTEDriverTel);

@@ -311,7 +311,7 @@ namespace RENRILIA.CMS.Mail
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 fullname = dialog.FileName;
-                filename = fullname.Substring(fullname.LastIndexOf("\\") + 1);
+                filename = System.IO.Path.GetFileName(fullname);
                 DataSet dsUserID = RENRILIA.Base.Base.Helper.operatorData.Copy();
                 DataSet dsName = RENRILIA.Base.Base.Helper.operatorData.Copy();
                 // The workbook name before its first dot is the lookup key, so "zhang.san.xls"

@@ -52,7 +52,7 @@ namespace RENRILIA.CMS.WinMng
                 //切割文件名称
                 fullname = aFile.FileName;
                 //格式化文件名
-                filename = fullname.Substring(fullname.LastIndexOf("\\") + 1);
+                filename = System.IO.Path.GetFileName(fullname);
 
                 DataSet OperatorDS = Helper.operatorData.Copy();
                 DataSet OperatorDSByName = Helper.operatorData.Copy();

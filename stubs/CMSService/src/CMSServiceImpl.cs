@@ -28,10 +28,10 @@ namespace CMSService
             using (MySqlConnection cn = CMSDb.Open())
             using (MySqlDataAdapter da = new MySqlDataAdapter(
                 "SELECT SalesID AS OperatorID, SalesID AS OperatorInfo, " +
-                "CAST(SUM(DATE(CreateTime)=CURDATE()) AS SIGNED) AS NewClueCount, " +
-                "CAST(SUM(DATE(LastSendFaxTime)=CURDATE()) AS SIGNED) AS SendFaxCount, " +
-                "CAST(SUM(DATE(LastConnectedPrincipalTime)=CURDATE()) AS SIGNED) AS ConnectedPrincipalCount, " +
-                "CAST(SUM(DATE_FORMAT(CreateTime,'%Y%m')=DATE_FORMAT(CURDATE(),'%Y%m')) AS SIGNED) AS CurrentMonthTotal, " +
+                "CAST(IFNULL(SUM(DATE(CreateTime)=CURDATE()),0) AS SIGNED) AS NewClueCount, " +
+                "CAST(IFNULL(SUM(DATE(LastSendFaxTime)=CURDATE()),0) AS SIGNED) AS SendFaxCount, " +
+                "CAST(IFNULL(SUM(DATE(LastConnectedPrincipalTime)=CURDATE()),0) AS SIGNED) AS ConnectedPrincipalCount, " +
+                "CAST(IFNULL(SUM(DATE_FORMAT(CreateTime,'%Y%m')=DATE_FORMAT(CURDATE(),'%Y%m')),0) AS SIGNED) AS CurrentMonthTotal, " +
                 "CAST(COUNT(*) AS SIGNED) AS AllTotal FROM SClue WHERE SalesID IS NOT NULL AND SalesID<>'' GROUP BY SalesID ORDER BY SalesID", cn))
             {
                 da.Fill(ds);

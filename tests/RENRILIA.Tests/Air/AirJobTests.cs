@@ -89,7 +89,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: saving the house bill shows no success message")]
+        [Fact(Skip = "Not yet working: the house bill (HAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); with the tab selected first, the HAWB save then fails in the grid stand-in rebind of A4")]
         public void A2_HouseBillIsSavedWithItsGoodsAndTotalled()
         {
             frmJobAirMng job = NewSavedJob();
@@ -121,7 +121,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: saving the master bill shows no success message")]
+        [Fact(Skip = "Not yet working: the master bill (MAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); not yet run with the tab selected first")]
         public void A3_MasterBillIsSavedWithItsBusinessFile()
         {
             frmJobAirMng job = NewSavedJob();
@@ -141,7 +141,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the fee grid has no row where the test expects one")]
+        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
         public void A4_FeesAreSavedWithTheJobAndGiveTheGrossProfit()
         {
             frmJobAirMng job = NewSavedJob();
@@ -159,7 +159,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the fee grid has no row where the test expects one")]
+        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
         public void A5_BillGathersTheJobsUnbilledFees()
         {
             frmJobAirMng job = NewSavedJob();
@@ -193,7 +193,7 @@ namespace RENRILIA.Tests.Air
             return RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition("WHERE JobID='" + jobNo + "'", "RENRILIACargo..GetFJobMngAccount");
         }
 
-        [Fact(Skip = "Not yet working: saving the house bill shows no success message")]
+        [Fact(Skip = "Not yet working: the house bill (HAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); with the tab selected first, the HAWB save then fails in the grid stand-in rebind of A4")]
         public void A6_ArrivalNoticeOfAHouseBillIsSaved()
         {
             frmJobAirMng job = NewSavedJob();
@@ -220,7 +220,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the file screen does not open")]
+        [Fact(Skip = "Not yet working: the document (File tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); not yet run with the tab selected first")]
         public void A7_DocumentOfTheJobIsMadeInTheFileScreen()
         {
             frmJobAirMng job = NewSavedJob();
@@ -246,7 +246,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the check-list grid has no row where the test expects one")]
+        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
         public void A8_TickedCheckListItemIsLogged()
         {
             frmJobAirMng job = NewSavedJob();
@@ -348,7 +348,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the fee grid has no row where the test expects one")]
+        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
         public void BilledFeeCannotBeEdited()
         {
             frmJobAirMng job = NewSavedJob();

@@ -21,7 +21,7 @@ namespace RENRILIA.Tests.Air
     [Collection("Client")]
     public class TransJobTests
     {
-        [Fact(Skip = "Not yet working: the Excel export of the van job writes no file")]
+        [Fact(Skip = "Not yet working: the export button is hidden by the designer (frmJobTransMng.2.Designer.cs: UBExport.Visible = false) and disabled in mode N without being enabled after the save, so its click does nothing and no file is written")]
         public void V1_NewVanJobIsSavedWithItsFreightAndExportedToExcel()
         {
             frmJobTransMng job = (frmJobTransMng)Open("RENRILIA.Cargo.WinTrans.frmJobTransMng");

@@ -35,7 +35,7 @@ namespace RENRILIA.Tests.CMS
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        [Fact(Skip = "Hangs in the test host: the first WCFCMSLayer call returning a typed DataSet from the Load of frmServiceRequestList/frmServiceSettle never returns (the same calls pass outside the test host and in C1/C3)")]
+        [Fact]
         public void ANewRequestIsListedContactedRemotelyConnectedAndSettled()
         {
             string id = NewRequest("New");
@@ -95,7 +95,7 @@ namespace RENRILIA.Tests.CMS
             }
         }
 
-        [Fact(Skip = "Hangs in the test host: the first WCFCMSLayer call returning a typed DataSet from the Load of frmServiceRequestList/frmServiceSettle never returns (the same calls pass outside the test host and in C1/C3)")]
+        [Fact]
         public void SettlingAClosedRequestKeepsItClosedAndRatingASettledOneClosesItWithThanks()
         {
             frmMain main = CmsFixture.SignIn(CmsFixture.OperatorID);
@@ -119,12 +119,13 @@ namespace RENRILIA.Tests.CMS
                 detail.SServiceID = settled;
                 using (Dialogs d = new Dialogs())
                 {
-                    d.OnModal = f =>
+                    // Clicked once the dialog timer's tick has returned, so that the message box the click shows is answered.
+                    d.OnModal = f => f.BeginInvoke((Action)(() =>
                     {
                         CmsFixture.Get<UltraOptionSet>(f, "UOSEVal").CheckedIndex = 2;
                         CmsFixture.Get<UltraButton>(f, "UBEVal").PerformClick();
                         f.Close();
-                    };
+                    }));
                     detail.ShowDialog();
                     Assert.Equal(new[] { "感谢您的评价。" }, d.Shown);
                 }

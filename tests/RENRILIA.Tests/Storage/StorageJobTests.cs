@@ -45,7 +45,7 @@ namespace RENRILIA.Tests.Storage
             }
         }
 
-        [Fact(Skip = "Not yet working: a message box over the dialog stays open under test")]
+        [Fact]
         public void S10_StockInFromTheWaitingListStoresTheProductsAndFinishesTheOrder()
         {
             string product = NewID("SPT");
@@ -77,7 +77,7 @@ namespace RENRILIA.Tests.Storage
             }
         }
 
-        [Fact(Skip = "Not yet working: a message box over the dialog stays open under test")]
+        [Fact]
         public void S14_NewProductIsSavedFromTheProductList()
         {
             Form list = Open("RENRILIA.Cargo.WinStorage.frmSProductList");
@@ -100,6 +100,289 @@ namespace RENRILIA.Tests.Storage
                 Assert.NotNull(id);
                 Assert.Equal("箱", Scalar("SELECT Unit FROM SProduct WHERE SProductID=@0", id));
                 Assert.StartsWith("红色/大号", Convert.ToString(Scalar("SELECT ProductDesc FROM SProduct WHERE SProductID=@0", id)));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S8_WorkOrderListDeletesAWorkOrderAndItsStock()
+        {
+            string id = SeedOrder("InStorage", NewID("SPT"), 3);
+            string swoID = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime) VALUES (@0, 'In', @1, 'admin', 'Normal', NOW())", swoID, id);
+            Exec("UPDATE SStock SET SWOID=@0, SStockStatusID='Stock', SStockTypeID='In' WHERE SOrderID=@1", swoID, id);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmWOList");
+            try
+            {
+                C<UltraTextEditor>(list, "UUTEWOID").Value = swoID;
+                C<UltraCheckEditor>(list, "UCEAll").Checked = true;
+                C<UltraButton>(list, "UBQuery1").PerformClick();
+                Control grid = C<UltraGrid>(list, "UGList");
+                int row = RowOf(grid, "出入库单号", swoID);
+                Assert.True(row >= 0);
+                Activate(grid, row);
+                using (Dialogs d = new Dialogs(DialogResult.Yes))
+                {
+                    C<UltraButton>(list, "UBDelete").PerformClick();
+                    Assert.Contains("删除成功！", d.Shown);
+                }
+                Assert.Equal("Delete", Scalar("SELECT SWOStatusID FROM SWO WHERE SWOID=@0", swoID));
+                Assert.Equal("Delete", Scalar("SELECT SStockStatusID FROM SStock WHERE SWOID=@0", swoID));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S15_NewPartnerIsSavedFromThePartnerList()
+        {
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmCoagentList");
+            try
+            {
+                string name = NewID("伙伴");
+                using (Dialogs d = new Dialogs())
+                {
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmCoagentMng)) return;
+                        C<UltraTextEditor>(f, "UTECoagentName").Value = name;
+                        C<UltraTextEditor>(f, "UTECoagentShortName").Value = name.Substring(0, 8);
+                        C<UltraTextEditor>(f, "UTECoagentTel").Value = "0755-1234";
+                        C<UltraCheckEditor>(f, "UCEIsCustomer").Checked = true;
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBSave").PerformClick(); f.Close(); });
+                    };
+                    C<UltraButton>(list, "UBNew").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                Assert.Equal("0755-1234", Scalar("SELECT CoagentTel FROM Coagent WHERE CoagentNameCN=@0 AND CoagentStatusID='Normal' AND IsCustomer=1", name));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S11_StockOutWarnsOfAShortageAndStoresTheOutLines()
+        {
+            string product = NewID("SPT");
+            string id = SeedOrder("OutStorage", product, 5);
+            Exec("INSERT INTO SStock (SStockID, SCustomerID, SProductID, ProductQuantity, Unit, Site, SStockStatusID, SStockTypeID) VALUES (@0, 'CA000001', @1, 3, 'PCS', 'A区01', 'Stock', 'In')", NewID("SST"), product);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmWOOutList");
+            try
+            {
+                C<UltraTextEditor>(list, "UTESOrderID").Value = id;
+                C<UltraButton>(list, "UBQuery").PerformClick();
+                Control grid = C<UltraGrid>(list, "UGList");
+                Activate(grid, RowOf(grid, "调拨单号", id));
+                C<UltraButton>(list, "UBOutStorage").PerformClick();
+                frmWOOutNew wo = Opened<frmWOOutNew>();
+                DataSet shortage = null;
+                using (Dialogs d = new Dialogs())
+                {
+                    d.OnModal = f => { if (f is frmProductSite) shortage = ((frmProductSite)f).dsStorage; f.Close(); };
+                    C<UltraCombo>(wo, "UCSite").Value = "A01";
+                    Assert.NotNull(shortage);
+                    Assert.Equal(3m, Convert.ToDecimal(shortage.Tables[0].Rows[0]["库存数量"]));
+                    C<UltraButton>(wo, "UBSave").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                string swoID = C<UltraTextEditor>(wo, "UTEWOID").Text;
+                Assert.Equal("Out", Scalar("SELECT SWOTypeID FROM SWO WHERE SWOID=@0", swoID));
+                Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(ProductQuantity) FROM SStock WHERE SWOID=@0 AND SStockStatusID='Stock' AND SStockTypeID='Out' AND SProductID=@1", swoID, product)));
+                wo.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S7_VehicleIsRegisteredInFromTheVehicleList()
+        {
+            string id = SeedOrder("InStorage", NewID("SPT"), 2);
+            string carNo = NewID("粤B");
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderTrasList");
+            try
+            {
+                using (Dialogs d = new Dialogs())
+                {
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmOrderTransMng)) return;
+                        C<UltraCombo>(f, "UCSOrderID").Value = id;
+                        C<UltraTextEditor>(f, "UTECarNo").Value = carNo;
+                        C<UltraTextEditor>(f, "UUTEDriverName").Value = "张三";
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBRegistIn").PerformClick(); C<UltraButton>(f, "UBSave").PerformClick(); f.Close(); });
+                    };
+                    C<UltraButton>(list, "UBNew").PerformClick();
+                    Assert.Contains("登记成功！", d.Shown);
+                }
+                Assert.Equal("CA000001", Scalar("SELECT SCustomerID FROM SOrderTrans WHERE SOrderID=@0 AND CarNo=@1 AND DriverName='张三' AND SRegisterInID='admin' AND RealInTime IS NOT NULL", id, carNo));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S13_StockCheckAdjustsTheStockAndRecordsTheException()
+        {
+            string customer = NewID("CU");
+            string product = NewID("SPT");
+            Exec("INSERT INTO Coagent (CoagentID, CoagentNameCN, CoagentShort, IsCustomer, CoagentStatusID) VALUES (@0, @0, @0, 1, 'Normal')", customer);
+            Exec("INSERT INTO SProduct (SProductID, ProductDesc, Unit) VALUES (@0, @0, 'PCS')", product);
+            Exec("INSERT INTO SStock (SStockID, SCustomerID, SProductID, ProductQuantity, Unit, Site, SStockStatusID, SStockTypeID) VALUES (@0, @2, @3, 2, 'PCS', 'A区01', 'Stock', 'In'), (@1, @2, @3, 3, 'PCS', 'A区01', 'Stock', 'In')", NewID("SST"), NewID("SST"), customer, product);
+            Form check = Open("RENRILIA.Cargo.WinStorage.frmStorageCheck");
+            try
+            {
+                C<UltraCombo>(check, "UCSCustomerID").Value = customer;
+                C<UltraButton>(check, "UBQuery").PerformClick();
+                DataGridView grid = C<UltraGrid>(check, "UGList");
+                int row = RowOf(grid, "SProductID", product);
+                Assert.Equal(5m, Convert.ToDecimal(((DataRowView)grid.Rows[row].DataBoundItem)["StorageTotal"]));
+                ((DataRowView)grid.Rows[row].DataBoundItem)["AdjustQuantity"] = -1m;
+                using (Dialogs d = new Dialogs(DialogResult.Yes))
+                {
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmStorageCheckExMng)) return;
+                        C<UltraCheckEditor>(f, "UCEIsExistException").Checked = true;
+                        C<UltraTextEditor>(f, "UTEExceptionDesc").Value = "破损1件";
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBOK").PerformClick(); });
+                    };
+                    typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["BT"].Index, row) });
+                    C<UltraButton>(check, "UBSave").PerformClick();
+                    Assert.Contains("库存盘点成功！", d.Shown);
+                }
+                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM SStock WHERE SProductID=@0 AND SStockTypeID='In' AND IsChecked=1", product)));
+                Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT ProductQuantity FROM SStock WHERE SProductID=@0 AND SStockTypeID='Check' AND IsExistException=1 AND ExceptionDesc='破损1件'", product)));
+            }
+            finally
+            {
+                check.Close();
+            }
+        }
+
+        [Fact(Skip = "Not yet working: frmOrderMng.LoadUGSStock's given SQL names ProductDesc unqualified, and SStock and SProduct both have that column (MariaDB: ambiguous column), so adding a product line fails")]
+        public void S2_NewOrderWithAProductLineIsSavedFromTheOrderList()
+        {
+            string product = NewID("SPT");
+            Exec("INSERT INTO SProduct (SProductID, ProductDesc, Unit) VALUES (@0, @0, 'PCS')", product);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                frmOrderMng order;
+                string id;
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    C<UltraButton>(list, "UBNew").PerformClick();
+                    order = Opened<frmOrderMng>();
+                    id = C<UltraTextEditor>(order, "UTESOrderID").Text;
+                    C<UltraCombo>(order, "UCSCustomerID").Value = "CA000001";
+                    C<UltraOptionSet>(order, "UOSOrderTypeID").Value = "InStorage";
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmOrderStockInNew)) return;
+                        C<UltraCombo>(f, "UCProductList").Value = product;
+                        C<UltraTextEditor>(f, "UTEUnit").Value = "PCS";
+                        C<UltraNumericEditor>(f, "UNEProductQuantity").Value = 6m;
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBOK").PerformClick(); if (!f.IsDisposed) f.Close(); });
+                    };
+                    C<UltraButton>(order, "UBStockAdd").PerformClick();
+                    C<UltraButton>(order, "UBSave").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                Assert.Equal("CA000001", Scalar("SELECT SCustomerID FROM SOrder WHERE SOrderID=@0 AND SOrderTypeID='InStorage' AND SOrderStatusID='Normal'", id));
+                Assert.Equal(6m, Convert.ToDecimal(Scalar("SELECT ProductQuantity FROM SStock WHERE SOrderID=@0 AND SProductID=@1 AND SStockStatusID='Order' AND SCustomerID='CA000001'", id, product)));
+                order.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact(Skip = "Not yet working: frmOrderMng (M mode) runs LoadUGSStock's given SQL, which names ProductDesc unqualified while SStock and SProduct both have it (MariaDB: ambiguous column); the order screen errors before the bill is made")]
+        public void S6_OrderFeeIsBilledFromTheOrderBillsList()
+        {
+            string id = NewID("SOT");
+            string feeID = NewID("JB");
+            Exec("INSERT INTO SOrder (SOrderID, SCustomerID, SSalesID, SOrderTypeID, SOrderStatusID, OrderTime, CreateID, CreateTime) VALUES (@0, 'CA000001', 'admin', 'InStorage', 'Normal', NOW(), 'admin', NOW())", id);
+            Exec("INSERT INTO JobBalanceInfo (JobBalanceID, JobID, CoagentID, FeeTypeID, MoneyTypeID, Amount, BalanceDirectionID) VALUES (@0, @1, 'CA000001', 'STORAGE', 'RMB', 120, 'Income')", feeID, id);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                C<UltraTextEditor>(list, "UTESOrderID").Value = id;
+                C<UltraCheckEditor>(list, "UCEAll").Checked = true;
+                C<UltraButton>(list, "UBQuery").PerformClick();
+                Control grid = C<UltraGrid>(list, "UGList");
+                Activate(grid, RowOf(grid, "调拨单号", id));
+                frmOrderMng order;
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    C<UltraButton>(list, "UBModify").PerformClick();
+                    order = Opened<frmOrderMng>();
+                    d.OnModal = f =>
+                    {
+                        if (f is frmOrderInvoiceList)
+                        {
+                            f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBNew").PerformClick(); f.Close(); });
+                        }
+                        else if (f is frmOrderInvoiceMng)
+                        {
+                            DataGridView lines = C<UltraGrid>(f, "UGList");
+                            ((DataRowView)lines.Rows[RowOf(lines, "JobBalanceID", feeID)].DataBoundItem)["Checked"] = true;
+                            f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBSave").PerformClick(); if (!f.IsDisposed) f.Close(); });
+                        }
+                    };
+                    C<UltraButton>(order, "UBAccount").PerformClick();
+                }
+                string accountID = Convert.ToString(Scalar("SELECT AccountID FROM JobBalanceInfo WHERE JobBalanceID=@0", feeID));
+                Assert.NotEqual("", accountID);
+                Assert.Equal(120m, Convert.ToDecimal(Scalar("SELECT Amount FROM Account WHERE AccountID=@0 AND AccountStatusID='Normal'", accountID)));
+                order.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S12_StockInWorkOrderIsEditedFromTheWorkOrderList()
+        {
+            string id = SeedOrder("InStorage", NewID("SPT"), 3);
+            string swoID = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime, Site) VALUES (@0, 'In', @1, 'admin', 'Normal', NOW(), 'A区01')", swoID, id);
+            Exec("UPDATE SStock SET SWOID=@0, SStockStatusID='Stock', SStockTypeID='In', Site='A区01' WHERE SOrderID=@1", swoID, id);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmWOList");
+            try
+            {
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = f => { d.Shown.Add(f.GetType().Name); f.Close(); };
+                    C<UltraTextEditor>(list, "UUTEWOID").Value = swoID;
+                    C<UltraCheckEditor>(list, "UCEAll").Checked = true;
+                    C<UltraButton>(list, "UBQuery1").PerformClick();
+                    Control grid = C<UltraGrid>(list, "UGList");
+                    Activate(grid, RowOf(grid, "出入库单号", swoID));
+                    C<UltraButton>(list, "UBView").PerformClick();
+                    frmWOInMng wo = Opened<frmWOInMng>();
+                    C<UltraTextEditor>(wo, "UTEMemo").Value = "复核无误";
+                    C<UltraButton>(wo, "UBSave").PerformClick();
+                    Assert.Equal("保存成功！", string.Join("|", d.Shown));
+                    wo.Close();
+                }
+                Assert.Equal("复核无误", Scalar("SELECT Memo FROM SWO WHERE SWOID=@0", swoID));
             }
             finally
             {

@@ -274,7 +274,7 @@ namespace RENRILIA.Tests.Task
             f.Close();
         }
 
-        [Fact(Skip = "Not yet working: the follow-up task is saved with the task type display text (grid combo commits its text)")]
+        [Fact]
         public void T11_SubTaskAndFollowUpsFromTheWorkFlow()
         {
             string id = NewTask("T11父任务", "tk01", "admin", "TaskAccept");

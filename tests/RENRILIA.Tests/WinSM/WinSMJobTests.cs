@@ -99,7 +99,8 @@ namespace RENRILIA.Tests.WinSM
         internal static void SideBar(Form f, string caption)
         {
             Control bar = Get<Control>(f, "UEB");
-            Button item = bar.Controls.OfType<Button>().FirstOrDefault(b => b.Text == caption);
+            // An item (flat) may bear its group's caption (邮件营销): take the item, not the header.
+            Button item = bar.Controls.OfType<Button>().Where(b => b.Text == caption).OrderBy(b => b.FlatStyle != FlatStyle.Flat).FirstOrDefault();
             if (item == null) throw new InvalidOperationException("side bar: " + string.Join("|", bar.Controls.OfType<Button>().Select(b => b.Text)));
             // The bar shows the items of one group at a time: open the item's group by its header (not flat) first.
             foreach (Button header in bar.Controls.OfType<Button>().Where(b => b.FlatStyle != FlatStyle.Flat).ToList())
@@ -134,7 +135,7 @@ namespace RENRILIA.Tests.WinSM
             }
         }
 
-        [Fact(Skip = "Not yet working: 转为客户 leaves the lead in status Normal")]
+        [Fact]
         public void M2FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
         {
             string name = NewID("线索");
@@ -150,6 +151,9 @@ namespace RENRILIA.Tests.WinSM
                 }
                 Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
                 Get<Control>(f, "UTEPrincipal3").Text = "王经理";
+                // 转为客户 needs the principal's e-mail, marked as got.
+                Get<Control>(f, "UTEPrincipalEmail").Text = name + "@127.0.0.1";
+                Get<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "UCEIsPrincipalEmail").Checked = true;
                 using (var d = new Dialogs())
                 {
                     Click(f, "UDBClueSave");
@@ -159,9 +163,10 @@ namespace RENRILIA.Tests.WinSM
                 Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SClueLog WHERE SClueID=@id", new MySqlParameter("@id", id)));
 
                 // 转为客户: the lead is marked Customer and the new-customer screen opens with it.
-                using (new Dialogs())
+                using (var d = new Dialogs())
                 {
                     ChooseTool(Get<object>(f, "UDBClueSave"), "totrack");
+                    Assert.Contains("提交成功！", d.Shown);
                 }
                 Assert.Equal("Customer", WinSMSession.Scalar("SELECT SClueStatusID FROM SClue WHERE SClueID=@id", new MySqlParameter("@id", id)));
                 frmSCustomerNew c = Application.OpenForms.OfType<frmSCustomerNew>().Last();
@@ -215,7 +220,7 @@ namespace RENRILIA.Tests.WinSM
             }
         }
 
-        [Fact(Skip = "hangs: the modal frmSResourceMng and its message box under Dialogs are not yet driven to the end")]
+        [Fact]
         public void M4ResourceLibraryAddsAResource()
         {
             string name = NewID("资源");
@@ -236,6 +241,27 @@ namespace RENRILIA.Tests.WinSM
                     Assert.Contains("保存成功", d.Shown);
                 }
                 Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SResource WHERE SResourceName=@n AND SResourceStatusID='Normal' AND CreateID='admin'", new MySqlParameter("@n", name)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M5LeadDevelopmentSearchFindsTheNewLeadByName()
+        {
+            string name = NewID("开发");
+            string id = AddClue(name);
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户开发");
+                Get<Control>(f, "UTESClueName").Text = name;
+                Click(f, "UBClueQuery");
+                UltraGrid grid = Get<UltraGrid>(f, "UGSClueList");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(id, grid.Rows[0].Cells["SClueID"].Value);
             }
             finally
             {
@@ -286,6 +312,152 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
+        public void M8LeadRecordNameCheckListsTheSimilarLeadThenSaves()
+        {
+            string old = NewID("相似");
+            string oldID = AddClue(old);
+            string name = NewID("开发记录");
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户开发");
+                Click(f, "UBSClueNew");
+                frmSalesInfo n = Application.OpenForms.OfType<frmSalesInfo>().Last();
+                Get<Control>(n, "UTECheckName").Text = old;
+                DataSet listed = null;
+                using (var d = new Dialogs())
+                {
+                    d.OnModal = m => { if (m is frmSClueCheck) listed = ((frmSClueCheck)m).dsSClue; m.Close(); };
+                    Click(n, "UBCheck");
+                }
+                Assert.Contains(oldID, listed.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SClueID"])));
+
+                Get<Control>(n, "UTECustomerName").Text = name;
+                Get<LHHComLib.ComboBoxHz2Py>(n, "UCSalesID").Value = "admin";
+                using (var d = new Dialogs())
+                {
+                    d.OnModal = m => m.Close();
+                    Click(n, "UBSave");
+                    Assert.Contains("保存成功。", d.Shown);
+                }
+                n.Close();
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE CustomerName=@n AND SalesID='admin'", new MySqlParameter("@n", name)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M9LeadViewShowsTheChosenLead()
+        {
+            string name = NewID("查看");
+            string id = AddClue(name);
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "线索跟进");
+                Get<Control>(f, "UTECondition3").Text = name;
+                using (new Dialogs())
+                {
+                    Click(f, "UTBSearch3");
+                }
+                Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
+                using (var d = new Dialogs())
+                {
+                    Click(f, "UBShow");
+                    Assert.Empty(d.Shown);
+                }
+                frmSClueMng v = Application.OpenForms.OfType<frmSClueMng>().Last();
+                Assert.Equal(id, v.id);
+                Assert.Equal(name, Get<Control>(v, "UTECustomerShort").Text);
+                v.Close();
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M10NewCustomerIsSavedAfterTheNameCheck()
+        {
+            string name = NewID("新客户");
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户跟踪");
+                Click(f, "UTBAddCustomer2");
+                frmSCustomerNew c = Application.OpenForms.OfType<frmSCustomerNew>().Last();
+                Get<Control>(c, "UTESCustomerShort").Text = name;
+                Get<Control>(c, "UTESCustomerName").Text = name;
+                Get<LHHComLib.ComboBoxHz2Py>(c, "UCSalesID").Value = "admin";
+                Get<LHHComLib.ComboBoxHz2Py>(c, "UCESCustomerStageID").Value = "0";
+                using (var d = new Dialogs())
+                {
+                    Click(c, "UBSave");
+                    Assert.Contains("请先检测名字！", d.Shown);
+                }
+                Get<Control>(c, "UTECheckName").Text = name;
+                using (var d = new Dialogs())
+                {
+                    d.OnModal = m => m.Close();
+                    Click(c, "UBCheckName");
+                }
+                using (var d = new Dialogs())
+                {
+                    Click(c, "UBSave");
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                c.Close();
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SCustomer WHERE SCustomerShort=@n AND SalesID='admin' AND SCustomerStageID='0'", new MySqlParameter("@n", name)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void M11CustomerFollowUpSavesThePlanAndOneActivity()
+        {
+            string name = NewID("跟踪");
+            string id = NewID("CU");
+            WinSMSession.Exec("INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SalesID, SCustomerStageID, SCustomerStatusID, CreateID, CreateTime) VALUES (@id, @n, @n, 'admin', '0', 'Normal', 'admin', NOW())",
+                new MySqlParameter("@id", id), new MySqlParameter("@n", name));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户跟踪");
+                Get<Control>(f, "UTECustomerInfo2").Text = name;
+                Click(f, "UTBSearch2");
+                Activate(Get<UltraGrid>(f, "UGCustomer2"), "SCustomerID", id);
+                using (var d = new Dialogs())
+                {
+                    Click(f, "UTBCustomerTrack2");
+                    Assert.Empty(d.Shown);
+                }
+                frmSCustomerTrack t = Application.OpenForms.OfType<frmSCustomerTrack>().Last();
+                Get<Control>(t, "UTEActivityDesc").Text = "电话联系";
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(t, "UDTEPlanTime").Value = DateTime.Today.AddDays(3);
+                Get<Control>(t, "UTEPlanDesc").Text = "再次拜访";
+                using (var d = new Dialogs())
+                {
+                    Click(t, "UBSave");
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                t.Close();
+                Assert.Equal("再次拜访", WinSMSession.Scalar("SELECT PlanDesc FROM SCustomer WHERE SCustomerID=@id", new MySqlParameter("@id", id)));
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SActivity WHERE SCustomerID=@id AND ActivityDesc='电话联系' AND CreateID='admin'", new MySqlParameter("@id", id)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void M12LeadListFindsTheLeadByShortName()
         {
             string name = NewID("列表");
@@ -305,7 +477,7 @@ namespace RENRILIA.Tests.WinSM
             }
         }
 
-        [Fact(Skip = "Not yet working: an entry of the mail centre shows UCAccountSet where UCMailSaleFirst is expected")]
+        [Fact]
         public void M13MailCentreShowsTheViewOfEachEntry()
         {
             frmCMSMain f = s.OpenFromMenu<frmCMSMain>("frmCMSMain");
