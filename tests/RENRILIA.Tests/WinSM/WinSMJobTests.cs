@@ -135,6 +135,18 @@ namespace RENRILIA.Tests.WinSM
             }
         }
 
+        // The lead follow-up desk (线索跟进): search the lead by name and make it the active row.
+        private void FindOnFollowUpDesk(frmSalesMng f, string name, string id)
+        {
+            SideBar(f, "线索跟进");
+            Get<Control>(f, "UTECondition3").Text = name;
+            using (new Dialogs())
+            {
+                Click(f, "UTBSearch3");
+            }
+            Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
+        }
+
         [Fact]
         public void M2FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
         {
@@ -143,13 +155,7 @@ namespace RENRILIA.Tests.WinSM
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
             try
             {
-                SideBar(f, "线索跟进");
-                Get<Control>(f, "UTECondition3").Text = name;
-                using (new Dialogs())
-                {
-                    Click(f, "UTBSearch3");
-                }
-                Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
+                FindOnFollowUpDesk(f, name, id);
                 Get<Control>(f, "UTEPrincipal3").Text = "王经理";
                 // 转为客户 needs the principal's e-mail, marked as got.
                 Get<Control>(f, "UTEPrincipalEmail").Text = name + "@127.0.0.1";
@@ -357,13 +363,7 @@ namespace RENRILIA.Tests.WinSM
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
             try
             {
-                SideBar(f, "线索跟进");
-                Get<Control>(f, "UTECondition3").Text = name;
-                using (new Dialogs())
-                {
-                    Click(f, "UTBSearch3");
-                }
-                Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
+                FindOnFollowUpDesk(f, name, id);
                 using (var d = new Dialogs())
                 {
                     Click(f, "UBShow");
