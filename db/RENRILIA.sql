@@ -247,6 +247,9 @@ CREATE TABLE IF NOT EXISTS `Seq` (
   `SeqKey` VARCHAR(50) NOT NULL PRIMARY KEY,
   `SeqValue` INT NOT NULL
 );
+-- Values the rows below already hold (OR0001, R00001, RD0100-RD1232), so that new IDs come after them.
+INSERT INTO `Seq` (`SeqKey`,`SeqValue`) VALUES ('OperatorRoleID',1),('RoleID',1),('RoleDefID',1232)
+  ON DUPLICATE KEY UPDATE SeqValue=GREATEST(SeqValue,VALUES(SeqValue));
 
 -- Code tables read by the client's memory DB (PreLoadTable rows below).
 CREATE TABLE IF NOT EXISTS `Branch` (
