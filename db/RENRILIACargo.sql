@@ -1098,7 +1098,7 @@ BEGIN
     'CASE a.AccountStatusID WHEN ''Normal'' THEN ''正常'' WHEN ''Settle'' THEN ''已核销'' WHEN ''Disabled'' THEN ''作废'' ELSE a.AccountStatusID END AS `状态`, ',
     'a.Amount AS AccountAmount, a.MoneyTypeID AS `帐单币种`, a.FundAmount, a.FundMoneyTypeID AS `收付币种`, a.FundDate AS `收付日期` ',
     'FROM (SELECT acc.AccountID, acc.JobID, acc.CoagentID, acc.AccountStatusID, acc.MoneyTypeID, acc.Amount, acc.CreateTime, ',
-    '(SELECT CASE WHEN MIN(j.BalanceDirectionID)=MAX(j.BalanceDirectionID) THEN MIN(j.BalanceDirectionID) ELSE ''Income'' END FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS BalanceDirectionID, ',
+    '(SELECT CASE WHEN MIN(j.BalanceDirectionID)=MAX(j.BalanceDirectionID) THEN MIN(j.BalanceDirectionID) WHEN COUNT(*)>0 THEN ''Income'' END FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS BalanceDirectionID, ',
     '(SELECT SUM(DISTINCT CASE j.BalanceDirectionID WHEN ''Income'' THEN 1 WHEN ''Payout'' THEN 2 ELSE 0 END) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS AcctInOutFlag, ',
     '(SELECT MIN(j.JobBalanceID) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS JobBalanceID, ',
     '(SELECT MAX(j.FundID) FROM RENRILIACargo.JobBalanceInfo j WHERE j.AccountID=acc.AccountID) AS FundID, ',
