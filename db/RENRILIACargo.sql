@@ -116,7 +116,6 @@ CREATE TABLE IF NOT EXISTS SStock (
   SWOID VARCHAR(50),
   SCustomerID VARCHAR(50),
   SProductID VARCHAR(50),
-  ProductDesc TEXT,
   ProductQuantity DECIMAL(18,4),
   Unit VARCHAR(255),
   SStockStatusID VARCHAR(50),
@@ -1017,7 +1016,7 @@ BEGIN
   SET @sql = CONCAT('SELECT SWO.SWOID, SWO.SWOID AS `单号`, ',
     'CASE SWO.SWOTypeID WHEN ''In'' THEN ''入库'' WHEN ''Out'' THEN ''出库'' ELSE SWO.SWOTypeID END AS `类型`, ',
     'S.SOrderID AS `调拨单号`, C.CoagentNameCN AS `客户`, S.SProductID AS `产品编号`, ',
-    'IFNULL(P.ProductDesc, S.ProductDesc) AS `产品描述`, S.Unit AS `单位`, S.ProductQuantity AS `数量`, S.Site AS `库位`, ',
+    'P.ProductDesc AS `产品描述`, S.Unit AS `单位`, S.ProductQuantity AS `数量`, S.Site AS `库位`, ',
     'SWO.OperationTime AS `出入库时间` ',
     'FROM RENRILIACargo.SStock S JOIN RENRILIACargo.SWO SWO ON SWO.SWOID=S.SWOID AND S.SStockStatusID=''Stock'' ',
     'LEFT JOIN RENRILIACargo.SProduct P ON P.SProductID=S.SProductID LEFT JOIN RENRILIACargo.Coagent C ON C.CoagentID=S.SCustomerID ',
@@ -1055,7 +1054,7 @@ END//
 -- fields; CheckID identifies a row.
 CREATE OR REPLACE PROCEDURE frmSStockCheck(IN `Condition` TEXT)
 BEGIN
-  SET @sql = CONCAT('SELECT MAX(IFNULL(P.ProductDesc, ss.ProductDesc)) AS ProductDesc, ss.Unit, MAX(C.CoagentNameCN) AS CoagentNameCN, ',
+  SET @sql = CONCAT('SELECT MAX(P.ProductDesc) AS ProductDesc, ss.Unit, MAX(C.CoagentNameCN) AS CoagentNameCN, ',
     'SUM(CASE ss.SStockTypeID WHEN ''Out'' THEN -ss.ProductQuantity ELSE ss.ProductQuantity END) AS StorageTotal, ',
     'CAST(0 AS DECIMAL(18,4)) AS AdjustQuantity, ss.SCustomerID, FALSE AS IsExistException, CAST(NULL AS CHAR(255)) AS ExceptionType, ',
     'CAST(NULL AS CHAR(255)) AS ExceptionDesc, CAST(NULL AS CHAR(50)) AS FileID, ''记录异常'' AS BT, ',

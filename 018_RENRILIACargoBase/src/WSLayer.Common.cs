@@ -336,7 +336,8 @@ namespace RENRILIA.Cargo.Base
                 v["L" + inOut + "库日期"] = DateText(wo["OperationTime"]);
                 string storager = OperatorName(Convert.ToString(wo["SStoragerID"]));
                 if (storager != "" && !storagers.Contains(storager)) storagers.Add(storager);
-                DataTable stock = DBHelper.Load<SStockData>(DB + "SStock", "WHERE SWOID=@id ORDER BY SProductID", new MySqlParameter("@id", wo["SWOID"])).Tables[0];
+                DataTable stock = DBHelper.ExecuteDataSet("SELECT s.SProductID, p.ProductDesc, s.ProductQuantity, s.Unit, s.Site FROM RENRILIACargo.SStock s " +
+                    "LEFT JOIN RENRILIACargo.SProduct p ON p.SProductID=s.SProductID WHERE s.SWOID=@id ORDER BY s.SProductID", new MySqlParameter("@id", wo["SWOID"])).Tables[0];
                 foreach (DataRow s in stock.Rows)
                 {
                     if (s["ProductQuantity"] != DBNull.Value) moved += Convert.ToDecimal(s["ProductQuantity"]);

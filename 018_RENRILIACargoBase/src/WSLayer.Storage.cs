@@ -209,7 +209,6 @@ namespace RENRILIA.Cargo.Base
                     n["SStockID"] = NextID("SStockID", "SS", 8);
                     n["SCustomerID"] = r["SCustomerID"];
                     n["SProductID"] = r["SProductID"];
-                    n["ProductDesc"] = r["ProductDesc"];
                     n["Unit"] = r["Unit"];
                     n["Site"] = r["Site"];
                     n["ProductQuantity"] = GHelper.GetDBDecimal(r["StorageTotal"]) + GHelper.GetDBDecimal(r["AdjustQuantity"]);
@@ -322,7 +321,6 @@ namespace RENRILIA.Cargo.Base
                 s["SWOID"] = swoID;
                 s["SCustomerID"] = l["SCustomerID"];
                 s["SProductID"] = l["SProductID"];
-                s["ProductDesc"] = l["ProductDesc"];
                 s["ProductQuantity"] = l["RealCommQuantity"];
                 s["Unit"] = l["Unit"];
                 s["Site"] = Convert.ToString(l["Site"]) != "" ? l["Site"] : wo["Site"];

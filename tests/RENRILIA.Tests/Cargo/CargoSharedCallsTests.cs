@@ -117,9 +117,10 @@ namespace RENRILIA.Tests.Cargo
             Exec("INSERT INTO RENRILIACargo.SOrder (SOrderID, SCustomerID, OrderTime) VALUES (@so, 'CA000001', '2024-03-05 10:00:00')", new MySqlParameter("@so", so));
             Exec("INSERT INTO RENRILIACargo.SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, OperationTime) VALUES (@wo, 'In', @so, 'C00001', '2024-03-06 09:00:00')",
                 new MySqlParameter("@wo", wo), new MySqlParameter("@so", so));
-            Exec("INSERT INTO RENRILIACargo.SStock (SStockID, SOrderID, SWOID, SProductID, ProductDesc, ProductQuantity, Unit, SStockStatusID, Site) VALUES " +
-                 "(CONCAT(@t,'1'), @so, NULL, 'P1', '螺丝', 10, '箱', 'Order', NULL), (CONCAT(@t,'2'), @so, NULL, 'P2', '螺母', 5, '箱', 'Order', NULL), " +
-                 "(CONCAT(@t,'3'), @so, @wo, 'P1', '螺丝', 9, '箱', 'Stock', 'A1'), (CONCAT(@t,'4'), @so, @wo, 'P2', '螺母', 5, '箱', 'Stock', 'A2')",
+            Exec("INSERT IGNORE INTO RENRILIACargo.SProduct (SProductID, ProductDesc) VALUES ('P1', '螺丝'), ('P2', '螺母')");
+            Exec("INSERT INTO RENRILIACargo.SStock (SStockID, SOrderID, SWOID, SProductID, ProductQuantity, Unit, SStockStatusID, Site) VALUES " +
+                 "(CONCAT(@t,'1'), @so, NULL, 'P1', 10, '箱', 'Order', NULL), (CONCAT(@t,'2'), @so, NULL, 'P2', 5, '箱', 'Order', NULL), " +
+                 "(CONCAT(@t,'3'), @so, @wo, 'P1', 9, '箱', 'Stock', 'A1'), (CONCAT(@t,'4'), @so, @wo, 'P2', 5, '箱', 'Stock', 'A2')",
                 new MySqlParameter("@t", tag), new MySqlParameter("@so", so), new MySqlParameter("@wo", wo));
             try
             {

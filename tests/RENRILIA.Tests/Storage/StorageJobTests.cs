@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using RENRILIA.Cargo.WinStorage;
 using RENRILIA.Tests.Support;
 using Xunit;
@@ -272,7 +273,7 @@ namespace RENRILIA.Tests.Storage
             }
         }
 
-        [Fact(Skip = "Not yet working: frmOrderMng.LoadUGSStock's given SQL names ProductDesc unqualified, and SStock and SProduct both have that column (MariaDB: ambiguous column), so adding a product line fails")]
+        [Fact]
         public void S2_NewOrderWithAProductLineIsSavedFromTheOrderList()
         {
             string product = NewID("SPT");
@@ -311,13 +312,12 @@ namespace RENRILIA.Tests.Storage
             }
         }
 
-        [Fact(Skip = "Not yet working: frmOrderMng (M mode) runs LoadUGSStock's given SQL, which names ProductDesc unqualified while SStock and SProduct both have it (MariaDB: ambiguous column); the order screen errors before the bill is made")]
+        [Fact]
         public void S6_OrderFeeIsBilledFromTheOrderBillsList()
         {
-            string id = NewID("SOT");
+            string id = SeedOrder("InStorage", NewID("SPT"), 4);
             string feeID = NewID("JB");
-            Exec("INSERT INTO SOrder (SOrderID, SCustomerID, SSalesID, SOrderTypeID, SOrderStatusID, OrderTime, CreateID, CreateTime) VALUES (@0, 'CA000001', 'admin', 'InStorage', 'Normal', NOW(), 'admin', NOW())", id);
-            Exec("INSERT INTO JobBalanceInfo (JobBalanceID, JobID, CoagentID, FeeTypeID, MoneyTypeID, Amount, BalanceDirectionID) VALUES (@0, @1, 'CA000001', 'STORAGE', 'RMB', 120, 'Income')", feeID, id);
+            Exec("INSERT INTO JobBalanceInfo (JobBalanceID, JobID, CoagentID, FeeTypeID, MoneyTypeID, Amount, BalanceDirectionID) VALUES (@0, @1, 'CA000001', 'CT000135', 'RMB', 120, 'Income')", feeID, id);
             Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
             try
             {
@@ -340,10 +340,15 @@ namespace RENRILIA.Tests.Storage
                         else if (f is frmOrderInvoiceMng)
                         {
                             DataGridView lines = C<UltraGrid>(f, "UGList");
-                            ((DataRowView)lines.Rows[RowOf(lines, "JobBalanceID", feeID)].DataBoundItem)["Checked"] = true;
+                            // ticks the line's check box as a click does
+                            lines.CurrentCell = lines.Rows[RowOf(lines, "JobBalanceID", feeID)].Cells["Checked"];
+                            lines.BeginEdit(false);
+                            ((IDataGridViewEditingCell)lines.CurrentCell).EditingCellFormattedValue = true;
+                            lines.NotifyCurrentCellDirty(true);
                             f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBSave").PerformClick(); if (!f.IsDisposed) f.Close(); });
                         }
                     };
+                    C<UltraTabControl>(order, "ultraTabControl1").Tabs[1].Selected = true; // 相关费用
                     C<UltraButton>(order, "UBAccount").PerformClick();
                 }
                 string accountID = Convert.ToString(Scalar("SELECT AccountID FROM JobBalanceInfo WHERE JobBalanceID=@0", feeID));
@@ -383,6 +388,148 @@ namespace RENRILIA.Tests.Storage
                     wo.Close();
                 }
                 Assert.Equal("复核无误", Scalar("SELECT Memo FROM SWO WHERE SWOID=@0", swoID));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        /// <summary>Finds the order in the order list and opens it with 修改.</summary>
+        private static frmOrderMng OpenOrder(Form list, string id)
+        {
+            C<UltraTextEditor>(list, "UTESOrderID").Value = id;
+            C<UltraCheckEditor>(list, "UCEAll").Checked = true;
+            C<UltraButton>(list, "UBQuery").PerformClick();
+            Control grid = C<UltraGrid>(list, "UGList");
+            Activate(grid, RowOf(grid, "调拨单号", id));
+            using (new Dialogs())
+            {
+                C<UltraButton>(list, "UBModify").PerformClick();
+            }
+            return Opened<frmOrderMng>();
+        }
+
+        [Fact]
+        public void S3_StorageFeeOfAStockOutWorkOrderCountsTheDaysSinceTheProductCameIn()
+        {
+            string product = NewID("SPT");
+            string inOrder = SeedOrder("InStorage", product, 20);
+            string id = SeedOrder("OutStorage", product, 20);
+            string inWO = NewID("SWO"), outWO = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime) VALUES (@0, 'In', @1, 'admin', 'Normal', NOW() - INTERVAL 4 DAY), (@2, 'Out', @3, 'admin', 'Normal', NOW() - INTERVAL 2 DAY)", inWO, inOrder, outWO, id);
+            Exec("INSERT INTO SStock (SStockID, SOrderID, SWOID, SCustomerID, SProductID, ProductQuantity, Unit, SStockStatusID, SStockTypeID) VALUES (@0, @1, @2, 'CA000001', @6, 20, 'PCS', 'Stock', 'In'), (@3, @4, @5, 'CA000001', @6, 20, 'PCS', 'Stock', 'Out')",
+                NewID("SST"), inOrder, inWO, NewID("SST"), id, outWO, product);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                frmOrderMng order = OpenOrder(list, id);
+                C<UltraTabControl>(order, "ultraTabControl1").Tabs[1].Selected = true; // 相关费用
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmOrderMngWOChoose)) return;
+                        Control wos = C<UltraGrid>(f, "UGList");
+                        Activate(wos, RowOf(wos, "单号", outWO));
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBOutStorage").PerformClick(); });
+                    };
+                    C<UltraButton>(order, "UBWO").PerformClick();
+                    C<UltraButton>(order, "UBSave").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                // in 4 days ago, out 2 days ago: 3 days of 20 PCS
+                Assert.Equal(60m, Convert.ToDecimal(Scalar("SELECT UnitNumber FROM JobBalanceInfo WHERE JobID=@0 AND FeeTypeID='CT000135' AND BalanceDirectionID='Income' AND MoneyTypeID='RMB'", id)));
+                Assert.StartsWith(inOrder + " " + product, Convert.ToString(Scalar("SELECT Memo FROM JobBalanceInfo WHERE JobID=@0 AND FeeTypeID='CT000135'", id)));
+                order.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S4_OutboundLineIsChangedToAProductPickedFromTheStockRecordWithItsStock()
+        {
+            string product = NewID("SPT");
+            string stocked = NewID("SPT");
+            string id = SeedOrder("OutStorage", product, 2);
+            string inOrder = SeedOrder("InStorage", stocked, 7);
+            string inWO = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime) VALUES (@0, 'In', @1, 'admin', 'Normal', NOW())", inWO, inOrder);
+            Exec("INSERT INTO SStock (SStockID, SOrderID, SWOID, SCustomerID, SProductID, ProductQuantity, Unit, Site, SStockStatusID, SStockTypeID) VALUES (@0, @1, @2, 'CA000001', @3, 7, 'PCS', 'A区01', 'Stock', 'In')",
+                NewID("SST"), inOrder, inWO, stocked);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                frmOrderMng order = OpenOrder(list, id);
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = f =>
+                    {
+                        if (f is frmOrderStockOutNew)
+                        {
+                            f.BeginInvoke((Action)delegate
+                            {
+                                C<UltraButton>(f, "UBStorage").PerformClick();
+                                C<UltraButton>(f, "UB").PerformClick();
+                                C<UltraButton>(f, "UBOK").PerformClick();
+                                if (!f.IsDisposed) f.Close();
+                            });
+                        }
+                        else if (f is frmWORecord)
+                        {
+                            C<UltraCombo>(f, "UCSProductList").Value = stocked;
+                            C<UltraButton>(f, "UBQuery").PerformClick();
+                            Control records = C<UltraGrid>(f, "UGList");
+                            Activate(records, RowOf(records, "产品编号", stocked));
+                            f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBSelect").PerformClick(); });
+                        }
+                    };
+                    Activate(C<UltraGrid>(order, "UGSStock"), 0);
+                    C<UltraButton>(order, "UBStockModify").PerformClick();
+                    C<UltraButton>(order, "UBSave").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                Assert.Equal(7m, Convert.ToDecimal(Scalar("SELECT ProductQuantity FROM SStock WHERE SOrderID=@0 AND SProductID=@1 AND Unit='PCS' AND SStockStatusID='Order'", id, stocked)));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM SStock WHERE SOrderID=@0 AND SProductID=@1", id, product)));
+                order.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S5_TransportLineAddedInsideAnOrderIsSavedWithTheOrder()
+        {
+            string id = SeedOrder("InStorage", NewID("SPT"), 2);
+            string carNo = NewID("沪A");
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                frmOrderMng order = OpenOrder(list, id);
+                C<UltraTabControl>(order, "ultraTabControl1").Tabs[2].Selected = true; // 运输安排
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = f =>
+                    {
+                        if (!(f is frmOrderTransEdit)) return;
+                        C<UltraOptionSet>(f, "UOSTransTypeID").Value = "OurArrange";
+                        C<UltraCombo>(f, "UCTransCorpID").Value = "CA000002";
+                        C<UltraTextEditor>(f, "UTECarNo").Value = carNo;
+                        C<UltraTextEditor>(f, "UUTEDriverName").Value = "李四";
+                        C<UltraTextEditor>(f, "UTEDriverTel").Value = "13800000000";
+                        f.BeginInvoke((Action)delegate { C<UltraButton>(f, "UBOK").PerformClick(); });
+                    };
+                    C<UltraButton>(order, "UBTransAdd").PerformClick();
+                    C<UltraButton>(order, "UBSave").PerformClick();
+                    Assert.Contains("保存成功！", d.Shown);
+                }
+                Assert.Equal("CA000001", Scalar("SELECT SCustomerID FROM SOrderTrans WHERE SOrderID=@0 AND CarNo=@1 AND DriverName='李四' AND DriverTel='13800000000' AND STransTypeID='OurArrange' AND STransCorpID='CA000002'", id, carNo));
+                order.Close();
             }
             finally
             {

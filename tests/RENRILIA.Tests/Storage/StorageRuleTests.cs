@@ -154,7 +154,7 @@ namespace RENRILIA.Tests.Storage
             }
         }
 
-        [Fact(Skip = "Not yet working: after UBWO_Click adds the fee row, SHelper.LoadUGFee rebinds UGFeeIncome and the grid stand-in throws ArgumentOutOfRangeException (UltraGrid.BuildColumns -> DataGridView Columns.Clear -> OnCellLeave on a row index that is no longer there)")]
+        [Fact]
         public void StorageFeeUnitsAreDaysFromTheFirstLiveStockInToTheWorkOrderTimesQuantity()
         {
             string product = NewID("SPT");
