@@ -96,6 +96,8 @@ namespace RENRILIA.Cargo.WinCargoAir2
             UCCurrencyTypeH.Hz2HeadPyDataBind(dvMoneyType, "MoneyTypeID", "MoneyTypeID");
             UCCurrencyTypeM.Hz2HeadPyDataBind(dvMoneyType, "MoneyTypeID", "MoneyTypeID");
             UCProfitMoneyType.Hz2HeadPyDataBind(new DataView(Helper.memoryDB.Tables["MoneyType"], " IsSettle = 1 ", "MoneyTypeID", DataViewRowState.CurrentRows), "MoneyTypeID", "MoneyTypeDefCN");
+            // 毛利默认以本位币显示
+            UCProfitMoneyType.Value = Helper.GetSysParmValue("LocalMoneyType");
 
             // 分公司与人员
             DataView dvBranch = new DataView(Helper.memoryDB.Tables["Branch"], "", "BranchShort", DataViewRowState.CurrentRows);

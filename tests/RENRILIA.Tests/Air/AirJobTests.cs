@@ -37,10 +37,27 @@ namespace RENRILIA.Tests.Air
 
         private static void Click(Form form, string button, params string[] expected)
         {
-            using (Dialogs d = new Dialogs())
+            Click(DialogResult.OK, form, button, expected);
+        }
+
+        private static void Click(DialogResult answer, Form form, string button, params string[] expected)
+        {
+            UltraButton b = C<UltraButton>(form, button);
+            using (Dialogs d = new Dialogs(answer))
             {
-                C<UltraButton>(form, button).PerformClick();
+                ShowTabOf(b);
+                b.PerformClick();
                 foreach (string s in expected) Assert.Contains(s, d.Shown);
+            }
+        }
+
+        /// <summary>Selects the tab pages a control lies on, as a user's clicks on their tabs do.</summary>
+        private static void ShowTabOf(Control control)
+        {
+            for (Control c = control.Parent; c != null; c = c.Parent)
+            {
+                Infragistics.Win.UltraWinTabControl.UltraTabPageControl page = c as Infragistics.Win.UltraWinTabControl.UltraTabPageControl;
+                if (page != null && page.Tab != null) page.Tab.Selected = true;
             }
         }
 
@@ -89,13 +106,13 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the house bill (HAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); with the tab selected first, the HAWB save then fails in the grid stand-in rebind of A4")]
+        [Fact]
         public void A2_HouseBillIsSavedWithItsGoodsAndTotalled()
         {
             frmJobAirMng job = NewSavedJob();
             try
             {
-                C<UltraButton>(job, "UBNewHAWB").PerformClick();
+                Click(job, "UBNewHAWB");
                 C<LHHComLib.ComboBoxHz2Py>(job, "UCCurrencyTypeH").Value = "RMB";
                 DataTable goods = F<DataSet>(job, "dsJobAirHAWBGoods").Tables[0];
                 foreach (decimal kg in new[] { 100m, 50m })
@@ -121,7 +138,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the master bill (MAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); not yet run with the tab selected first")]
+        [Fact]
         public void A3_MasterBillIsSavedWithItsBusinessFile()
         {
             frmJobAirMng job = NewSavedJob();
@@ -141,7 +158,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
+        [Fact]
         public void A4_FeesAreSavedWithTheJobAndGiveTheGrossProfit()
         {
             frmJobAirMng job = NewSavedJob();
@@ -159,7 +176,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
+        [Fact]
         public void A5_BillGathersTheJobsUnbilledFees()
         {
             frmJobAirMng job = NewSavedJob();
@@ -193,13 +210,13 @@ namespace RENRILIA.Tests.Air
             return RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition("WHERE JobID='" + jobNo + "'", "RENRILIACargo..GetFJobMngAccount");
         }
 
-        [Fact(Skip = "Not yet working: the house bill (HAWB tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); with the tab selected first, the HAWB save then fails in the grid stand-in rebind of A4")]
+        [Fact]
         public void A6_ArrivalNoticeOfAHouseBillIsSaved()
         {
             frmJobAirMng job = NewSavedJob();
             try
             {
-                C<UltraButton>(job, "UBNewHAWB").PerformClick();
+                Click(job, "UBNewHAWB");
                 C<LHHComLib.ComboBoxHz2Py>(job, "UCCurrencyTypeH").Value = "RMB";
                 Click(job, "UBSaveHAWB", "HAWB保存成功!");
                 string hawbID = Convert.ToString(Scalar("SELECT JobAirHAWBID FROM JobAirHAWB WHERE JobAirID=@0", job.id));
@@ -220,7 +237,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: the document (File tab) buttons lie on a tab page that is not shown, and a click on a hidden button does nothing (Button.PerformClick needs CanSelect); not yet run with the tab selected first")]
+        [Fact]
         public void A7_DocumentOfTheJobIsMadeInTheFileScreen()
         {
             frmJobAirMng job = NewSavedJob();
@@ -235,7 +252,9 @@ namespace RENRILIA.Tests.Air
                         using (Dialogs inner = new Dialogs()) C<UltraButton>(f, "UBSave").PerformClick();
                         f.Close();
                     };
-                    C<UltraButton>(job, "UBManifest").PerformClick();
+                    UltraButton manifest = C<UltraButton>(job, "UBManifest");
+                    ShowTabOf(manifest);
+                    manifest.PerformClick();
                 }
                 Assert.NotNull(file);
                 Assert.Equal("AirManifest", Scalar("SELECT JobFileTypeID FROM JobAirFile WHERE JobAirID=@0", job.id));
@@ -246,7 +265,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
+        [Fact]
         public void A8_TickedCheckListItemIsLogged()
         {
             frmJobAirMng job = NewSavedJob();
@@ -332,6 +351,55 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
+        public void FinishAfterTheClosingDayIsRefused()
+        {
+            frmJobAirMng job = NewSavedJob();
+            Exec("UPDATE RENRILIA.SysParm SET SysParmValue='1' WHERE SysParmID='CloseJobLimitSwitch'");
+            try
+            {
+                job.UDTESettleFlagDate.Value = DateTime.Today.AddMonths(-3);
+                C<UltraOptionSet>(job, "UOSJobAirStatusID").Value = "Finish";
+                Click(job, "UBSave", "该月份的截单日已过，请将核算时间往后调整！");
+                Assert.Equal("Normal", Scalar("SELECT JobAirStatusID FROM JobAir WHERE JobAirID=@0", job.id));
+            }
+            finally
+            {
+                Exec("UPDATE RENRILIA.SysParm SET SysParmValue='0' WHERE SysParmID='CloseJobLimitSwitch'");
+                job.Close();
+            }
+        }
+
+        [Fact]
+        public void MasterBillTotalsLeavePiecesOfMixedPackingOpen()
+        {
+            frmJobAirMng job = NewSavedJob();
+            try
+            {
+                Click(job, "UBNewHAWB");
+                DataTable goods = F<DataSet>(job, "dsJobAirHAWBGoods").Tables[0];
+                foreach (string pack in new[] { "CTN", "PLT" })
+                {
+                    DataRow g = goods.NewRow();
+                    g["Pieces"] = "2";
+                    g["PackingTypeID"] = pack;
+                    g["GrossWeightKG"] = 40m;
+                    goods.Rows.Add(g);
+                }
+                Click(job, "UBSaveHAWB", "HAWB保存成功!");
+                Click(DialogResult.Yes, job, "UBMAWBReload");
+                job.UCCargoID.Value = "CA000004";
+                Click(job, "UBSaveMAWB", "MAWB保存成功!");
+                Assert.Equal("", Convert.ToString(job.UNEPiecesM.Value));
+                Assert.Equal(80m, Convert.ToDecimal(job.UNEGrossWeightKGM.Value));
+                Assert.Equal(80m, Convert.ToDecimal(Scalar("SELECT SUM(G.GrossWeightKG) FROM JobAirMAWBGoods G JOIN JobAirMAWB M ON M.JobAirMAWBID=G.JobAirMAWBID WHERE M.JobAirID=@0", job.id)));
+            }
+            finally
+            {
+                job.Close();
+            }
+        }
+
+        [Fact]
         public void JobWithALiveBillCannotBeDisabled()
         {
             frmJobAirMng job = NewSavedJob();
@@ -348,7 +416,7 @@ namespace RENRILIA.Tests.Air
             }
         }
 
-        [Fact(Skip = "Not yet working: a second save with new fee or log rows throws ArgumentOutOfRangeException in the grid stand-in: the DataGridView, bound on a tab page not shown, keeps a current cell in column -1, and LoadUGFee rebinding it (DataSource, then DataBind) fails in ClearBinding")]
+        [Fact]
         public void BilledFeeCannotBeEdited()
         {
             frmJobAirMng job = NewSavedJob();
