@@ -193,8 +193,9 @@ namespace RENRILIA.Cargo.WinTrans
         {
             if (UOSJobTransStatusID.Value.ToString().Equals("Normal"))
             {
-                UNEIncomeFreightFee.ReadOnly = false;
-                UNEPayoutFreightFee.ReadOnly = false;
+                // A freight row already on a bill keeps its editor read-only.
+                UNEIncomeFreightFee.ReadOnly = dsJobBalance.Tables["JobBalance"].Select("FeeTypeID='CT000156' AND BalanceDirectionID='Income' AND AccountID IS NOT NULL").Length > 0;
+                UNEPayoutFreightFee.ReadOnly = dsJobBalance.Tables["JobBalance"].Select("FeeTypeID='CT000156' AND BalanceDirectionID='Payout' AND AccountID IS NOT NULL").Length > 0;
                 UGFeeIncome.DisplayLayout.Bands[0].Columns["FeeTypeID"].CellActivation = Activation.AllowEdit;
                 UGFeeIncome.DisplayLayout.Bands[0].Columns["Amount"].CellActivation = Activation.AllowEdit;
                 UGFeeIncome.DisplayLayout.Bands[0].Override.AllowAddNew = AllowAddNew.FixedAddRowOnly;

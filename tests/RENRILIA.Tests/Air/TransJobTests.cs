@@ -1,10 +1,10 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using RENRILIA.Base.Base;
 using RENRILIA.Cargo.Base;
 using RENRILIA.Cargo.Common.Data;
 using RENRILIA.Cargo.WinTrans;
@@ -15,19 +15,24 @@ using static RENRILIA.Tests.Storage.StorageSession;
 namespace RENRILIA.Tests.Air
 {
     /// <summary>
-    /// Van transport jobs V1, V2 from the main window behind the licence check, and the
-    /// "changed elsewhere" rule of the van job save.
+    /// Van transport jobs V1, V2 from the main window behind the licence check, the lock of a
+    /// billed freight and the "changed elsewhere" rule of the van job save.
     /// </summary>
     [Collection("Client")]
     public class TransJobTests
     {
-        [Fact(Skip = "Not yet working: the export button is hidden by the designer (frmJobTransMng.2.Designer.cs: UBExport.Visible = false) and disabled in mode N without being enabled after the save, so its click does nothing and no file is written")]
-        public void V1_NewVanJobIsSavedWithItsFreightAndExportedToExcel()
+        /// <summary>
+        /// V1: a new van job from the menu is saved with its freight, then opened again as its list
+        /// opens it (mode M with the job ID), changed and saved. The screen offers no Excel export:
+        /// its designer hides the export button (UBExport.Visible = false) and no code shows it.
+        /// </summary>
+        [Fact]
+        public void V1_NewVanJobIsSavedWithItsFreightThenEdited()
         {
             frmJobTransMng job = (frmJobTransMng)Open("RENRILIA.Cargo.WinTrans.frmJobTransMng");
+            string id = job.UTEJobTransID.Text;
             try
             {
-                string id = job.UTEJobTransID.Text;
                 job.UCCustomer.Value = "CA000001";
                 job.UCCarrierID.Value = "CA000002";
                 C<UltraTextEditor>(job, "UTEGoodsName").Value = "电子元件";
@@ -41,23 +46,29 @@ namespace RENRILIA.Tests.Air
                 Assert.Equal("CA000001", Scalar("SELECT CustomerID FROM JobTrans WHERE JobTransID=@0", id));
                 Assert.Equal(1200m, Convert.ToDecimal(Scalar("SELECT Amount FROM JobBalance WHERE JobID=@0 AND BalanceDirectionID='Income' AND FeeTypeID='CT000156'", id)));
                 Assert.Equal(900m, Convert.ToDecimal(Scalar("SELECT Amount FROM JobBalance WHERE JobID=@0 AND BalanceDirectionID='Payout'", id)));
-
-                string file = null;
-                using (Dialogs d = new Dialogs())
-                {
-                    d.OnModal = f =>
-                    {
-                        using (Dialogs inner = new Dialogs()) ((Button)f.Controls.Find("UBExport", true).First()).PerformClick();
-                        file = f.Controls.Find("LBLMessage", true).First().Text;
-                        f.Close();
-                    };
-                    C<UltraButton>(job, "UBExport").PerformClick();
-                }
-                Assert.True(File.Exists(file), "export: " + file);
             }
             finally
             {
                 job.Close();
+            }
+
+            frmJobTransMng again = OpenSaved(id);
+            try
+            {
+                Assert.Equal(900m, Convert.ToDecimal(C<UltraNumericEditor>(again, "UNEPayoutFreightFee").Value));
+                C<UltraTextEditor>(again, "UTEGoodsName").Value = "电子元件二批";
+                C<UltraNumericEditor>(again, "UNEPayoutFreightFee").Value = 950m;
+                using (Dialogs d = new Dialogs())
+                {
+                    C<UltraButton>(again, "UBSave").PerformClick();
+                    Assert.Contains("保存成功。", d.Shown);
+                }
+                Assert.Equal("电子元件二批", Scalar("SELECT GoodsName FROM JobTrans WHERE JobTransID=@0", id));
+                Assert.Equal(950m, Convert.ToDecimal(Scalar("SELECT SUM(Amount) FROM JobBalance WHERE JobID=@0 AND BalanceDirectionID='Payout'", id)));
+            }
+            finally
+            {
+                again.Close();
             }
         }
 
@@ -66,6 +77,34 @@ namespace RENRILIA.Tests.Air
             string id = NewID("JT");
             Exec("INSERT INTO JobTrans (JobTransID, CustomerID, CarrierID, JobTransStatusID, TransTime, UpdateTime, BranchID) VALUES (@0, 'CA000001', 'CA000002', 'Normal', NOW(), NOW() - INTERVAL 1 HOUR, 'B001')", id);
             return id;
+        }
+
+        /// <summary>Opens a saved van job as its list opens it: mode M with the job ID, in the main window.</summary>
+        private static frmJobTransMng OpenSaved(string id)
+        {
+            frmJobTransMng job = (frmJobTransMng)Helper.CreateForm("RENRILIA.Cargo.WinTrans.dll", "RENRILIA.Cargo.WinTrans.frmJobTransMng");
+            job.mode = "M";
+            job.id = id;
+            job.MdiParent = SignIn();
+            job.Show();
+            return job;
+        }
+
+        [Fact]
+        public void BilledFreightOfAVanJobCannotBeChanged()
+        {
+            string id = SeedVanJob();
+            Exec("INSERT INTO JobBalance (JobBalanceID, JobID, FeeTypeID, BalanceDirectionID, Amount, AccountID, TimeStamp) VALUES (@0, @1, 'CT000156', 'Income', 500, @2, NOW())", NewID("JB"), id, NewID("AC"));
+            frmJobTransMng job = OpenSaved(id);
+            try
+            {
+                Assert.True(C<UltraNumericEditor>(job, "UNEIncomeFreightFee").ReadOnly);
+                Assert.False(C<UltraNumericEditor>(job, "UNEPayoutFreightFee").ReadOnly);
+            }
+            finally
+            {
+                job.Close();
+            }
         }
 
         [Fact]
