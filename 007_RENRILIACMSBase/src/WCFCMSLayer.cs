@@ -137,6 +137,7 @@ namespace RENRILIA.CMS.Base
             // AppSettings yields null and the EndpointAddress constructor throws. This call sits
             // outside the callers' try blocks, so that exception reaches the caller unhandled.
             wsBusinessLayer.Endpoint.Address = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings[C_WEBSERVICEURI_KEY]);
+            wsBusinessLayer.Endpoint.Behaviors.Add(new RENRILIA.Base.Base.WCFService.UIThreadCallBehavior());
             return wsBusinessLayer;
         }
         #endregion

@@ -85,6 +85,7 @@ namespace RENRILIA.CMS.ServiceCenter
         {
             WCFService.ServiceClient client = new RENRILIA.CMS.Base.WCFService.ServiceClient("Binding1_Service");
             client.Endpoint.Address = new System.ServiceModel.EndpointAddress(ConfigurationManager.AppSettings[C_WEBSERVICEURI_KEY]);
+            client.Endpoint.Behaviors.Add(new RENRILIA.Base.Base.WCFService.UIThreadCallBehavior());
 
             return client;
         }

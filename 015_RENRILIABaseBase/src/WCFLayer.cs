@@ -85,6 +85,7 @@ namespace RENRILIA.Base.Base
             // The endpoint configuration supplies the binding; the address comes from appSettings.
             ServiceClient wsBusinessLayer = new ServiceClient(C_ENDPOINT_NAME);
             wsBusinessLayer.Endpoint.Address = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings[C_WEBSERVICEURI_KEY]);
+            wsBusinessLayer.Endpoint.Behaviors.Add(new UIThreadCallBehavior());
             return wsBusinessLayer;
         }
         #endregion
