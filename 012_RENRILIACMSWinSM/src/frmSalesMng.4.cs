@@ -419,7 +419,7 @@ namespace RENRILIA.CMS.WinSM
                 {
                     this.UTECustomerShort.Focus();
                 }
-                else if (!Helper.IsEmpty(this.UTECustomerTel3, "简称不能为空。"))
+                else if (!Helper.IsEmpty(this.UTECustomerTel3, "电话不能为空。"))
                 {
                     this.UTECustomerTel3.Focus();
                 }
@@ -450,10 +450,9 @@ namespace RENRILIA.CMS.WinSM
             SClueLogData dsSClueLog = WCFCMSLayer.GetSClueLogByCondition(cmd);
             if (dsSClueLog.Tables[0].Rows.Count > 0)
             {
-                // A log row counts as today's when the first ten characters of its CreateTime text
-                // match those of the current system time, so only one follow-up log row is written
-                // per lead per day.
-                if (Helper.GetDBDateTime(dsSClueLog.Tables[0].Rows[0]["CreateTime"]).ToString().Substring(0, 10) == Helper.GetSysTime().ToString().Substring(0, 10))
+                // A log row counts as today's when its CreateTime falls on the date of the current
+                // system time, so only one follow-up log row is written per lead per day.
+                if (((DateTime)Helper.GetDBDateTime(dsSClueLog.Tables[0].Rows[0]["CreateTime"])).Date == Helper.GetSysTime().Date)
                 {
                     // An empty log set is returned so that a second save on the same day stores
                     // the lead but adds no log row.

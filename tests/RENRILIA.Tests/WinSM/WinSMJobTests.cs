@@ -136,7 +136,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         // The lead follow-up desk (线索跟进): search the lead by name and make it the active row.
-        private void FindOnFollowUpDesk(frmSalesMng f, string name, string id)
+        internal static void FindOnFollowUpDesk(frmSalesMng f, string name, string id)
         {
             SideBar(f, "线索跟进");
             Get<Control>(f, "UTECondition3").Text = name;
@@ -147,7 +147,7 @@ namespace RENRILIA.Tests.WinSM
             Activate(Get<UltraGrid>(f, "UGGlean3"), "SClueID", id);
         }
 
-        [Fact(Skip = "Hangs now and then in a full run (passes on its own): a dialog of the follow-up desk is left open")]
+        [Fact]
         public void M2FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
         {
             string name = NewID("线索");
