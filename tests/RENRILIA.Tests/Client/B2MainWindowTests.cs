@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using MySqlConnector;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.BusinessFacade;
-using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.WinMain;
+using RENRILIA.Tests.Support;
 using Xunit;
 
 namespace RENRILIA.Tests.Client
@@ -21,28 +19,6 @@ namespace RENRILIA.Tests.Client
     public class B2MainWindowTests
     {
         private const string OperatorID = "admin";
-
-        /// <summary>
-        /// Saves the Session row as SecurityHelper.Login does once its checks have passed.
-        /// </summary>
-        private static string SaveSessionAsLoginDoes(string operatorID)
-        {
-            string sessionID = Guid.NewGuid().ToString();
-            SessionData sessionData = new SessionData();
-            DataRow dr = sessionData.Tables["Session"].NewRow();
-            dr["LastAccessTime"] = new SysParmSystem().GetSysTime();
-            dr["LoginTime"] = new SysParmSystem().GetSysTime();
-            dr["OperatorID"] = operatorID;
-            dr["SessionGuid"] = sessionID;
-            dr["ClientIP"] = "127.0.0.1";
-            dr["HostName"] = Dns.GetHostName();
-            dr["ClientVersion"] = typeof(frmMain).Assembly.GetName().Version.ToString();
-            dr["CPUProcessorId"] = Helper.GetMachineID();
-            dr["SessionID"] = new SessionSystem().NextSessionID();
-            sessionData.Tables["Session"].Rows.Add(dr);
-            Assert.True(new SessionSystem().SaveSession(sessionData));
-            return sessionID;
-        }
 
         private static List<string> MenuRowsOf(string operatorID)
         {
@@ -80,7 +56,7 @@ namespace RENRILIA.Tests.Client
         [Fact]
         public void MenuHoldsTheOperatorsSecuObjRowsAndAnEntryOpensItsScreenOnce()
         {
-            string sessionID = SaveSessionAsLoginDoes(OperatorID);
+            string sessionID = Login.SaveSession(OperatorID);
             frmMain main = frmMain.StartClient(sessionID, OperatorID);
             try
             {

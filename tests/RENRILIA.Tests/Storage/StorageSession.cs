@@ -2,14 +2,12 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using MySqlConnector;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.BusinessFacade;
-using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.WinMain;
+using RENRILIA.Tests.Support;
 using RENRILIA.Tests.Client;
 
 namespace RENRILIA.Tests.Storage
@@ -32,21 +30,8 @@ namespace RENRILIA.Tests.Storage
             {
                 return main;
             }
-            sessionID = Guid.NewGuid().ToString();
-            SessionData sessionData = new SessionData();
-            DataRow dr = sessionData.Tables["Session"].NewRow();
-            dr["LastAccessTime"] = new SysParmSystem().GetSysTime();
-            dr["LoginTime"] = new SysParmSystem().GetSysTime();
-            dr["OperatorID"] = OperatorID;
-            dr["SessionGuid"] = sessionID;
-            dr["ClientIP"] = "127.0.0.1";
-            dr["HostName"] = Dns.GetHostName();
-            dr["ClientVersion"] = typeof(frmMain).Assembly.GetName().Version.ToString();
-            dr["CPUProcessorId"] = Helper.GetMachineID();
-            dr["SessionID"] = new SessionSystem().NextSessionID();
-            sessionData.Tables["Session"].Rows.Add(dr);
-            new SessionSystem().SaveSession(sessionData);
-            main = frmMain.StartClient(sessionID, OperatorID);
+            main = Login.Start(OperatorID);
+            sessionID = Helper.sessionID;
             return main;
         }
         private static string sessionID;

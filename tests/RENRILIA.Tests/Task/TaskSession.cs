@@ -3,16 +3,14 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinExplorerBar;
 using MySqlConnector;
 using RENRILIA.Base.Base;
-using RENRILIA.Base.BusinessFacade;
-using RENRILIA.Base.Common.Data;
 using RENRILIA.Base.WinMain;
+using RENRILIA.Tests.Support;
 using RENRILIA.Tests.Client;
 
 namespace RENRILIA.Tests.Task
@@ -36,21 +34,7 @@ namespace RENRILIA.Tests.Task
             {
                 return main;
             }
-            string sessionID = Guid.NewGuid().ToString();
-            SessionData sessionData = new SessionData();
-            DataRow dr = sessionData.Tables["Session"].NewRow();
-            dr["LastAccessTime"] = new SysParmSystem().GetSysTime();
-            dr["LoginTime"] = new SysParmSystem().GetSysTime();
-            dr["OperatorID"] = "admin";
-            dr["SessionGuid"] = sessionID;
-            dr["ClientIP"] = "127.0.0.1";
-            dr["HostName"] = Dns.GetHostName();
-            dr["ClientVersion"] = typeof(frmMain).Assembly.GetName().Version.ToString();
-            dr["CPUProcessorId"] = Helper.GetMachineID();
-            dr["SessionID"] = new SessionSystem().NextSessionID();
-            sessionData.Tables["Session"].Rows.Add(dr);
-            new SessionSystem().SaveSession(sessionData);
-            main = frmMain.StartClient(sessionID, "admin");
+            main = Login.Start("admin");
             // TaskHelper.Reflect loads the screen's DLL from the working folder, as the program runs from bin/.
             Environment.CurrentDirectory = Helper.startupPath;
             return main;
