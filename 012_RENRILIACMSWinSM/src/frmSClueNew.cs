@@ -394,6 +394,7 @@ namespace RENRILIA.CMS.WinSM
                 if (WCFCMSLayer.SaveSClue(ref dsclue, ref dslog))
                 {
                     id = Helper.GetDBString(dsclue.Tables[0].Rows[0]["SClueID"]);
+                    this.RaiseDataChanged(id);
                     if (mode == "N")
                     {
                         if (System.Windows.Forms.DialogResult.Yes == Helper.MsgConfirm("保存成功,是否继续添加？"))

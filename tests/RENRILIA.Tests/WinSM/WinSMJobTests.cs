@@ -193,6 +193,7 @@ namespace RENRILIA.Tests.WinSM
             try
             {
                 SideBar(f, "线索管理");
+                Get<Control>(f, "UTESeqNo").Text = "1";
                 Click(f, "UTBAdd4");
                 frmSClueNew n = Application.OpenForms.OfType<frmSClueNew>().Last();
                 Get<Control>(n, "UTECustomerShort").Text = name;
@@ -207,12 +208,7 @@ namespace RENRILIA.Tests.WinSM
                 string id = (string)WinSMSession.Scalar("SELECT SClueID FROM SClue WHERE CustomerShort=@n AND SClueStatusID='Normal' AND SalesID='admin'", new MySqlParameter("@n", name));
                 Assert.NotNull(id);
 
-                // 作废 the lead from the list.
-                Get<Control>(f, "UTESeqNo").Text = "1";
-                using (new Dialogs())
-                {
-                    Click(f, "UTBSearch4");
-                }
+                // The save refreshed the list: 作废 the new lead from it without another search.
                 Activate(Get<UltraGrid>(f, "UGClue4"), "SClueID", id);
                 using (new Dialogs(DialogResult.Yes))
                 {
