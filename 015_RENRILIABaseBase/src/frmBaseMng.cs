@@ -36,7 +36,22 @@ namespace RENRILIA.Base.Base
             this.UBClose.TabIndex = 101;
             this.Controls.Add(this.UBSave);
             this.Controls.Add(this.UBClose);
+            this.UBClose.Click += new EventHandler(this.UBClose_EndDialog);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// A screen that shows no 保存 (the name-check dialogs) has nothing to ask before closing, so its 关闭
+        /// ends a modal dialog as Cancel; the screen's own Click handler still runs before ShowDialog returns
+        /// (frmSCustomerCheck sets isrefrain there). Screens with 保存 close from their own handler, which may
+        /// ask first and stay open on Cancel.
+        /// </summary>
+        private void UBClose_EndDialog(object sender, EventArgs e)
+        {
+            if (!this.UBSave.Visible)
+            {
+                this.DialogResult = DialogResult.Cancel;
+            }
         }
 
         /// <summary>

@@ -329,7 +329,7 @@ namespace RENRILIA.Tests.WinSM
                 DataSet listed = null;
                 using (var d = new Dialogs())
                 {
-                    d.OnModal = m => { if (m is frmSClueCheck) listed = ((frmSClueCheck)m).dsSClue; m.Close(); };
+                    d.OnModal = m => { if (m is frmSClueCheck) listed = ((frmSClueCheck)m).dsSClue; Click(m, "UBClose"); };
                     Click(n, "UBCheck");
                 }
                 Assert.Contains(oldID, listed.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SClueID"])));
@@ -380,6 +380,7 @@ namespace RENRILIA.Tests.WinSM
         public void M10NewCustomerIsSavedAfterTheNameCheck()
         {
             string name = NewID("新客户");
+            AddClue(name);
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
             try
             {
@@ -398,8 +399,9 @@ namespace RENRILIA.Tests.WinSM
                 Get<Control>(c, "UTECheckName").Text = name;
                 using (var d = new Dialogs())
                 {
-                    d.OnModal = m => m.Close();
+                    d.OnModal = m => Click(m, "UBClose");
                     Click(c, "UBCheckName");
+                    Assert.Contains("您输入的名字有相同的类似名字！", d.Shown);
                 }
                 using (var d = new Dialogs())
                 {
