@@ -490,6 +490,9 @@ namespace RENRILIA.Tests.WinSM
                 Assert.IsType<UCAccountSet>(Assert.Single(panel.Controls.Cast<Control>()));
                 SideBar(f, "邮件营销");
                 Assert.IsType<UCMailSaleFirst>(Assert.Single(panel.Controls.Cast<Control>()));
+                // An entry with no Key (公司邮件模板) leaves the panel unchanged.
+                SideBar(f, "公司邮件模板");
+                Assert.IsType<UCMailSaleFirst>(Assert.Single(panel.Controls.Cast<Control>()));
             }
             finally
             {

@@ -2,7 +2,7 @@
 // project's callers only: a scrolling panel showing each group as a header with its items under it (in
 // Listbar style only the group whose header was clicked last shows its items). Items are flat buttons,
 // labels or separator lines by ItemStyle; hidden items take no room; clicking an item raises ItemClick with
-// it. Groups and items are found by index or Key. Appearances and other look settings are stored and ignored.
+// it. Groups and items are found by index or Key (empty until set). Appearances and other look settings are stored and ignored.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -77,7 +77,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         internal Control View;
         internal ItemStyle ViewStyle;
 
-        public string Key { get; set; }
+        public string Key { get; set; } = string.Empty;
         public ItemSettings Settings { get { return settings; } }
         public string Text { get { return text; } set { text = value; Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; Changed(); } }
@@ -150,7 +150,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         internal UltraExplorerBar Bar;
         internal Button Header;
 
-        public string Key { get; set; }
+        public string Key { get; set; } = string.Empty;
         public string Text { get { return text; } set { text = value; Changed(); } }
         public UltraExplorerBarItemsCollection Items { get { return items; } }
         public ItemSettings ItemSettings { get { return itemSettings; } }
