@@ -113,7 +113,7 @@ namespace RENRILIA.Tests.Air
             try
             {
                 Click(job, "UBNewHAWB");
-                C<LHHComLib.ComboBoxHz2Py>(job, "UCCurrencyTypeH").Value = "RMB";
+                C<LHHComLib.ComboBoxHz2Py>(job, "UCCurrencyTypeH").Value = "USD";
                 DataTable goods = F<DataSet>(job, "dsJobAirHAWBGoods").Tables[0];
                 foreach (decimal kg in new[] { 100m, 50m })
                 {
@@ -123,6 +123,7 @@ namespace RENRILIA.Tests.Air
                     g["GrossWeightKG"] = kg;
                     goods.Rows.Add(g);
                 }
+                Click(job, "UBSaveHAWB", "HAWB保存成功!");
                 Click(job, "UBSaveHAWB", "HAWB保存成功!");
                 string hawbID = Convert.ToString(Scalar("SELECT JobAirHAWBID FROM JobAirHAWB WHERE JobAirID=@0", job.id));
                 Assert.Equal(job.id + "-1", Scalar("SELECT HAWBNO FROM JobAirHAWB WHERE JobAirHAWBID=@0", hawbID));

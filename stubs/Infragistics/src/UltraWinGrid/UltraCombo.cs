@@ -185,11 +185,12 @@ namespace Infragistics.Win.UltraWinGrid
             return list.Core.GetRows().Where(r => true.Equals(r.Cells[member].Value));
         }
 
-        // Lists the rows that pass the filters, keeping the current value.
+        // Lists the rows that pass the filters, keeping the current value: the chosen row's value as last
+        // raised (the row itself may belong to a data source that has since been replaced).
         private void Refill()
         {
             if (list.Core.View == null || (string.IsNullOrEmpty(list.DisplayMember) && string.IsNullOrEmpty(list.ValueMember))) return;
-            object value = selectedRow != null ? list.ValueOf(selectedRow) : null;
+            object value = selectedRow != null ? lastValue : null;
             filling = true;
             try
             {
