@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -49,6 +50,43 @@ namespace RENRILIA.Tests.Air
                 b.PerformClick();
                 foreach (string s in expected) Assert.Contains(s, d.Shown);
             }
+        }
+
+        /// <summary>Clicks a button that opens a dialog; fill drives the dialog and closes it. Returns the texts of the dialog's message boxes.</summary>
+        private static List<string> ClickDialog(Form form, string button, Action<Form> fill)
+        {
+            UltraButton b = C<UltraButton>(form, button);
+            List<string> shown = new List<string>();
+            using (Dialogs d = new Dialogs())
+            {
+                d.OnModal = f =>
+                {
+                    using (Dialogs inner = new Dialogs())
+                    {
+                        fill(f);
+                        shown.AddRange(inner.Shown);
+                    }
+                };
+                ShowTabOf(b);
+                b.PerformClick();
+            }
+            return shown;
+        }
+
+        /// <summary>费用录入, 应收应付 tab: 空运费 2600 and 操作费 180 to the customer, 确定.</summary>
+        private static void InputFees(frmJobAirMng job)
+        {
+            ClickDialog(job, "UBFeeInput", f =>
+            {
+                frmJobMngFeeInput input = (frmJobMngFeeInput)f;
+                input.UTCMain.Tabs[1].Selected = true;
+                foreach (UltraNumericEditor une in input.GBFeeInfo.Controls.OfType<UltraNumericEditor>())
+                {
+                    if ((string)une.Tag == "CT000104") une.Value = 2600m;
+                    if ((string)une.Tag == "CT000102") une.Value = 180m;
+                }
+                F<UltraButton>(f, "UBOK").PerformClick();
+            });
         }
 
         /// <summary>Selects the tab pages a control lies on, as a user's clicks on their tabs do.</summary>
@@ -165,11 +203,10 @@ namespace RENRILIA.Tests.Air
             frmJobAirMng job = NewSavedJob();
             try
             {
-                AddFee(job, "Income", 1000m);
-                AddFee(job, "Payout", 600m);
+                InputFees(job);
+                Assert.Equal(2780m.ToString("N"), C<UltraTextEditor>(job, "UTEProfit").Text);
                 Click(job, "UBSave", "保存成功！");
-                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM JobBalanceInfo WHERE JobID=@0 AND JobCatalogID='Air'", job.id)));
-                Assert.Equal(400m, AirHelper.GetGrossProfitEx(job));
+                Assert.Equal(2780m, Convert.ToDecimal(Scalar("SELECT SUM(Amount) FROM JobBalanceInfo WHERE JobID=@0 AND JobCatalogID='Air' AND BalanceDirectionID='Income'", job.id)));
             }
             finally
             {
