@@ -220,22 +220,20 @@ namespace RENRILIA.Tests.Air
             frmJobAirMng job = NewSavedJob();
             try
             {
-                AddFee(job, "Income", 800m);
-                Click(job, "UBSave", "保存成功！");
-                frmJobAirAccountMng bill = new frmJobAirAccountMng();
-                bill.mode = "N";
-                bill.dsJobAir = job.dsJobAir;
-                bill.dsJobBalanceInfo = job.dsJobBalanceInfo;
-                bill.Show();
-                Application.DoEvents();
-                F<LHHComLib.ComboBoxHz2Py>(bill, "UCCoagent").Value = "CA000001";
-                foreach (DataRow fee in job.dsJobBalanceInfo.Tables[0].Rows) fee["Selected"] = true;
-                Click(bill, "UBSave", "保存成功！");
-                string accountID = bill.id;
-                bill.Close();
-                Assert.Equal(job.id, Scalar("SELECT JobID FROM Account WHERE AccountID=@0", accountID));
-                Assert.Equal(accountID, Scalar("SELECT AccountID FROM JobBalanceInfo WHERE JobID=@0", job.id));
-                Assert.Equal(accountID, Convert.ToString(WinList(job.id).Tables[0].Rows[0]["AccountID"]));
+                InputFees(job);
+                ClickDialog(job, "UBInvoice", list =>
+                {
+                    ClickDialog(list, "UBNew", bill =>
+                    {
+                        F<LHHComLib.ComboBoxHz2Py>(bill, "UCCoagent").Value = "CA000001";
+                        foreach (UltraGridRow fee in F<UltraGrid>(bill, "UGFee").Rows) fee.Cells["Selected"].Value = true;
+                        C<UltraButton>(bill, "UBSave").PerformClick();
+                        bill.Close();
+                    });
+                    list.Close();
+                });
+                object accountID = WinList(job.id).Tables[0].Rows[0]["AccountID"];
+                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM JobBalanceInfo WHERE JobID=@0 AND AccountID=@1", job.id, accountID)));
             }
             finally
             {
