@@ -15,7 +15,7 @@ namespace RENRILIA.Base.ComLib.UserControls
     /// SPWhereString anew) and BuildFileDataEvent, then offers the templates of TemplateType
     /// (Template rows; TemplateContent names the stored procedure that gives the data). The chosen
     /// one's data, read with SPWhereString as condition, is written to an .xls in
-    /// startupPath\temp and opened.
+    /// startupPath\temp and opened; where the system can't open it, the user is told where it is.
     /// </summary>
     public class ucUDDBPrint : UserControl
     {
@@ -77,7 +77,7 @@ namespace RENRILIA.Base.ComLib.UserControls
             Print(template);
         }
 
-        /// <summary>Writes the template's data for SPWhereString to an .xls and opens it.</summary>
+        /// <summary>Writes the template's data for SPWhereString to an .xls and opens it (or names it).</summary>
         private void Print(DataRow template)
         {
             DataSet ds = WCFLayer.GetDataSetBySPCondition(SPWhereString, Helper.GetDBString(template["TemplateContent"]));
@@ -104,7 +104,14 @@ namespace RENRILIA.Base.ComLib.UserControls
             {
                 book.Write(fs);
             }
-            Process.Start(file);
+            try
+            {
+                Process.Start(file);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                Helper.MsgInformation("无法打开文件，文件已保存在：" + file);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -274,26 +275,24 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A7_DocumentOfTheJobIsMadeInTheFileScreen()
+        public void A7_ManifestOfTheJobIsMadeAndPrinted()
         {
             frmJobAirMng job = NewSavedJob();
             try
             {
-                frmJobAirFileMng file = null;
-                using (Dialogs d = new Dialogs())
+                List<string> shown = ClickDialog(job, "UBManifest", f =>
                 {
-                    d.OnModal = f =>
-                    {
-                        file = (frmJobAirFileMng)f;
-                        using (Dialogs inner = new Dialogs()) C<UltraButton>(f, "UBSave").PerformClick();
-                        f.Close();
-                    };
-                    UltraButton manifest = C<UltraButton>(job, "UBManifest");
-                    ShowTabOf(manifest);
-                    manifest.PerformClick();
-                }
-                Assert.NotNull(file);
-                Assert.Equal("AirManifest", Scalar("SELECT JobFileTypeID FROM JobAirFile WHERE JobAirID=@0", job.id));
+                    C<UltraTextEditor>(f, "UTEJobFileNo").Value = "MF-" + job.id;
+                    C<UltraButton>(f, "UBSave").PerformClick();
+                    Control print = C<Control>(f, "ucUDDBPrint");
+                    print.Controls.OfType<Button>().First().PerformClick();
+                    F<ContextMenuStrip>(print, "menu").Items[0].PerformClick();
+                    f.Close();
+                });
+                Assert.Equal("MF-" + job.id, Scalar("SELECT JobFileNo FROM JobAirFile WHERE JobAirID=@0 AND JobFileTypeID='AirManifest'", job.id));
+                string temp = Path.Combine(RENRILIA.Base.Base.Helper.startupPath, "temp");
+                string told = shown.Single(s => s.Contains(temp));
+                Assert.True(File.Exists(told.Substring(told.IndexOf(temp))));
             }
             finally
             {
