@@ -1,10 +1,14 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using RENRILIA.Cargo.WinStorage;
 using RENRILIA.Tests.Support;
 using Xunit;
@@ -71,6 +75,39 @@ namespace RENRILIA.Tests.Storage
                 Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT SUM(ProductQuantity) FROM SStock WHERE SWOID=@0 AND SStockStatusID='Stock' AND SStockTypeID='In' AND SProductID=@1", swoID, product)));
                 Assert.Equal("Finished", Scalar("SELECT SOrderStatusID FROM SOrder WHERE SOrderID=@0", id));
                 wo.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void S10_OrderScreenExportWritesTheStockInSlipFromItsTemplate()
+        {
+            string product = NewID("SPT");
+            string id = SeedOrder("InStorage", product, 8);
+            string wo = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime) VALUES (@0, 'In', @1, 'admin', 'Normal', NOW())", wo, id);
+            Exec("INSERT INTO SStock (SStockID, SOrderID, SWOID, SCustomerID, SProductID, ProductQuantity, Unit, Site, SStockStatusID, SStockTypeID) VALUES (@0, @1, @2, 'CA000001', @3, 8, 'PCS', 'A01', 'Stock', 'In')", NewID("SST"), id, wo, product);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
+            try
+            {
+                frmOrderMng order = OpenOrder(list, id);
+                string file;
+                using (Dialogs d = new Dialogs())
+                {
+                    d.OnModal = f => f.BeginInvoke((Action)delegate { C<Button>(f, "UBExport").PerformClick(); if (!f.IsDisposed) f.Close(); });
+                    C<UltraButton>(order, "UBExportExcel").PerformClick();
+                    file = d.Shown.Single(t => t.StartsWith("导出成功：")).Substring(5);
+                }
+                ISheet sheet;
+                using (FileStream fs = File.OpenRead(file)) sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal(id, sheet.GetRow(2).GetCell(1).StringCellValue);
+                Assert.Equal(product, sheet.GetRow(12).GetCell(0).StringCellValue);
+                Assert.Equal("8", sheet.GetRow(12).GetCell(2).StringCellValue);
+                Assert.Equal("A01", sheet.GetRow(12).GetCell(4).StringCellValue);
+                order.Close();
             }
             finally
             {
