@@ -2,6 +2,7 @@
 // clients (WCFCMSLayer, PublicCMSLayer) call, over MariaDB EAFCMS. The session forms and the
 // sessionless "2" forms do the same work; the session ID is not checked here.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -68,7 +69,8 @@ namespace CMSService
             return target <= 0 ? 0 : (int)Math.Min(100m, Convert.ToDecimal(count) * 100m / target);
         }
 
-        /// <summary>For each reason kind asked for, the distinct reasons already written on leads.</summary>
+        /// <summary>For each reason kind asked for, its list (an ArrayList) with the distinct reasons already
+        /// written on leads added after the ones it holds.</summary>
         public Dictionary<string, object> GetReasonCollectsFromSClue(Dictionary<string, object> dic, string sessionID)
         {
             Dictionary<string, string> columns = new Dictionary<string, string>
@@ -80,8 +82,13 @@ namespace CMSService
             SClueData clues = CMSDb.Select<SClueData>(string.Empty);
             foreach (string key in dic.Keys.Where(columns.ContainsKey))
             {
-                result[key] = clues.Tables[0].Rows.Cast<DataRow>().Select(r => r[columns[key]] as string)
-                    .Where(s => !string.IsNullOrEmpty(s)).Distinct().ToArray();
+                ArrayList list = dic[key] as ArrayList ?? new ArrayList();
+                foreach (string reason in clues.Tables[0].Rows.Cast<DataRow>().Select(r => r[columns[key]] as string)
+                    .Where(s => !string.IsNullOrEmpty(s) && !list.Contains(s)).Distinct())
+                {
+                    list.Add(reason);
+                }
+                result[key] = list;
             }
             return result;
         }

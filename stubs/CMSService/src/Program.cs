@@ -34,7 +34,7 @@ namespace CMSService
             binding.ReceiveTimeout = TimeSpan.FromMinutes(5);
 
             ServiceHost host = new ServiceHost(typeof(CMSServiceImpl), address);
-            host.AddServiceEndpoint(typeof(RENRILIA.CMS.Base.WCFService.Service), binding, "");
+            RENRILIA.CMS.Base.WCFService.ArrayListSerializerBehavior.Apply(host.AddServiceEndpoint(typeof(RENRILIA.CMS.Base.WCFService.Service), binding, ""));
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
             Console.WriteLine("CMSService listening on " + address);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using RENRILIA.Base.WinMain;
 using RENRILIA.CMS.Base;
 using RENRILIA.CMS.Common.Data;
@@ -53,6 +55,32 @@ namespace RENRILIA.Tests.CMS
                 Assert.NotNull(PublicCMSLayer.SynCustomerInfor(new System.Collections.Generic.Dictionary<string, object> { { "UServiceCode", "" } }));
                 Hashtable args = new Hashtable { { "Condition", " where 1=0" }, { "Condition1", " where 1=0" } };
                 Assert.Equal(3, WCFCMSLayer.GetDataSetbyProcedure("EAFCMS..scluecount1", args).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void ReasonsOfTheAskedKindsComeBackAsListsWithTheReasonsOnLeads()
+        {
+            string clue = "SCC5" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            CmsFixture.Exec(CmsFixture.ConnectionString, "INSERT INTO SClue (SClueID, CustomerName, CustomerFaxNoSendReason, CreateID, CreateTime) VALUES (@id, 'C5', @r, 'admin', NOW())",
+                "@id", clue, "@r", "传真号错误" + clue);
+            frmMain main = CmsFixture.SignIn(CmsFixture.OperatorID);
+            try
+            {
+                Dictionary<string, object> asked = new Dictionary<string, object> { { "传真未发送", new ArrayList { "已有原因" } } };
+                Dictionary<string, object> reasons;
+                using (Dialogs d = new Dialogs())
+                {
+                    reasons = WCFCMSLayer.GetReasonCollectsFromSClue(asked);
+                    Assert.Empty(d.Shown);
+                }
+                ArrayList fax = (ArrayList)reasons["传真未发送"];
+                Assert.Equal("已有原因", fax[0]);
+                Assert.Contains("传真号错误" + clue, fax.Cast<string>());
             }
             finally
             {
