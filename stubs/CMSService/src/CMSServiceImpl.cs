@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.ServiceModel;
 using MySqlConnector;
@@ -159,8 +160,8 @@ namespace CMSService
         }
         #endregion
 
-        /// <summary>The service answers, so it runs.</summary>
-        public bool CheckService(string serviceName, string sessionID) { return true; }
+        /// <summary>Whether a process of that name runs on this machine.</summary>
+        public bool CheckService(string serviceName, string sessionID) { return Process.GetProcessesByName(serviceName).Length > 0; }
 
         #region Mail address
         public MailAddressData GetMailAddressByMailAddressID(string id, string sessionID) { return CMSDb.SelectByID<MailAddressData>(id); }

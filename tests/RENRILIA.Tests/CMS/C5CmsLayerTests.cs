@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using RENRILIA.Base.WinMain;
 using RENRILIA.CMS.Base;
@@ -85,6 +87,24 @@ namespace RENRILIA.Tests.CMS
             finally
             {
                 main.Close();
+            }
+        }
+
+        [Fact]
+        public void CheckServiceTellsWhetherAProcessOfThatNameRuns()
+        {
+            int[] before = CmsFixture.TeamViewerPids();
+            Process.Start(Path.Combine(CmsFixture.MainBin, "TeamViewer", "TeamViewer.exe"));
+            frmMain main = CmsFixture.SignIn(CmsFixture.OperatorID);
+            try
+            {
+                Assert.True(WCFCMSLayer.CheckService("TeamViewer"));
+                Assert.False(WCFCMSLayer.CheckService("no-such-service"));
+            }
+            finally
+            {
+                main.Close();
+                CmsFixture.EndTeamViewers(before);
             }
         }
 
