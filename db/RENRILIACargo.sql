@@ -1168,10 +1168,10 @@ CREATE TABLE IF NOT EXISTS JobContact (
   PRIMARY KEY (JobContactID)
 );
 
--- Operations offered on a task of a type (frmTaskMng side bar); the screen gets mode "T", op and taskInfo.
+-- Operations offered on a task of a type (frmTaskMng side bar); the screen gets mode "T", op and taskInfo,
+-- so only screens that open from a task are seeded (frmCoagentMng handles no mode "T").
 INSERT IGNORE INTO TaskTypeOperation (TaskTypeOperationID, TaskTypeID, OperationName, DllName, ModuleName, IsNeedBusiNo) VALUES
- ('TTO0001','General','创建关联任务','RENRILIA.Cargo.WinTask.dll','RENRILIA.Cargo.WinTask.frmTaskSimpleNew',0),
- ('TTO0002','Coagent','维护合作伙伴','RENRILIA.Cargo.WinStorage.dll','RENRILIA.Cargo.WinStorage.frmCoagentMng',1);
+ ('TTO0001','General','创建关联任务','RENRILIA.Cargo.WinTask.dll','RENRILIA.Cargo.WinTask.frmTaskSimpleNew',0);
 
 USE RENRILIACargo;
 -- Air job (003) and van transport (006): the goods-total table of an air job and the

@@ -345,18 +345,22 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T14_ATaskTypeOperationOpensItsScreenWithTheTask()
+        public void T14_EachTaskTypeOperationOpensItsScreenWithTheTask()
         {
-            string id = NewTask("T14操作", "admin", "admin", "TaskAccept");
-            frmTaskMng f = OpenTask(id);
-            ClickItem(Get<UltraExplorerBar>(f, "UEBTask"), "TTO0001");
-            frmTaskSimpleNew opened = SignIn().MdiChildren.OfType<frmTaskSimpleNew>().Last();
-            Shot(opened, "T14_operation");
-            Assert.Equal("T", opened.mode);
-            Assert.Equal("创建关联任务", opened.op);
-            Assert.Equal(id, opened.taskInfo["TaskID"]);
-            opened.Close();
-            f.Close();
+            DataTable ops = new DataTable();
+            new MySqlDataAdapter("SELECT TaskTypeOperationID, TaskTypeID, OperationName, ModuleName FROM TaskTypeOperation", TaskSession.Cargo).Fill(ops);
+            foreach (DataRow op in ops.Rows)
+            {
+                string id = NewTask("T14操作", "admin", "admin", "TaskAccept", typeID: (string)op["TaskTypeID"], categoryID: "Coagent", busiID: "CA000001");
+                frmTaskMng f = OpenTask(id);
+                ClickItem(Get<UltraExplorerBar>(f, "UEBTask"), (string)op["TaskTypeOperationID"]);
+                frmBase opened = SignIn().MdiChildren.OfType<frmBase>().Last(m => m.GetType().FullName == (string)op["ModuleName"]);
+                Assert.Equal("T", opened.mode);
+                Assert.Equal(op["OperationName"], opened.op);
+                Assert.Equal(id, opened.taskInfo["TaskID"]);
+                opened.Close();
+                f.Close();
+            }
         }
 
         [Fact]
