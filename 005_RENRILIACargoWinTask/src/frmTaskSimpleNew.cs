@@ -78,6 +78,14 @@ namespace RENRILIA.Cargo.WinTask
         /// </summary>
         private void InitControl()
         {
+            // A task-type operation (TaskHelper.Reflect, mode "T") hands in the task it runs on as
+            // taskInfo; the new task takes its business and becomes its sub-task.
+            if (taskInfo != null)
+            {
+                busiID = Helper.GetDBString(taskInfo["BusiID"]);
+                busiNo = Helper.GetDBString(taskInfo["BusiNo"]);
+                taskCatalog = Helper.GetDBString(taskInfo["TaskCategoryID"]);
+            }
             Helper.BindUCOperator(UCTaskerID);
             TaskHelper.BindTaskPriority(UCPriorityID);
             // The lists must be bound before the values below are assigned, or the combos have no
@@ -159,6 +167,7 @@ namespace RENRILIA.Cargo.WinTask
                 drNew["IsFinishedNotifyTip"] = Helper.GetControlValue(UCEIsFinishedNotifyTip);
                 drNew["IsNotifyTip"] = Helper.GetControlValue(UCEIsNotifyTip);
                 drNew["BusiNo"] = busiNo;
+                drNew["ParentID"] = taskInfo == null ? (object)DBNull.Value : taskInfo["TaskID"];
                 // This description comes from the taskCatalog field passed in, not from the
                 // category combo.
                 drNew["BusiNoDesc"] = TaskHelper.GetBusiNoDesc(taskCatalog);

@@ -364,6 +364,24 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
+        public void T14_ARelatedTaskTakesTheBusinessOfItsTask()
+        {
+            string id = NewTask("T14关联", "admin", "admin", "TaskAccept", categoryID: "Coagent", busiID: "CA000001");
+            frmTaskMng f = OpenTask(id);
+            ClickItem(Get<UltraExplorerBar>(f, "UEBTask"), "TTO0001");
+            frmTaskSimpleNew related = SignIn().MdiChildren.OfType<frmTaskSimpleNew>().Last();
+            string text = "T14关联任务" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Get<UltraTextEditor>(related, "UTETaskSumm").Value = text;
+            Get<UltraComboEditor>(related, "UCTaskTypeID").Value = "General";
+            Get<UltraComboEditor>(related, "UCTaskerID").Value = "admin";
+            Shot(related, "T14_related");
+            using (Dialogs d = new Dialogs()) { Get<UltraButton>(related, "UBSave").PerformClick(); Pump(); Assert.Contains("任务创建成功！", d.Shown); }
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskSumm=@s AND ParentID=@id AND BusiID='CA000001' AND BusiNo='CA000001' AND TaskCategoryID='Coagent' AND BusiNoDesc='合作伙伴简称'",
+                new MySqlParameter("@s", text), new MySqlParameter("@id", id))));
+            f.Close();
+        }
+
+        [Fact]
         public void T15_MailHelpShowsAndCanBeTurnedOff()
         {
             string config = Path.Combine(Helper.startupPath, "LocalConfig.xml");
