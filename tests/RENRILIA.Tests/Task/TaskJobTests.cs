@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListBar;
+using Infragistics.Win.UltraWinTabControl;
 using MySqlConnector;
 using RENRILIA.Base.Base;
 using RENRILIA.Cargo.WinTask;
@@ -282,6 +283,9 @@ namespace RENRILIA.Tests.Task
             UltraExplorerBar bar = Get<UltraExplorerBar>(f, "UEBTask");
             ClickItem(bar, "Advance");
             ClickItem(bar, "CreateSubTask");
+            UltraTabControl pages = Get<UltraTabControl>(f, "UTCTask");   // Wizard style: no header to click into the flow page
+            System.Drawing.Rectangle header = pages.GetTabRect(pages.TabPages.IndexOf(pages.Tabs["FlowTypeStep1"].TabPage));
+            Assert.Same(pages.SelectedTab.TabPage, pages.GetChildAtPoint(new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2), GetChildAtPointSkip.Invisible));
             Get<UltraTextEditor>(f, "UTESubTaskSumm").Value = "T11子任务";
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(f, "UBCreate").PerformClick(); Assert.Contains("子任务创建成功！", d.Shown); }
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE ParentID=@id AND TaskSumm='T11子任务' AND TaskStatusID='TaskInit'", new MySqlParameter("@id", id))));

@@ -2,7 +2,8 @@
 // UltraTabSharedControlsPage) of the Infragistics WinForms controls, written from the project's callers
 // only. UltraTabControl is a TabControl whose pages are the UltraTabPageControls of its visible tabs, in the
 // order of Tabs; a tab is found by index or Key, Selected selects it, Visible shows or hides its page, and
-// SelectedTabChanging (cancellable) / SelectedTabChanged follow the selection. Look settings are stored.
+// SelectedTabChanging (cancellable) / SelectedTabChanged follow the selection. A Wizard-style control shows
+// no tab headers: its pages fill it and the screen switches them from code. Other look settings are stored.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -150,6 +151,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public TabOrientation TabOrientation { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
+
+        public override System.Drawing.Rectangle DisplayRectangle
+        {
+            get { return Style == UltraTabControlStyle.Wizard ? ClientRectangle : base.DisplayRectangle; }
+        }
 
         public event SelectedTabChangedEventHandler SelectedTabChanged;
         public event SelectedTabChangingEventHandler SelectedTabChanging;
