@@ -629,11 +629,11 @@ namespace RENRILIA.Base.BusinessFacade
         /// <param name="Title">ÈÇÆ‰ª∂Ê†áÈ¢ò</param>
         /// <param name="Body">ÈÇÆ‰ª∂ÂÜÖÂÆπ</param>
         /// <returns>ÊòØÂê¶ÂèëÈÄÅÊàêÂäü</returns>
-        public bool Send(String To, String Title, String Body)
+        public bool Send(String To, String Title, String Body, bool IsBodyHtml)
         {
             try
             {
-                return (new EMailSender()).Send(To, Title, Body);
+                return (new EMailSender()).Send(To, Title, Body, IsBodyHtml);
             }
             catch (Exception ex)
             {

@@ -11,7 +11,7 @@ namespace RENRILIA.Base.BusinessRules
 	/// </summary>
 	public class EMailSender
 	{
-		public bool Send(string to, string title, string body)
+		public bool Send(string to, string title, string body, bool isBodyHtml)
 		{
 			ApplicationAssert.CheckCondition(!string.IsNullOrEmpty(to), "to can't be null", ApplicationAssert.LineNumber);
 
@@ -28,6 +28,7 @@ namespace RENRILIA.Base.BusinessRules
 				}
 				message.Subject = title;
 				message.Body = body;
+				message.IsBodyHtml = isBodyHtml;
 				message.SubjectEncoding = Encoding.UTF8;
 				message.BodyEncoding = Encoding.UTF8;
 

@@ -498,7 +498,7 @@ namespace RENRILIA.Base.Base
         }
 
         /// <summary>
-        /// 发送邮件。The service sends through EMailSenderSystem.Send(to, title, body), which takes no body format, so isBodyHtml is not carried
+        /// 发送邮件。isBodyHtml goes with the mail to the service, which sends the body as HTML when it is true.
         /// </summary>
         public static bool SendEmail(string mailTo, string subject, string body, bool isBodyHtml)
         {
@@ -507,7 +507,7 @@ namespace RENRILIA.Base.Base
             {
                 try
                 {
-                    flag = wsBusinessLayer.SendEmail(mailTo, subject, body, Helper.sessionID);
+                    flag = wsBusinessLayer.SendEmail(mailTo, subject, body, isBodyHtml, Helper.sessionID);
                 }
                 catch (FaultException ex)
                 {

@@ -247,12 +247,12 @@ namespace RENRILIA.Base.WCFService
             }
         }
 
-        public bool SendEmail(string to, string title, string body, string sessionID)
+        public bool SendEmail(string to, string title, string body, bool isBodyHtml, string sessionID)
         {
             try
             {
                 SecurityHelper.VerifyCredentials(sessionID);
-                return new EMailSenderSystem().Send(to, title, body);
+                return new EMailSenderSystem().Send(to, title, body, isBodyHtml);
             }
             catch (Exception ex)
             {

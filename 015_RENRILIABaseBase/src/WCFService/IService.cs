@@ -61,7 +61,7 @@ namespace RENRILIA.Base.Base.WCFService {
         byte[] DownloadFile(string id, string sessionID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/SendEmail", ReplyAction="http://tempuri.org/IService/SendEmailResponse")]
-        bool SendEmail(string to, string title, string body, string sessionID);
+        bool SendEmail(string to, string title, string body, bool isBodyHtml, string sessionID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/GetTemplateByCondition", ReplyAction="http://tempuri.org/IService/GetTemplateByConditionResponse")]
         RENRILIA.Base.Common.Data.TemplateData GetTemplateByCondition(string condition, string sessionID);

@@ -79,8 +79,8 @@ namespace RENRILIA.Base.Base.WCFService
             return base.Channel.DownloadFile(id, sessionID);
         }
         
-        public bool SendEmail(string to, string title, string body, string sessionID) {
-            return base.Channel.SendEmail(to, title, body, sessionID);
+        public bool SendEmail(string to, string title, string body, bool isBodyHtml, string sessionID) {
+            return base.Channel.SendEmail(to, title, body, isBodyHtml, sessionID);
         }
         
         public RENRILIA.Base.Common.Data.TemplateData GetTemplateByCondition(string condition, string sessionID) {

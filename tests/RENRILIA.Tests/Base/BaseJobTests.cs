@@ -168,7 +168,7 @@ namespace RENRILIA.Tests.Base
             string folder = Path.Combine(Path.GetTempPath(), "smtpsink-" + Unique());
             using (new SmtpSink.SmtpSink(2526, folder))
             {
-                Assert.True(new EMailSenderSystem().Send("someone@127.0.0.1", "Hello", "Body text"));
+                Assert.True(new EMailSenderSystem().Send("someone@127.0.0.1", "Hello", "Body text", false));
             }
             string[] mails = Directory.GetFiles(folder);
             Assert.Single(mails);

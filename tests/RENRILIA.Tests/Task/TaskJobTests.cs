@@ -331,6 +331,7 @@ namespace RENRILIA.Tests.Task
             Assert.Equal("TaskFinish", Status(id));
             string mail = File.ReadAllText(Directory.GetFiles(folder).Single());
             Assert.Contains("buyer@127.0.0.1", mail);
+            Assert.Contains("Content-Type: text/html", mail);
             f.Close();
         }
 
