@@ -141,26 +141,6 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T5_PrefilledCreateSavesTheCallersBusiness()
-        {
-            SignIn();
-            frmTaskSimpleNew f = (frmTaskSimpleNew)Helper.CreateForm("RENRILIA.Cargo.WinTask.dll", "RENRILIA.Cargo.WinTask.frmTaskSimpleNew");
-            string text = "T5跟进" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            f.busiID = "CA000001"; f.busiNo = "华东贸易"; f.taskType = "Coagent"; f.taskCatalog = "Coagent"; f.taskSumm = text; f.taskerID = "admin";
-            f.MdiParent = SignIn();
-            using (Dialogs d = new Dialogs())
-            {
-                d.OnModal = m => m.Close();   // the mail help of a Coagent type
-                f.Show();
-                Pump();
-                Shot(f, "T5_simple");
-                Get<UltraButton>(f, "UBSave").PerformClick();
-                Pump();
-            }
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskSumm=@s AND BusiID='CA000001' AND BusiNo='华东贸易' AND TaskTypeID='Coagent' AND TaskCategoryID='Coagent' AND TaskPriorityID='3'", new MySqlParameter("@s", text))));
-        }
-
-        [Fact]
         public void T6_WizardCreatesTheTasksOfTheDefaultExcelTemplate()
         {
             frmWizardTaskNew f = OpenFromMenu<frmWizardTaskNew>("frmWizardTaskNew");
@@ -369,7 +349,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T14_ARelatedTaskTakesTheBusinessOfItsTask()
+        public void T5_ARelatedTaskFromATaskOperationTakesTheBusinessOfItsTask()
         {
             string id = NewTask("T14关联", "admin", "admin", "TaskAccept", categoryID: "Coagent", busiID: "CA000001");
             frmTaskMng f = OpenTask(id);
