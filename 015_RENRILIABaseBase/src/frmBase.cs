@@ -18,7 +18,7 @@ namespace RENRILIA.Base.Base
         /// <summary>打开方式: N 新建, M 修改, V 查看, P 异常处理, T 任务操作 ...</summary>
         public string mode = string.Empty;
         /// <summary>当前记录的主键</summary>
-        public string id = string.Empty;
+        public string id = null;
         /// <summary>打开者传入的参数</summary>
         public object parm1 = null;
         public object parm2 = null;

@@ -251,6 +251,33 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
+        public void M4ClosingANewResourceUnsavedSavesNothing()
+        {
+            string name = NewID("资源");
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "资源库");
+                Click(f, "UTBSearch5");
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = m =>
+                    {
+                        Get<Control>(m, "UTEResuorceName").Text = name;
+                        m.BeginInvoke((Action)(() => Click(m, "UBClose")));
+                    };
+                    Click(f, "UTBAdd5");
+                    Assert.Equal(new[] { "是否需要保存更新?" }, d.Shown);
+                }
+                Assert.Equal(0L, WinSMSession.Scalar("SELECT COUNT(*) FROM SResource WHERE SResourceName=@n", new MySqlParameter("@n", name)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void M5LeadDevelopmentSearchFindsTheNewLeadByName()
         {
             string name = NewID("开发");
