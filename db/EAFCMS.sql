@@ -547,7 +547,7 @@ END//
 CREATE OR REPLACE PROCEDURE frmcustomercheck2(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SCustomerID AS SClueID, SCustomerName AS CustomerName, SCustomerShort AS CustomerShort, SalesID, ',
-    'CreateID, CreateTime, ''Customer'' AS SClueStatusID, NULL AS CheckName, SCustomerEmail AS PrincipalEmail, NULL AS OtherEmail ',
+    'CreateID, CreateTime, ''Customer'' AS SClueStatusID, CAST(NULL AS CHAR(255)) AS CheckName, SCustomerEmail AS PrincipalEmail, CAST(NULL AS CHAR(255)) AS OtherEmail ',
     'FROM EAFCMS.SCustomer ', IFNULL(`Condition`, ''));
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//

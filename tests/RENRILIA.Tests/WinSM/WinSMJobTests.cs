@@ -407,7 +407,10 @@ namespace RENRILIA.Tests.WinSM
         public void M10NewCustomerIsSavedAfterTheNameCheck()
         {
             string name = NewID("新客户");
-            AddClue(name);
+            string clueID = AddClue(name);
+            string customerID = NewID("CU");
+            WinSMSession.Exec("INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SalesID, SCustomerStageID, SCustomerStatusID, CreateID, CreateTime) VALUES (@id, @n, @n, 'admin', '0', 'Normal', 'admin', NOW())",
+                new MySqlParameter("@id", customerID), new MySqlParameter("@n", name + "有限公司"));
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
             try
             {
@@ -424,12 +427,14 @@ namespace RENRILIA.Tests.WinSM
                     Assert.Contains("请先检测名字！", d.Shown);
                 }
                 Get<Control>(c, "UTECheckName").Text = name;
+                DataTable listed = null;
                 using (var d = new Dialogs())
                 {
-                    d.OnModal = m => Click(m, "UBClose");
+                    d.OnModal = m => { listed = GridTable(Get<UltraGrid>(m, "UGSCustomerClue")); Click(m, "UBClose"); };
                     Click(c, "UBCheckName");
                     Assert.Contains("您输入的名字有相同的类似名字！", d.Shown);
                 }
+                Assert.Equal(new[] { clueID, customerID }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SClueID"])).OrderBy(x => x != clueID));
                 using (var d = new Dialogs())
                 {
                     Click(c, "UBSave");
