@@ -210,9 +210,13 @@ namespace RENRILIA.Base.BusinessRules
 					}
 					catch
 					{
-						mytran.Rollback();
+						if (mytran != null) mytran.Rollback();
 						myconn.Close();
 						return false;
+					}
+					finally
+					{
+						myconn.Close();
 					}
 				}
 			}
