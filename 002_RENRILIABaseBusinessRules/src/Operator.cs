@@ -274,12 +274,12 @@ namespace RENRILIA.Base.BusinessRules
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    if (null != transaction) transaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    transaction.Dispose();
+                    if (null != transaction) transaction.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
@@ -371,12 +371,12 @@ namespace RENRILIA.Base.BusinessRules
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    if (null != transaction) transaction.Rollback();
                     return false;
                 }
                 finally
                 {
-                    transaction.Dispose();
+                    if (null != transaction) transaction.Dispose();
                     conn.Close();
                     conn.Dispose();
                 }
