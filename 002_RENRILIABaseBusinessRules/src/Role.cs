@@ -260,12 +260,12 @@ namespace RENRILIA.Base.BusinessRules
                     }
                     catch
                     {
-                        mytran.Rollback();
+                        if (mytran != null) mytran.Rollback();
                         return false;
                     }
                     finally
                     {
-                        mytran.Dispose();
+                        if (mytran != null) mytran.Dispose();
                         myconn.Close();
                         myconn.Dispose();
                     }
