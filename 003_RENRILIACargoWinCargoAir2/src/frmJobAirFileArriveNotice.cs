@@ -664,9 +664,9 @@ namespace RENRILIA.Cargo.WinCargoAir2
             Hashtable htExport = new Hashtable();
             // Takes job-level items whose key starts with G and that have no BusiFileID, plus the
             // items of this HAWB's arrival-notice file.
-            string strWhere = string.Format("where ({0}='{1}' AND {2} like 'G%' AND {3} is null) OR ({4} in (Select F.{5} from RENRILIACargo..BusiFile F where F.{6}='{7}' AND F.{0}='{1}' AND F.{8}='{9}'))", "BusiID", SqlText(this.dsJobAir.Tables[0].Rows[0]["JobNo"])
+            string strWhere = string.Format("where ({0}='{1}' AND {2} like 'G%' AND {3} is null) OR ({4} in (Select F.{5} from RENRILIACargo..BusiFile F where F.{6}='{7}' AND F.{0}='{1}' AND F.{8}='{9}' AND F.{10}='{11}'))", "BusiID", SqlText(this.dsJobAir.Tables[0].Rows[0]["JobNo"])
                    , "FileItemKey", "BusiFileID", "BusiFileID", "BusiFileID",
-                   "BusiFileType", "空运到货通知", "BusiFileNo", SqlText(this.UCHAWB.Text));
+                   "BusiFileType", "空运到货通知", "BusiFileNo", SqlText(this.UCHAWB.Text), "BusiFileStatusID", "Normal");
             DataSet ds = WSLayer.GetBusiFileItemByCondition(strWhere);
 
             foreach (DataRow DR in ds.Tables["BusiFileItem"].Rows)
