@@ -266,6 +266,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             if (mode == "N")
             {
                 UBSave_Click(null, null);//保存JOBAIRFILE
+                if (mode == "N") { return; }
             }
             //开始上传附件
             OpenFileDialog dlg = new OpenFileDialog();
@@ -290,6 +291,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
                     if (WSLayer.SaveJobAirFileUpload(ref dsJobAirFileUpload))
                     {
                         Helper.MsgInformation("保存成功！");
+                        dsJobAirFileUpload = WSLayer.GetJobAirFileUploadByCondition(string.Format("where JobAirFileID='{0}'", EscapeSql(id)));
                         LoadUGJobAirFileUpload();
                     }
                     else
