@@ -319,7 +319,7 @@ namespace RENRILIA.Cargo.WinStorage
         #endregion
         private void UCESelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (UltraGridRow ugr in UGList.Rows)
+            foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
             {
                 ugr.Cells["Checked"].Value = UCESelectAll.Checked;
             }
@@ -394,7 +394,7 @@ namespace RENRILIA.Cargo.WinStorage
             {
                 dsID = new IDData();
                 string coagentID = "";
-                foreach (UltraGridRow ugr in UGList.Rows)
+                foreach (UltraGridRow ugr in UGList.Rows.GetAllNonGroupByRows())
                 {
                     if (!ugr.IsGroupByRow && Helper.GetDBBool(ugr.Cells["Checked"].Value))
                     {
@@ -506,7 +506,7 @@ namespace RENRILIA.Cargo.WinStorage
                         {
                             decimal days = GHelper.GetDBDecimal(e.Row.Cells["PaySettleDays"].Value);
                             decimal paynoticedays = GHelper.GetDBDecimal(e.Row.Cells["PaySettleNoticeDays"].Value);
-                            DateTime payday = new DateTime(DateCal.Year, DateCal.Month, 1);
+                            DateTime payday = new DateTime(DateCal.Year, DateCal.Month, DateCal.Day);
                             payday = payday.AddDays(Convert.ToInt32(days) < 0 ? 0 : Convert.ToInt32(days));
                             DateTime payNoticeDay = payday.AddDays(-1 * Convert.ToInt32(paynoticedays));
                             if (payNoticeDay <= Today)
@@ -524,7 +524,7 @@ namespace RENRILIA.Cargo.WinStorage
                             DateTime Today = Helper.GetSysTime();
                             decimal days = GHelper.GetDBDecimal(e.Row.Cells["PaySettleDays"].Value);
                             decimal paynoticedays = GHelper.GetDBDecimal(e.Row.Cells["PaySettleNoticeDays"].Value);
-                            DateTime payNoticeDay = DateCal.AddDays(-1 * Convert.ToDouble(days + paynoticedays));
+                            DateTime payNoticeDay = DateCal.AddDays(Convert.ToDouble(days - paynoticedays));
                             //计算付款提醒日期
                             if (payNoticeDay <= Today)
                             {

@@ -153,6 +153,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Count { get { return rows.Count; } }
         public UltraGridRow this[int index] { get { return rows[index]; } }
+        // The stand-in grid makes no group-by rows, so every row is a data row.
+        public UltraGridRow[] GetAllNonGroupByRows() { return rows.ToArray(); }
         public IEnumerator<UltraGridRow> GetEnumerator() { return rows.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
