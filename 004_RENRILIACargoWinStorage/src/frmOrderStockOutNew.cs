@@ -194,6 +194,7 @@ namespace RENRILIA.Cargo.WinStorage
                 //设置当前选中的产品ID
                 UCProductList.Value = fm.SProductID;
                 UTEUnit.Text = fm.unit;
+                UNEStorage.Value = WSLayer.GetProductStorageQuantityBySProductID(fm.SProductID, UTEUnit.Text.Trim());
             }
         }
 
@@ -231,10 +232,9 @@ namespace RENRILIA.Cargo.WinStorage
             // itself.
             if (!isLoading)
             {
-                // Value goes straight into the filter text, so an ID holding a quote breaks the
-                // expression; no match falls to the else branch, which looks up stock with an
-                // empty unit.
-                DataRow[] drProduct = dsProductList.Tables[0].Select(string.Format("{0}='{1}'", "SProductID", UCProductList.Value));
+                // Quotes in Value are doubled before it goes into the filter text; no match falls
+                // to the else branch, which looks up stock with an empty unit.
+                DataRow[] drProduct = dsProductList.Tables[0].Select(string.Format("{0}='{1}'", "SProductID", Convert.ToString(UCProductList.Value).Replace("'", "''")));
                 if (drProduct.Length > 0)
                 {
                     UTEUnit.Text = Helper.GetDBString(drProduct[0]["Unit"]);
