@@ -231,16 +231,16 @@ namespace RENRILIA.Cargo.WinStorage
                         Convert.ToDateTime(this.UDTEEndTime.Value).ToShortDateString());
                 }
             }
-            // Unlike the other filters, this check does not treat DBNull as empty. A DBNull value
-            // goes on to ToString() and the code comparisons below.
-            if (this.UCStatusID.Value == null)
+            // Like the other filters, this check treats both null and DBNull as empty.
+            if (this.UCStatusID.Value == null || this.UCStatusID.Value == DBNull.Value)
             {
                 status = "1=1";
             }
             else
             {
                 // Only the three codes NOTrans, RegistIn and RegistOut produce a clause. Any other
-                // non-null value leaves status empty, and the result then contains "AND ()".
+                // non-null value leaves status as "1=1", so it adds no condition.
+                status = "1=1";
                 if (this.UCStatusID.Value.ToString() == "NOTrans")
                 {
                     // Status is derived from the actual times: no RealInTime means the vehicle has
