@@ -55,8 +55,8 @@ namespace RENRILIA.Cargo.WinStorage {
             else {
                 // 读取数据
                 this.dsSProduct = WSLayer.GetSProductBySProductID(this.id);
-                // If the lookup returns zero or several rows the controls stay blank, but a later
-                // save still writes to Rows[0] and fails if the table is empty.
+                // If the lookup returns zero or several rows the controls stay blank; a later
+                // save still writes to Rows[0], and is refused if the table is empty.
                 if (this.dsSProduct.Tables["SProduct"].Rows.Count == 1) {
 
                     this.SetControlValue();
@@ -81,6 +81,11 @@ namespace RENRILIA.Cargo.WinStorage {
 
         private void UBSave_Click(object sender, EventArgs e) {
             if (!this.CheckValuePass()) {
+                return;
+            }
+
+            if (this.dsSProduct.Tables["SProduct"].Rows.Count == 0) {
+                Helper.MsgInformation("数据不存在，无法保存。");
                 return;
             }
 
