@@ -164,9 +164,10 @@ namespace RENRILIA.Cargo.WinStorage
                 Helper.MsgInformation("库存盘点成功！");
                 //调用查询方法
                 string whereString = GetWhereString();
-                // The filter is rebuilt from the current combo value, not from scustomerID, so a
-                // changed combo reloads a different customer's stock.
+                // The filter is rebuilt from the current combo value, so scustomerID is updated to
+                // the customer of the reloaded list.
                 dsList = WCFLayer.GetDataSetBySPCondition(whereString, spName);
+                scustomerID = (UCSCustomerID.Value != null && UCSCustomerID.Value != DBNull.Value) ? UCSCustomerID.Value.ToString() : string.Empty;
 
                 LoadUGList();
             }
