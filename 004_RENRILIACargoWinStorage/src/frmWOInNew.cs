@@ -113,19 +113,17 @@ namespace RENRILIA.Cargo.WinStorage
                 Helper.MsgInformation("没有入库的产品数据，不能保存！");
                 return false;
             }
-            // Starts true and is only set false inside the loop; with no rows this stays true,
-            // which is why the empty grid is rejected separately above.
-            bool rcnotempty = true;
+            // Starts false and is only set true inside the loop; saving is allowed when at least
+            // one row has a quantity.
+            bool rcnotempty = false;
             for (int i = 0; i < UGLSStock.Rows.Count; i++)
             {
-                // A row fails when its real quantity is null, DBNull or zero. Because the flag is
-                // only ever cleared, a single such row blocks saving even if every other row has a
-                // quantity, so the message overstates the rule.
-                if (!(UGLSStock.Rows[i].Cells["RealCommQuantity"].Value != null &&
-                    UGLSStock.Rows[i].Cells["RealCommQuantity"].Value != System.DBNull.Value)
-                    || !(Convert.ToDecimal(UGLSStock.Rows[i].Cells["RealCommQuantity"].Value) != 0))
+                // A row counts when its real quantity is not null, not DBNull and not zero.
+                if (UGLSStock.Rows[i].Cells["RealCommQuantity"].Value != null &&
+                    UGLSStock.Rows[i].Cells["RealCommQuantity"].Value != System.DBNull.Value
+                    && Convert.ToDecimal(UGLSStock.Rows[i].Cells["RealCommQuantity"].Value) != 0)
                 {
-                    rcnotempty = false;
+                    rcnotempty = true;
                 }       
             }
             if (!rcnotempty)
