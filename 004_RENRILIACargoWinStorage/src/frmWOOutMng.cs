@@ -958,6 +958,7 @@ namespace RENRILIA.Cargo.WinStorage
             this.UBNew.Size = new System.Drawing.Size(80, 27);
             this.UBNew.TabIndex = 12;
             this.UBNew.Text = "增加";
+            this.UBNew.Click += new System.EventHandler(this.UBNew_Click);
             // 
             // UGWOWorkList
             // 
