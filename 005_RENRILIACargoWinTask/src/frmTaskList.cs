@@ -165,15 +165,15 @@ namespace RENRILIA.Cargo.WinTask
         {
             this.UGList.DataSource = this.dsList.Tables[0].DefaultView;
             this.UGList.DataBind();
-            for (int i = 0; i < this.UGList.Rows.Count; i++)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.UGList.Rows.GetAllNonGroupByRows())
             {
                 // BusiInfo is filled only when both the description and the number are non-empty.
                 // For example, "提单" and "B001" become "提单：B001", joined with a full-width colon.
-                if (Helper.GetDBString(this.UGList.Rows[i].Cells["BusiNoDesc"].Value).Length > 0 
-                    && Helper.GetDBString(this.UGList.Rows[i].Cells["BusiNo"].Value).Length > 0)
+                if (Helper.GetDBString(row.Cells["BusiNoDesc"].Value).Length > 0 
+                    && Helper.GetDBString(row.Cells["BusiNo"].Value).Length > 0)
                 {
-                    this.UGList.Rows[i].Cells["BusiInfo"].Value = this.UGList.Rows[i].Cells["BusiNoDesc"].Value.ToString()
-                        + "：" + this.UGList.Rows[i].Cells["BusiNo"].Value.ToString(); 
+                    row.Cells["BusiInfo"].Value = row.Cells["BusiNoDesc"].Value.ToString()
+                        + "：" + row.Cells["BusiNo"].Value.ToString(); 
                 }
             }
             // UpdateData pushes the BusiInfo values written into the cells back to the bound rows.
