@@ -223,6 +223,10 @@ namespace RENRILIA.Cargo.WinTask
         }
         private void InitTaskOperationConfig()
         {
+            if (dsTask.Tables[0].Rows.Count == 0)
+            {
+                return;
+            }
             DataRow dr = dsTask.Tables[0].Rows[0];
             DataRow[] drs = Helper.memoryDB.Tables["TaskType"].Select(string.Format("{0}='{1}'", "TaskTypeID", Helper.GetDBString(dr["TaskTypeID"])));
             ULTaskSumm.Text = Helper.GetDBString(drs[0]["TaskTypeDefCN"]) + "：" + Helper.GetDBString(dr["TaskSumm"]);
