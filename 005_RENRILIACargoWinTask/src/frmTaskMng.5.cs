@@ -109,7 +109,7 @@ namespace RENRILIA.Cargo.WinTask
                     UCSubTaskTypeID.Focus();
                     return;
                 }
-                b = UTESubTaskSumm.Value != System.DBNull.Value && UTESubTaskSumm.Value != null;
+                b = UTESubTaskSumm.Value != System.DBNull.Value && UTESubTaskSumm.Value != null && UTESubTaskSumm.Text.Trim().Length > 0;
                 if (!b)
                 {
                     Helper.MsgInformation("注意概要不得为空!");
@@ -357,7 +357,7 @@ namespace RENRILIA.Cargo.WinTask
                     UCTaskTypeID.Focus();
                     return;
                 }
-                b = UTETaskSumm1.Value != System.DBNull.Value && UTETaskSumm1.Value != null;
+                b = UTETaskSumm1.Value != System.DBNull.Value && UTETaskSumm1.Value != null && UTETaskSumm1.Text.Trim().Length > 0;
                 if (!b)
                 {
                     Helper.MsgInformation("注意概要不得为空!");

@@ -293,7 +293,7 @@ namespace RENRILIA.Cargo.WinTask
                     UCFollowTaskTypeID.Focus();
                     return;
                 }
-                if (UTEFollowTaskSumm.Value == DBNull.Value || UTEFollowTaskSumm.Value == null)
+                if (UTEFollowTaskSumm.Value == DBNull.Value || UTEFollowTaskSumm.Value == null || UTEFollowTaskSumm.Text.Trim().Length == 0)
                 {
                     Helper.MsgInformation("注意概要不得为空!");
                     UTEFollowTaskSumm.Focus();

@@ -72,7 +72,7 @@ namespace RENRILIA.Cargo.WinTask
                 return false;
             }
             //概要
-            isCan = UTETaskSumm.Value != System.DBNull.Value && UTETaskSumm.Value != null;
+            isCan = UTETaskSumm.Value != System.DBNull.Value && UTETaskSumm.Value != null && UTETaskSumm.Text.Trim().Length > 0;
             if (!isCan)
             {
                 RENRILIA.Base.Base.Helper.MsgInformation("注意概要不得为空!");

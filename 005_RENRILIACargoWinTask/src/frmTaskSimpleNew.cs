@@ -116,7 +116,7 @@ namespace RENRILIA.Cargo.WinTask
                 return false;
             }
 
-            isValid = (UTETaskSumm.Value != DBNull.Value && UTETaskSumm.Value != null);
+            isValid = (UTETaskSumm.Value != DBNull.Value && UTETaskSumm.Value != null && UTETaskSumm.Text.Trim().Length > 0);
             if (!isValid)
             {
                 Helper.MsgInformation("注意概要不得为空!");

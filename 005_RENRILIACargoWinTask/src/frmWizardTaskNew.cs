@@ -1178,7 +1178,7 @@ namespace RENRILIA.Cargo.WinTask
                 UCTaskTypeID.Focus();
                 return false;
             }
-            if (!(UTETaskSumm.Value != System.DBNull.Value && UTETaskSumm.Value != null))
+            if (!(UTETaskSumm.Value != System.DBNull.Value && UTETaskSumm.Value != null && UTETaskSumm.Text.Trim().Length > 0))
             {
                 Helper.MsgInformation("注意概要不得为空!");
                 UTETaskSumm.Focus();
