@@ -82,6 +82,17 @@ namespace RENRILIA.CMS.Base
         }
 
         /// <summary>
+        /// Closes a client, or aborts it when its channel has faulted, since Close then throws.
+        /// </summary>
+        private static void CloseOrAbort(ICommunicationObject client)
+        {
+            if (client.State == CommunicationState.Faulted)
+                client.Abort();
+            else
+                client.Close();
+        }
+
+        /// <summary>
         /// Handles a fault exception, showing the resource message for the
         /// error code given in brackets, or a general message if there is none
         /// </summary>
@@ -168,9 +179,9 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    // The client is closed on every path, including after a handled failure. The
+                    // The client is closed on every path, or aborted if its channel has faulted. The
                     // using block then disposes it as well.
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             // Returns null when the call failed. In that case the user has already been told, so
@@ -203,7 +214,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return customer;
@@ -233,7 +244,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sactcollect;
@@ -263,7 +274,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return customer;
@@ -293,7 +304,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return customercontact;
@@ -324,7 +335,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sact;
@@ -361,7 +372,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -396,7 +407,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return clueinfo;
@@ -427,7 +438,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return clueinfo;
@@ -458,7 +469,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sclueinfo;
@@ -487,7 +498,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sclueinfo;
@@ -516,7 +527,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sclueinfo;
@@ -548,7 +559,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return res;
@@ -581,7 +592,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -615,7 +626,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sres;
@@ -646,7 +657,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sres;
@@ -677,7 +688,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -710,7 +721,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return stargetinfo;
@@ -741,7 +752,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return stargetinfo;
@@ -772,7 +783,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -806,7 +817,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return checkResult;
@@ -840,7 +851,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return dataset;
@@ -871,7 +882,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return dataset;
@@ -902,7 +913,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return i;
@@ -933,7 +944,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -966,7 +977,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -1000,7 +1011,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -1033,7 +1044,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sserviceid;
@@ -1063,7 +1074,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sserviceData;
@@ -1093,7 +1104,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sserviceData;
@@ -1123,7 +1134,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return i;
@@ -1154,7 +1165,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -1194,7 +1205,7 @@ namespace RENRILIA.CMS.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return ds;

@@ -46,6 +46,17 @@ namespace RENRILIA.Base.Base
         }
 
         /// <summary>
+        /// Closes a client, or aborts it when its channel has faulted, since Close then throws.
+        /// </summary>
+        private static void CloseOrAbort(ICommunicationObject client)
+        {
+            if (client.State == CommunicationState.Faulted)
+                client.Abort();
+            else
+                client.Close();
+        }
+
+        /// <summary>
         /// Handles a fault exception, showing the resource message for the
         /// error code given in brackets, or a general message if there is none
         /// </summary>
@@ -116,7 +127,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sessionID;
@@ -143,7 +154,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
         }
@@ -170,7 +181,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return memoryDB;
@@ -198,7 +209,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return secuObjData;
@@ -226,7 +237,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return secuObjData;
@@ -257,7 +268,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return ds;
@@ -285,7 +296,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return ds;
@@ -316,7 +327,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -347,7 +358,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return operatorData;
@@ -375,7 +386,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return operatorDetailData;
@@ -403,7 +414,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return userRegisterData;
@@ -434,7 +445,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sysParmValue;
@@ -462,7 +473,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return sysTime;
@@ -492,7 +503,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
         }
@@ -519,7 +530,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return flag;
@@ -550,7 +561,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return templateData;
@@ -581,7 +592,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return uploadFileData;
@@ -615,7 +626,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
             return uploadFileID;
@@ -645,7 +656,7 @@ namespace RENRILIA.Base.Base
                 }
                 finally
                 {
-                    wsBusinessLayer.Close();
+                    CloseOrAbort(wsBusinessLayer);
                 }
             }
         }
