@@ -45,19 +45,30 @@ namespace RENRILIA.CMS.ServiceCenter
         }
 
         /// <summary>
+        /// Closes a client, or aborts it when its channel has faulted, since Close then throws.
+        /// </summary>
+        private static void CloseOrAbort(ICommunicationObject client)
+        {
+            if (client.State == CommunicationState.Faulted)
+                client.Abort();
+            else
+                client.Close();
+        }
+
+        /// <summary>
         /// 展示系统自定义的异常
         /// </summary>
         public static void HandleFaultException(FaultException ex)
         {
             // Expects the fault message to hold a code in brackets, for example "[1001]", which is
-            // looked up as resource EXCEPTION1001. A message without both brackets makes Substring
-            // throw.
+            // looked up as resource EXCEPTION1001. A message without both brackets shows the raw
+            // fault text.
             string errorMessage = ex.Message;
             int startPointer = errorMessage.IndexOf('[');
             int endPointer = errorMessage.IndexOf(']');
 
-            string errorCode = errorMessage.Substring(startPointer + 1, endPointer - startPointer - 1);
-            string message = Helper.GetResString("EXCEPTION" + errorCode);
+            string errorCode = (startPointer >= 0 && endPointer > startPointer) ? errorMessage.Substring(startPointer + 1, endPointer - startPointer - 1) : null;
+            string message = errorCode != null ? Helper.GetResString("EXCEPTION" + errorCode) : "EXCEPTION";
 
             // A lookup that returns a string still starting with "EXCEPTION" is treated as not
             // found, and the raw fault text is shown.
@@ -112,8 +123,8 @@ namespace RENRILIA.CMS.ServiceCenter
                 finally
                 {
                     // Close is called in finally and again by Dispose when the using block ends.
-                    // On a faulted channel Close can throw from inside finally.
-                    client.Close();
+                    // A faulted channel is aborted instead of closed.
+                    CloseOrAbort(client);
                 }
             }
 
@@ -138,7 +149,7 @@ namespace RENRILIA.CMS.ServiceCenter
                 }
                 finally
                 {
-                    client.Close();
+                    CloseOrAbort(client);
                 }
             }
 
@@ -165,7 +176,7 @@ namespace RENRILIA.CMS.ServiceCenter
                 }
                 finally
                 {
-                    client.Close();
+                    CloseOrAbort(client);
                 }
             }
 
@@ -190,7 +201,7 @@ namespace RENRILIA.CMS.ServiceCenter
                 }
                 finally
                 {
-                    client.Close();
+                    CloseOrAbort(client);
                 }
             }
 
@@ -219,7 +230,7 @@ namespace RENRILIA.CMS.ServiceCenter
                 }
                 finally
                 {
-                    client.Close();
+                    CloseOrAbort(client);
                 }
             }
 
