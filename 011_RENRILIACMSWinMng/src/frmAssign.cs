@@ -365,14 +365,17 @@ namespace RENRILIA.CMS.WinMng
                 else
                 {
 
-                    foreach (DataRow dr in dsscluein.Tables[0].Rows)
+                    foreach (DataRow dr in new System.Collections.ArrayList(dsscluein.Tables[0].Rows))
                     {
                         if (dr.RowState != DataRowState.Deleted)
                         {
                             dr["SalesID"] = CBHSales2.Value;
                         }
                         dr.AcceptChanges();
-                        dr.SetModified();
+                        if (dr.RowState == DataRowState.Unchanged)
+                        {
+                            dr.SetModified();
+                        }
                     }
                     RENRILIA.CMS.Common.Data.SClueLogData ssdata = new RENRILIA.CMS.Common.Data.SClueLogData();
                     Boolean b = WCFCMSLayer.SaveSClue(ref dsscluein,ref ssdata);
@@ -614,14 +617,17 @@ namespace RENRILIA.CMS.WinMng
                 else
                 {
 
-                    foreach (DataRow dr in dscustomerin.Tables[0].Rows)
+                    foreach (DataRow dr in new System.Collections.ArrayList(dscustomerin.Tables[0].Rows))
                     {
                         if (dr.RowState != DataRowState.Deleted)
                         {
                             dr["SalesID"] = CBHSales4.Value;
                         }
                         dr.AcceptChanges();
-                        dr.SetModified();
+                        if (dr.RowState == DataRowState.Unchanged)
+                        {
+                            dr.SetModified();
+                        }
                     }
                     RENRILIA.CMS.Common.Data.SCustomerContactData sccdata = new RENRILIA.CMS.Common.Data.SCustomerContactData();
                     RENRILIA.CMS.Common.Data.SActivityData actdata = new RENRILIA.CMS.Common.Data.SActivityData();
