@@ -423,7 +423,8 @@ namespace RENRILIA.CMS.WinSM
                         {
                             if (Helper.IsEmail(mailAddress))
                             {
-                                string maFilter = string.Format(" where {0} like '%{1}%'", "MailAddress", mailAddress.Replace("'", "''"));
+                                // Found when stored alone or among the ";"-joined addresses of one row.
+                                string maFilter = string.Format(" where {0}='{1}' or {0} like '{1};%' or {0} like '%;{1}' or {0} like '%;{1};%'", "MailAddress", mailAddress.Replace("'", "''"));
                                 DataSet dsm = WCFCMSLayer.GetMailAddressByCondition(maFilter);
                                 if (dsm.Tables[0].Rows.Count == 0)
                                 {
@@ -453,7 +454,7 @@ namespace RENRILIA.CMS.WinSM
                         {
                             if (Helper.IsEmail(mailAddress))
                             {
-                                string maFilter = string.Format(" where {0} like '%{1}%'", "MailAddress", mailAddress.Replace("'", "''"));
+                                string maFilter = string.Format(" where {0}='{1}' or {0} like '{1};%' or {0} like '%;{1}' or {0} like '%;{1};%'", "MailAddress", mailAddress.Replace("'", "''"));
                                 DataSet dsm = WCFCMSLayer.GetMailAddressByCondition(maFilter);
                                 if (dsm.Tables[0].Rows.Count == 0)
                                 {

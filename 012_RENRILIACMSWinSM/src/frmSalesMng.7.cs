@@ -75,11 +75,10 @@ namespace RENRILIA.CMS.WinSM {
                     mails = curMailAddress.Split( ';' );
                     foreach ( string mail in mails ) {
                         if ( !string.IsNullOrEmpty( mail ) && Helper.IsEmail( mail ) ) {
-                            // The match uses LIKE with wildcards on both sides, so an address
-                            // counts as stored when any existing row contains it as a substring.
-                            // Single quotes are doubled because the address is spliced into the
-                            // condition text.
-                            string condition = string.Format( " where {0} like '%{1}%'", "MailAddress", mail.Replace( "'", "''" ) );
+                            // An address counts as stored when a row holds it alone or among its
+                            // ";"-joined addresses. Single quotes are doubled because the address
+                            // is spliced into the condition text.
+                            string condition = string.Format( " where {0}='{1}' or {0} like '{1};%' or {0} like '%;{1}' or {0} like '%;{1};%'", "MailAddress", mail.Replace( "'", "''" ) );
                             DataSet dsCheckMail = WCFCMSLayer.GetMailAddressByCondition( condition );
                             if ( dsCheckMail.Tables[ 0 ].Rows.Count == 0 ) {
                                 // existMailAddress holds only addresses not found in storage; this
