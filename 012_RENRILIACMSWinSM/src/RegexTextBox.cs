@@ -294,8 +294,9 @@ namespace RENRILIA.CMS.WinSM
             // Regex.IsMatch matches anywhere in Text unless Expression is anchored with ^ and $,
             // so "a1" passes "\d". An empty Expression matches every input, leaving only the
             // emptiness check. A malformed Expression throws ArgumentException during validation.
-            // Whitespace-only text counts as empty only when IsAllowEmpty is false.
-            if (!Regex.IsMatch(t.Text, expression) || ((!this.isAllowEmpty) && (t.Text.Trim() == "")))
+            // Whitespace-only text counts as empty only when IsAllowEmpty is false. Empty text
+            // passes when IsAllowEmpty is true, whatever Expression says.
+            if ((!Regex.IsMatch(t.Text, expression) && !(this.isAllowEmpty && t.Text == "")) || ((!this.isAllowEmpty) && (t.Text.Trim() == "")))
             {
                 isValidated = false;
                 if (_errorView == errorView.OnlyIco)
