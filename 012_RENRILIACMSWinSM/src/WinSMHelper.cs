@@ -408,12 +408,16 @@ public class WinSMHelper
         }
         /// <summary>
         /// Walks up the parents until it finds the nearest UltraTabPageControl, or returns the form
-        /// when a parent derives directly from frmBaseMng. It gives no result if neither is found
+        /// when a parent derives directly from frmBaseMng. It returns the form if neither is found
         /// before the top.
         /// </summary>
         private static System.Windows.Forms.Control Getcontrol(System.Windows.Forms.Control control, Form form)
         {
             System.Windows.Forms.Control c=null;
+            if (control.Parent == null)
+            {
+                return form;
+            }
             if (control.Parent.GetType() == typeof(UltraTabPageControl))
             {
                 c = control.Parent;
