@@ -211,46 +211,54 @@ namespace RENRILIA.CMS.WinSM
             switch(e.Item.Key.ToString())
             {
                 case "NoDeliver":
-                    // Clear before Add so the panel holds exactly one view. Clear removes the old
-                    // view without disposing it.
-                    Panel.Controls.Clear();
+                    // Clear before Add so the panel holds exactly one view. ClearPanel removes the
+                    // old view and disposes it.
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailList());
                     break;
                 case "Inbox":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailInboxList());
                     break;
                 case "Draft":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailDraftsList());
                     break;
                 case "WaitSend":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailWaitSendList());
                     break;
                 case "Trash":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailTrashboxList());
                     break;
                 case "Delete":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailDeleteboxList());
                     break;
                 // Company and personal account entries both open the same account view. Nothing
                 // passed to it tells them apart.
                 case "CorpAccount":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCAccountSet());
                     break;
                 case "MyAccount":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCAccountSet());
                     break;
                 case "MailSale":
-                    Panel.Controls.Clear();
+                    ClearPanel();
                     Panel.Controls.Add(new UCMailSaleFirst());
                     break;
             }
+        }
+        private void ClearPanel()
+        {
+            Control[] old = new Control[Panel.Controls.Count];
+            Panel.Controls.CopyTo(old, 0);
+            Panel.Controls.Clear();
+            foreach (Control c in old)
+                c.Dispose();
         }
         private void frmCRMMain_Load(object sender, System.EventArgs e)
         {
