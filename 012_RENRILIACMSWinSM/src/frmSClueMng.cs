@@ -184,7 +184,7 @@ namespace RENRILIA.CMS.WinSM
             this.UTECustomerDesc.Value = Helper.GetDBString(rowClue["CustomerDesc"]);
 
             this.UCEIsPrincipalEmail.Checked = Helper.GetDBBool(rowClue["IsPrincipalEmail"]);
-            this.UTEPrincipalEmail.Value = Helper.GetDBString(rowClue["PrincipalName"]);
+            this.UTEPrincipalEmail.Value = Helper.GetDBString(rowClue["PrincipalEmail"]);
 
             this.UTEOtherEmail.Value = Helper.GetDBString(rowClue["OtherEmail"]);
 
@@ -257,7 +257,7 @@ namespace RENRILIA.CMS.WinSM
             rowClue["CustomerAddress"] = Helper.GetControlValue(UTECustomerAddress);
             rowClue["CustomerDesc"] = Helper.GetControlValue(UTECustomerDesc);
             rowClue["IsPrincipalEmail"] = Helper.GetControlValue(UCEIsPrincipalEmail);
-            rowClue["PrincipalName"] = Helper.GetControlValue(UTEPrincipalEmail);
+            rowClue["PrincipalEmail"] = Helper.GetControlValue(UTEPrincipalEmail);
 
             rowClue["OtherEmail"] = Helper.GetControlValue(UTEOtherEmail);
 
@@ -423,6 +423,7 @@ namespace RENRILIA.CMS.WinSM
                 DialogResult rst = WinSMHelper.MsgYNC("是否需要保存更新?", "外销合同");
                 if (System.Windows.Forms.DialogResult.Yes == rst)
                 {
+                    this.SetDataSetValue();
                     SClueLogData dslog = new SClueLogData();
                     bool sflag = WCFCMSLayer.SaveSClue(ref dsclue,ref dslog);
                     if (sflag)
