@@ -235,7 +235,7 @@ namespace RENRILIA.CMS.WinSM
             this.UTESCustomerName.Value=Helper.GetDBString(dr["SCustomerName"]);
             this.UCESArea.Value=Helper.GetDBString(dr["SArea"]);
             this.UTESCustomerAddress.Value=Helper.GetDBString(dr["SCustomerAddress"]);
-            this.UTETraffic.Value=Helper.GetDBString(dr["MarketingChannel"]);
+            this.UTETraffic.Value=Helper.GetDBString(dr["Traffic"]);
             this.UTEMarketingChannels.Value=Helper.GetDBString(dr["MarketingChannel"]);
             this.UTESProduct.Value=Helper.GetDBString(dr["SProduct"]);
             this.UTESCustomerWebSite.Value=Helper.GetDBString(dr["SCustomerWebSite"]);
