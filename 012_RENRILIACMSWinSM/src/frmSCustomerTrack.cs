@@ -273,9 +273,9 @@ namespace RENRILIA.CMS.WinSM
             else
             {
                 DateTime dateEnd = Convert.ToDateTime(UDTEEndDate.Value);
-                // Formatted the same way as the begin date, the end bound is midnight of that day,
-                // so activities later on the end date fall outside the range.
-                strWhere2 = string.Format("{0} <=  '{1:yyyy-MM-dd}'", "ActivityTime", dateEnd);
+                // The end bound is midnight of the following day, exclusive, so every activity on
+                // the end date falls inside the range.
+                strWhere2 = string.Format("{0} <  '{1:yyyy-MM-dd}'", "ActivityTime", dateEnd.Date.AddDays(1));
             }
             // The result begins with AND and must follow an existing where condition; with both
             // dates empty it is " AND (1=1) AND (1=1)".
