@@ -398,13 +398,15 @@ namespace RENRILIA.CMS.WinSM
                 // The customer dataset is compared as a single row, while activities and contacts
                 // are compared as multi-row.
                 mtable.Add(dsSCustomer, dstype.singrow);
-                mtable.Add(dsSActivity, dstype.mutilrow);
+                // The blank activity row counts only once a contact record is typed.
+                if (UTEActivityDesc.Text.Trim().Length > 0)
+                    mtable.Add(dsSActivity, dstype.mutilrow);
                 mtable.Add(dsSCustomerContact, dstype.mutilrow);
                 ArrayList al = new ArrayList();
                 // Calling SetDataSetValue first is what lets the on-screen edits count as changes;
                 // without it only edits already in the datasets would be compared, and the form
                 // would close without asking.
-                if (WinSMHelper.IsChange(mtable, al) == false)
+                if (WinSMHelper.IsChange(mtable, al))
                     Close();
                 else
                 {

@@ -129,6 +129,8 @@ namespace RENRILIA.CMS.WinSM
                 // The dataset is registered as a single-row set for the change check.
                 ht.Add(dsresource, dstype.singrow);
                 ArrayList list = new ArrayList();
+                // The screen is copied into the row first, so that the edits count as changes.
+                SetDatesetValue();
                 if (!WinSMHelper.IsChange(ht, list))
                 {
                     DialogResult resultYNC = WinSMHelper.MsgYNC("是否需要保存更新?", "资源收集");
