@@ -581,7 +581,7 @@ namespace RENRILIA.CMS.WinSM
             valueListItem7.DataValue = "6";
             res.ApplyResources(valueListItem7, "valueListItem7");
             valueListItem7.ForceApplyResources = "";
-            valueListItem6.DataValue = "6";
+            valueListItem6.DataValue = "5";
             res.ApplyResources(valueListItem6, "valueListItem6");
             valueListItem6.ForceApplyResources = "";
             this.UOSType.Items.AddRange(new Infragistics.Win.ValueListItem[] {
