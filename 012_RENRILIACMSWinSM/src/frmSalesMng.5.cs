@@ -146,7 +146,7 @@ namespace RENRILIA.CMS.WinSM
             #endregion
 
             // This runs after any saved layout is loaded, so a restored Bands category cannot
-            // leave the possibility column without its value list. It relies on InitUGSClue having
+            // leave the possibility column without its value list. It relies on InitUGGlean3 having
             // already added the "SPossibility" list.
             e.Layout.Bands[0].Columns["SPossibilityID"].ValueList = e.Layout.ValueLists["SPossibility"];
         }
