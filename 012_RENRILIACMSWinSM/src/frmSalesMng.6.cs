@@ -354,6 +354,10 @@ namespace RENRILIA.CMS.WinSM
                     }
                   
 
+                    if (sucees == false)
+                    {
+                        return;
+                    }
                     //转为潜在客户
                     frmSCustomerNew derf = new frmSCustomerNew();
                     derf.MdiParent = this.MdiParent;
