@@ -83,6 +83,42 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
+        public void StockInSavesAPartialReceiptWhenOneLineIsSetToZero()
+        {
+            string product = NewID("SPT"), later = NewID("SPT");
+            string id = SeedOrder("InStorage", product, 8);
+            Exec("INSERT INTO SProduct (SProductID, ProductDesc, Unit) VALUES (@0, @0, 'PCS')", later);
+            Exec("INSERT INTO SStock (SStockID, SOrderID, SCustomerID, SProductID, ProductQuantity, Unit, SStockStatusID, SStockTypeID) VALUES (@0, @1, 'CA000001', @2, 4, 'PCS', 'Order', 'Normal')", NewID("SST"), id, later);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmWOInList");
+            try
+            {
+                C<UltraTextEditor>(list, "UTESOrderID").Value = id;
+                C<UltraButton>(list, "UBQuery").PerformClick();
+                Control grid = C<UltraGrid>(list, "UGList");
+                Activate(grid, RowOf(grid, "调拨单号", id));
+                C<UltraButton>(list, "UBInStorage").PerformClick();
+                frmWOInNew wo = Opened<frmWOInNew>();
+                C<UltraCombo>(wo, "UCSite").Value = "A01";
+                Control lines = C<UltraGrid>(wo, "UGLSStock");
+                ((DataRowView)((DataGridView)lines).Rows[RowOf(lines, "SProductID", later)].DataBoundItem)["RealCommQuantity"] = 0m;
+                using (Dialogs d = new Dialogs())
+                {
+                    C<UltraButton>(wo, "UBSave").PerformClick();
+                    Assert.Equal("保存成功！", string.Join("|", d.Shown));
+                }
+                string swoID = C<UltraTextEditor>(wo, "UTEWOID").Text;
+                Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT SUM(ProductQuantity) FROM SStock WHERE SWOID=@0 AND SStockStatusID='Stock' AND SProductID=@1", swoID, product)));
+                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM SStock WHERE SWOID=@0 AND SProductID=@1", swoID, later)));
+                Assert.Equal("Normal", Scalar("SELECT SOrderStatusID FROM SOrder WHERE SOrderID=@0", id));
+                wo.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void S10_OrderScreenExportWritesTheStockInSlipFromItsTemplate()
         {
             string product = NewID("SPT");
@@ -425,6 +461,43 @@ namespace RENRILIA.Tests.Storage
                     wo.Close();
                 }
                 Assert.Equal("复核无误", Scalar("SELECT Memo FROM SWO WHERE SWOID=@0", swoID));
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void StockOutWorkOrderOpenedForEditAddsAndSavesAWorkRow()
+        {
+            string id = SeedOrder("OutStorage", NewID("SPT"), 3);
+            string swoID = NewID("SWO");
+            Exec("INSERT INTO SWO (SWOID, SWOTypeID, SOrderID, SStoragerID, SWOStatusID, OperationTime, Site) VALUES (@0, 'Out', @1, 'admin', 'Normal', NOW(), 'A区01')", swoID, id);
+            Exec("UPDATE SStock SET SWOID=@0, SStockStatusID='Stock', SStockTypeID='Out', Site='A区01' WHERE SOrderID=@1", swoID, id);
+            Form list = Open("RENRILIA.Cargo.WinStorage.frmWOList");
+            try
+            {
+                using (Dialogs d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = f => { d.Shown.Add(f.GetType().Name); f.Close(); };
+                    C<UltraTextEditor>(list, "UUTEWOID").Value = swoID;
+                    C<UltraCheckEditor>(list, "UCEAll").Checked = true;
+                    C<UltraButton>(list, "UBQuery1").PerformClick();
+                    Control grid = C<UltraGrid>(list, "UGList");
+                    Activate(grid, RowOf(grid, "出入库单号", swoID));
+                    C<UltraButton>(list, "UBView").PerformClick();
+                    frmWOOutMng wo = Opened<frmWOOutMng>();
+                    C<UltraTabControl>(wo, "UTC").Tabs[1].Selected = true; // 相关工作量
+                    C<UltraButton>(wo, "UBNew").PerformClick();
+                    UltraGrid work = C<UltraGrid>(wo, "UGWOWorkList");
+                    Assert.Equal(1, work.Rows.Count);
+                    work.Rows[0].Cells["WorkSumm"].Value = "打包2箱";
+                    C<UltraButton>(wo, "UBSave").PerformClick();
+                    Assert.Equal("保存成功！", string.Join("|", d.Shown));
+                    wo.Close();
+                }
+                Assert.Equal(id, Scalar("SELECT SOrderID FROM SWOWork WHERE SWOID=@0 AND WorkSumm='打包2箱'", swoID));
             }
             finally
             {
