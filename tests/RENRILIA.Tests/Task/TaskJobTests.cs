@@ -367,6 +367,29 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
+        public void ASummaryOfOnlySpacesIsRefusedAndNoTaskIsSaved()
+        {
+            string id = NewTask("空概要", "admin", "admin", "TaskAccept");
+            frmTaskMng f = OpenTask(id);
+            ClickItem(Get<UltraExplorerBar>(f, "UEBTask"), "TTO0001");
+            frmTaskSimpleNew related = SignIn().MdiChildren.OfType<frmTaskSimpleNew>().Last();
+            Get<UltraComboEditor>(related, "UCTaskTypeID").Value = "General";
+            Get<UltraComboEditor>(related, "UCTaskerID").Value = "admin";
+            frmTaskNew create = OpenFromMenu<frmTaskNew>("frmTaskNew");
+            Get<UltraComboEditor>(create, "UCTaskerID").Value = "tk01";
+            long before = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task"));
+            foreach (Form screen in new Form[] { related, create })
+            {
+                Get<UltraTextEditor>(screen, "UTETaskSumm").Text = "   ";
+                using (Dialogs d = new Dialogs()) { Get<UltraButton>(screen, "UBSave").PerformClick(); Pump(); Assert.Contains("注意概要不得为空!", d.Shown); }
+            }
+            Assert.Equal(before, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task")));
+            create.Close();
+            related.Close();
+            f.Close();
+        }
+
+        [Fact]
         public void T15_MailHelpShowsAndCanBeTurnedOff()
         {
             string config = Path.Combine(Helper.startupPath, "LocalConfig.xml");
