@@ -487,6 +487,200 @@ namespace RENRILIA.Tests.WinSM
             }
         }
 
+        internal static string AddCustomer(string name)
+        {
+            string id = NewID("CU");
+            WinSMSession.Exec("INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SalesID, SCustomerStageID, SCustomerStatusID, IsStep3, IsStep4, IsStep5, CreateID, CreateTime) VALUES (@id, @n, @n, 'admin', '0', 'Normal', 0, 0, 0, 'admin', NOW())",
+                new MySqlParameter("@id", id), new MySqlParameter("@n", name));
+            return id;
+        }
+
+        // The customer follow-up screen, opened by the customer-track desk's track button (UTBCustomerTrack2) with the customer active.
+        internal static frmSCustomerTrack OpenCustomerTrack(frmSalesMng f, string name, string id)
+        {
+            SideBar(f, "客户跟踪");
+            Get<Control>(f, "UTECustomerInfo2").Text = name;
+            Click(f, "UTBSearch2");
+            Activate(Get<UltraGrid>(f, "UGCustomer2"), "SCustomerID", id);
+            Click(f, "UTBCustomerTrack2");
+            return Application.OpenForms.OfType<frmSCustomerTrack>().Last();
+        }
+
+        [Fact]
+        public void CustomerFollowUpSearchListsAnActivityLaterOnTheEndDate()
+        {
+            string name = NewID("历史");
+            string id = AddCustomer(name);
+            string activity = NewID("AC");
+            WinSMSession.Exec("INSERT INTO SActivity (SActivityID, SCustomerID, ActivityTime, ActivityDesc, CreateID, CreateTime) VALUES (@a, @id, @t, '下午拜访', 'admin', NOW())",
+                new MySqlParameter("@a", activity), new MySqlParameter("@id", id), new MySqlParameter("@t", DateTime.Today.AddHours(15)));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                frmSCustomerTrack t = OpenCustomerTrack(f, name, id);
+                // The 联系历史 tab.
+                Get<TabControl>(t, "UTCIdeaSource").SelectedTab = Get<TabPage>(t, "ultraTabPageControl1");
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(t, "UDTEBeginDate").Value = DateTime.Today;
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(t, "UDTEEndDate").Value = DateTime.Today;
+                Click(t, "UTBSerch");
+                DataTable listed = GridTable(Get<UltraGrid>(t, "UGActivity"));
+                Assert.Equal(new[] { activity }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SActivityID"])));
+                t.Close();
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void CustomerFollowUpAsksToSaveOnCloseOnlyWhenAFieldWasEdited()
+        {
+            string name = NewID("关闭");
+            string id = AddCustomer(name);
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                frmSCustomerTrack t = OpenCustomerTrack(f, name, id);
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    Click(t, "UBClose");
+                    Assert.Empty(d.Shown);
+                }
+                Assert.True(t.IsDisposed);
+
+                t = OpenCustomerTrack(f, name, id);
+                Get<Control>(t, "UTESProduct").Text = "新产品";
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    Click(t, "UBClose");
+                    Assert.Equal(new[] { "是否需要保存更新?" }, d.Shown);
+                }
+                Assert.True(t.IsDisposed);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void EditedResourceAsksToSaveOnCloseAndAnUntouchedOneClosesSilently()
+        {
+            string name = NewID("资源");
+            string id = NewID("RS");
+            WinSMSession.Exec("INSERT INTO SResource (SResourceID, SResourceName, CreateID, CreateTime, SResourceStatusID) VALUES (@id, @n, 'admin', NOW(), 'Normal')",
+                new MySqlParameter("@id", id), new MySqlParameter("@n", name));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "资源库");
+                Get<Control>(f, "UTESResourceName").Text = name;
+                Click(f, "UTBSearch5");
+                Activate(Get<UltraGrid>(f, "UGResource5"), "SResourceID", id);
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = m => m.BeginInvoke((Action)(() => Click(m, "UBClose")));
+                    Click(f, "UTBModify5");
+                    Assert.Empty(d.Shown);
+                }
+                using (var d = new Dialogs(DialogResult.No))
+                {
+                    d.OnModal = m =>
+                    {
+                        Get<Control>(m, "UTEResuorceName").Text = name + "改";
+                        m.BeginInvoke((Action)(() => Click(m, "UBClose")));
+                    };
+                    Click(f, "UTBModify5");
+                    Assert.Equal(new[] { "是否需要保存更新?" }, d.Shown);
+                }
+                Assert.Equal(name, WinSMSession.Scalar("SELECT SResourceName FROM SResource WHERE SResourceID=@id", new MySqlParameter("@id", id)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void LeadDevelopmentFailedOptionListsTheFailedLead()
+        {
+            string name = NewID("失败");
+            string id = AddClue(name);
+            WinSMSession.Exec("UPDATE SClue SET IsDevelopSuccess=0 WHERE SClueID=@id", new MySqlParameter("@id", id));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户开发");
+                Get<Control>(f, "UTESClueName").Text = name;
+                var type = Get<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "UOSType");
+                Assert.Equal("所有线索", type.Text);
+                RadioButton failed = type.Controls.OfType<RadioButton>().SingleOrDefault(b => b.Text == "开发失败");
+                Assert.True(failed != null, "options: " + string.Join("|", type.Controls.OfType<RadioButton>().Select(b => b.Text)));
+                failed.Checked = true;
+                Click(f, "UBClueQuery");
+                UltraGrid grid = Get<UltraGrid>(f, "UGSClueList");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(id, grid.Rows[0].Cells["SClueID"].Value);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void LeadViewShowsThePrincipalEmailInTheEmailBox()
+        {
+            string name = NewID("邮箱");
+            string email = name.Substring(2) + "@example.com";
+            string id = AddClue(name, email);
+            WinSMSession.Exec("UPDATE SClue SET PrincipalName='李经理' WHERE SClueID=@id", new MySqlParameter("@id", id));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                FindOnFollowUpDesk(f, name, id);
+                Click(f, "UBShow");
+                frmSClueMng v = Application.OpenForms.OfType<frmSClueMng>().Last();
+                Assert.Equal(email, Get<Control>(v, "UTEPrincipalEmail").Text);
+                v.Close();
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void ExportToAddressBookImportsAnAddressInsideALongerOneButNotOneInAJoinedRow()
+        {
+            string tag = NewID("m");
+            string inside = tag + "@example.com";
+            string joined = tag + "j@example.com";
+            foreach (string stored in new[] { "x" + inside, "a" + tag + "@example.com;" + joined })
+            {
+                WinSMSession.Exec("INSERT INTO MailAddress (MailAddressID, MailAddress, CreateID, MailAddressStatusID, SendCount) VALUES (@id, @m, 'admin', 'Normal', 0)",
+                    new MySqlParameter("@id", NewID("MA")), new MySqlParameter("@m", stored));
+            }
+            AddClue(NewID("导出"), inside);
+            AddClue(NewID("导出"), joined);
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "线索管理");
+                using (new Dialogs())
+                {
+                    Click(f, "UBExportMailAddress");
+                }
+                Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM MailAddress WHERE MailAddress=@m", new MySqlParameter("@m", inside)));
+                Assert.Equal(0L, WinSMSession.Scalar("SELECT COUNT(*) FROM MailAddress WHERE MailAddress=@m", new MySqlParameter("@m", joined)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
         [Fact]
         public void M12LeadListFindsTheLeadByShortName()
         {
