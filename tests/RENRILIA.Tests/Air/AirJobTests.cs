@@ -301,6 +301,47 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
+        public void BothUploadedFilesStayListedOnTheBookingScreen()
+        {
+            frmJobAirMng job = NewSavedJob();
+            try
+            {
+                string[] files = new[] { "first", "second" }.Select(n => Path.Combine(Path.GetTempPath(), "upload-" + n + "-" + job.id + ".txt")).ToArray();
+                foreach (string file in files) File.WriteAllText(file, file);
+                string[] listed = null;
+                ClickDialog(job, "UBBooking", f =>
+                {
+                    foreach (string file in files) Upload(f, file);
+                    listed = C<UltraGrid>(f, "UGJobAirFileUpload").Rows.Select(r => Convert.ToString(r.Cells["Memo"].Value)).ToArray();
+                    f.Close();
+                });
+                Assert.Equal(files.Select(Path.GetFileName), listed);
+            }
+            finally
+            {
+                job.Close();
+            }
+        }
+
+        /// <summary>Clicks 上传 and picks path in the open-file dialog it shows.</summary>
+        private static void Upload(Form screen, string path)
+        {
+            using (Dialogs d = new Dialogs())
+            {
+                d.OnModal = f =>
+                {
+                    if (f == screen) return;
+                    CommonDialog dialog = (CommonDialog)f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                };
+                UltraButton upload = C<UltraButton>(screen, "UBUpload");
+                ShowTabOf(upload);
+                upload.PerformClick();
+            }
+        }
+
+        [Fact]
         public void A8_TickedCheckListItemIsLogged()
         {
             frmJobAirMng job = NewSavedJob();
