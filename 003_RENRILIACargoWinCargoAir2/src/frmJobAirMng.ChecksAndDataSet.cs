@@ -240,7 +240,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             {
                 return true;
             }
-            if (this.dsJobAirCoPrinipal.HasChanges() || this.dsJobBalanceInfo.HasChanges() || this.dsJobAirLog.HasChanges())
+            if (this.dsJobAirCoPrincipal.HasChanges() || this.dsJobBalanceInfo.HasChanges() || this.dsJobAirLog.HasChanges())
             {
                 return true;
             }

@@ -26,7 +26,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
         private RENRILIA.Cargo.Common.Data.JobAirGoodsData dsJobAirGoodsDelegate = new JobAirGoodsData();
         private RENRILIA.Cargo.Common.Data.JobAirGoodsData dsJobAirGoodsReal = new JobAirGoodsData();
         /// <summary>协同负责人: AuthObj rows (Person) of the job</summary>
-        private RENRILIA.Cargo.Common.Data.AuthObjData dsJobAirCoPrinipal = new AuthObjData();
+        private RENRILIA.Cargo.Common.Data.AuthObjData dsJobAirCoPrincipal = new AuthObjData();
         private bool isJobAirModify = false;
         private DataSet dsTask = new DataSet();
 
@@ -149,7 +149,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
                 dr[JobAir_Fld.IsOneToMore] = false;
                 dsJobBalanceInfo = new JobBalanceInfoData();
                 dsJobAirLog = new JobAirLogData();
-                dsJobAirCoPrinipal = new AuthObjData();
+                dsJobAirCoPrincipal = new AuthObjData();
                 dsBusiFile = new BusiFileData();
                 dsJobAirMAWB = new JobAirMAWBData();
                 dsJobAirMAWBGoods = new JobAirMAWBGoodsData();
@@ -187,7 +187,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             this.Text = "空运作业：" + jobNo;
             dsJobBalanceInfo = WSLayer.GetJobBalanceInfoByCondition(string.Format("WHERE JobID='{0}' AND JobCatalogID='{1}'", SqlEscape(jobNo), "Air"));
             dsJobAirLog = WSLayer.GetJobAirLogByCondition(string.Format("where JobAirID='{0}'", SqlEscape(id)));
-            dsJobAirCoPrinipal = WSLayer.GetAuthObjByCondition(string.Format("where BusiID='{0}' AND BusiTypeID='{1}'", SqlEscape(id), "JobAir"));
+            dsJobAirCoPrincipal = WSLayer.GetAuthObjByCondition(string.Format("where BusiID='{0}' AND BusiTypeID='{1}'", SqlEscape(id), "JobAir"));
             dsBusiFile = WSLayer.GetBusiFileByCondition(string.Format("where {0}='{1}' AND {2}='{3}'", "BusiID", SqlEscape(jobNo), "BusiFileStatusID", "Normal"));
             dsJobAirMAWB = WSLayer.GetJobAirMAWBByCondition(string.Format("where {0}='{1}'", JobAirMAWB_Fld.JobAirID, SqlEscape(id)));
             string mawbID = dsJobAirMAWB.Tables[0].Rows.Count > 0 ? GHelper.GetDBString(dsJobAirMAWB.Tables[0].Rows[0]["JobAirMAWBID"]) : "";
@@ -306,7 +306,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             foreach (UltraGridRow row in UCJobCoPrincipal.Rows)
             {
                 string key = GHelper.GetDBString(row.Cells["Key"].Value);
-                row.Cells["Selected"].Value = dsJobAirCoPrinipal.Tables[0].Select(string.Format("AutherID='{0}' AND AuthObjTypeID='Person'", SqlEscape(key))).Length > 0;
+                row.Cells["Selected"].Value = dsJobAirCoPrincipal.Tables[0].Select(string.Format("AutherID='{0}' AND AuthObjTypeID='Person'", SqlEscape(key))).Length > 0;
             }
         }
 
@@ -317,11 +317,11 @@ namespace RENRILIA.Cargo.WinCargoAir2
             {
                 string key = GHelper.GetDBString(row.Cells["Key"].Value);
                 bool selected = GHelper.GetDBBool(row.Cells["Selected"].Value);
-                DataRow[] rows = dsJobAirCoPrinipal.Tables[0].Select(string.Format("AutherID='{0}' AND AuthObjTypeID='Person'", SqlEscape(key)));
+                DataRow[] rows = dsJobAirCoPrincipal.Tables[0].Select(string.Format("AutherID='{0}' AND AuthObjTypeID='Person'", SqlEscape(key)));
                 if (selected && rows.Length == 0)
                 {
-                    DataRow dr = dsJobAirCoPrinipal.Tables[0].NewRow();
-                    dsJobAirCoPrinipal.Tables[0].Rows.Add(dr);
+                    DataRow dr = dsJobAirCoPrincipal.Tables[0].NewRow();
+                    dsJobAirCoPrincipal.Tables[0].Rows.Add(dr);
                     dr["AutherID"] = key;
                     dr["AuthObjTypeID"] = "Person";
                     dr["BusiTypeID"] = "JobAir";
@@ -419,7 +419,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
                     }
                 }
 
-                bool ret = WSLayer.SaveJobAirAll(ref dsJobAir, ref dsJobAirGoodsDelegate, ref dsJobAirGoodsReal, ref dsJobBalanceInfo, ref dsJobAirLog, ref dsJobAirCoPrinipal);
+                bool ret = WSLayer.SaveJobAirAll(ref dsJobAir, ref dsJobAirGoodsDelegate, ref dsJobAirGoodsReal, ref dsJobBalanceInfo, ref dsJobAirLog, ref dsJobAirCoPrincipal);
                 if (!ret)
                 {
                     Helper.MsgInformation("保存失败！");
