@@ -79,7 +79,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
                     {
                         object coagentID = Helper.GetControlValue(Form.UCCoagent);
                         object moneyType = Helper.GetControlValue(Form.UCMoneyType);
-                        object balanceDirction = Helper.GetControlValue(Form.UOSBalanceDirection);
+                        object balanceDirection = Helper.GetControlValue(Form.UOSBalanceDirection);
                         object unitNumber = Helper.GetControlValue(Form.UNEUnitNumber);
                         foreach (Control ctr in Form.GBFeeInfo.Controls)
                         {
@@ -94,11 +94,11 @@ namespace RENRILIA.Cargo.WinCargoAir2
                                     {
                                         if (Form.UCEIsUseUnitPrice.Checked)
                                         {
-                                            NewJobBalanceInfo(balanceDirction, coagentID, feeTypeID, moneyType, amount, unitNumber);
+                                            NewJobBalanceInfo(balanceDirection, coagentID, feeTypeID, moneyType, amount, unitNumber);
                                             
                                         }
                                         else
-                                            NewJobBalanceInfo(balanceDirction, coagentID, feeTypeID, moneyType, amount);
+                                            NewJobBalanceInfo(balanceDirection, coagentID, feeTypeID, moneyType, amount);
                                     }
                                     else
                                     {
@@ -123,47 +123,47 @@ namespace RENRILIA.Cargo.WinCargoAir2
                     {
                         object coagentID = Helper.GetControlValue(Form.UCM2Coagent);
                         object moneyType = Helper.GetControlValue(Form.UCM2MoneyType);
-                        object balanceDirction = Helper.GetControlValue(Form.UOSM2BalanceDirection);
+                        object balanceDirection = Helper.GetControlValue(Form.UOSM2BalanceDirection);
                         if (Form.UCM2FeeType1.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType1.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType1.Value, moneyType,
                                 Form.UNEM2UnitPrice1.Value, Form.UNEM2UnitNumber1.Value, Form.UNEM2Amount1.Value, Form.UTEM2Memo1.Value);
                             
                         }
                         if (Form.UCM2FeeType2.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType2.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType2.Value, moneyType,
                                 Form.UNEM2UnitPrice2.Value, Form.UNEM2UnitNumber2.Value, Form.UNEM2Amount2.Value, Form.UTEM2Memo2.Value);
                         }
                         if (Form.UCM2FeeType3.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType3.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType3.Value, moneyType,
                                 Form.UNEM2UnitPrice3.Value, Form.UNEM2UnitNumber3.Value, Form.UNEM2Amount3.Value, Form.UTEM2Memo3.Value);
                         }
                         if (Form.UCM2FeeType4.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType4.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType4.Value, moneyType,
                                 Form.UNEM2UnitPrice4.Value, Form.UNEM2UnitNumber4.Value, Form.UNEM2Amount4.Value, Form.UTEM2Memo4.Value);
                         }
                         if (Form.UCM2FeeType5.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType5.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType5.Value, moneyType,
                                 Form.UNEM2UnitPrice5.Value, Form.UNEM2UnitNumber5.Value, Form.UNEM2Amount5.Value, Form.UTEM2Memo5.Value);
                         }
                         if (Form.UCM2FeeType6.SelectedRow != null)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, Form.UCM2FeeType6.Value, moneyType,
+                            NewJobBalanceInfo(balanceDirection, coagentID, Form.UCM2FeeType6.Value, moneyType,
                                 Form.UNEM2UnitPrice6.Value, Form.UNEM2UnitNumber6.Value, Form.UNEM2Amount6.Value, Form.UTEM2Memo6.Value);
                         }
                     }
                     else if(Form.UTCMain.SelectedTab.Index == 0)
                     {
                         object coagentID = Helper.GetControlValue(Form.UCCoagent3);
-                        object balanceDirction = Helper.GetControlValue(Form.UOSBalanceDirection3);
+                        object balanceDirection = Helper.GetControlValue(Form.UOSBalanceDirection3);
 
                         foreach (DataRow row in Form.dsFee.Tables[0].Rows)
                         {
-                            NewJobBalanceInfo(balanceDirction, coagentID, row["FeeTypeID"],
+                            NewJobBalanceInfo(balanceDirection, coagentID, row["FeeTypeID"],
                                 row["MoneyTypeID"], row["Amount"]);
                         }
                     }
@@ -179,14 +179,14 @@ namespace RENRILIA.Cargo.WinCargoAir2
             }
         }
 
-        private void NewJobBalanceInfo(object balanceDirction, object coagentID, object feeTypeID, object moneyType, object amount)
+        private void NewJobBalanceInfo(object balanceDirection, object coagentID, object feeTypeID, object moneyType, object amount)
         {
             try
             {
                 DataRow row = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                 dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(row);
                 row["Amount"] = amount;
-                row["BalanceDirectionID"] = balanceDirction;
+                row["BalanceDirectionID"] = balanceDirection;
                 row["BalanceStatusID"] = "Normal";
                 row["BranchID"] = Helper.branchID;
                 row["CoagentID"] = coagentID;
@@ -207,13 +207,13 @@ namespace RENRILIA.Cargo.WinCargoAir2
             }
         }
 
-        private void NewJobBalanceInfo(object balanceDirction, object coagentID, object feeTypeID, object moneyType, object unitPrice, object unitNumber)
+        private void NewJobBalanceInfo(object balanceDirection, object coagentID, object feeTypeID, object moneyType, object unitPrice, object unitNumber)
         {
             try
             {
                 DataRow row = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                 dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(row);
-                row["BalanceDirectionID"] = balanceDirction;
+                row["BalanceDirectionID"] = balanceDirection;
                 row["BalanceStatusID"] = "Normal";
                 row["BranchID"] = Helper.branchID;
                 row["CoagentID"] = coagentID;
@@ -237,13 +237,13 @@ namespace RENRILIA.Cargo.WinCargoAir2
             }
         }
 
-        private void NewJobBalanceInfo(object balanceDirction, object coagentID, object feeTypeID, object moneyType, object unitPrice, object unitNumber, object amount, object memo)
+        private void NewJobBalanceInfo(object balanceDirection, object coagentID, object feeTypeID, object moneyType, object unitPrice, object unitNumber, object amount, object memo)
         {
             try
             {
                 DataRow row = dsJobBalanceInfo.Tables["JobBalanceInfo"].NewRow();
                 dsJobBalanceInfo.Tables["JobBalanceInfo"].Rows.Add(row);
-                row["BalanceDirectionID"] = balanceDirction;
+                row["BalanceDirectionID"] = balanceDirection;
                 row["BalanceStatusID"] = "Normal";
                 row["BranchID"] = Helper.branchID;
                 row["CoagentID"] = coagentID;
