@@ -464,7 +464,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             // code is cleared, the flag is set to 2, and the piece box is left empty, because
             // pieces of mixed package types cannot be added up. Weights and volumes are always
             // summed.
-            Decimal Hpiece = 0, Hweigth = 0, Hweigth1 = 0, Hvolume = 0, Hvolume2 = 0, Hfweigth = 0, Hcweigth = 0;
+            Decimal Hpiece = 0, Hweight = 0, Hweight1 = 0, Hvolume = 0, Hvolume2 = 0, Hfweight = 0, Hcweight = 0;
             string Hcode = string.Empty;
             int Hflag = 1;
 
@@ -492,15 +492,15 @@ namespace RENRILIA.Cargo.WinCargoAir2
                         }
                     }
                     Hpiece += Helper.GetDBDecimal(hitem["Pieces"]);
-                    Hweigth += Helper.GetDBDecimal(hitem["GrossWeightKG"]);
-                    Hweigth1 += Helper.GetDBDecimal(hitem["GrossWeightLB"]);
+                    Hweight += Helper.GetDBDecimal(hitem["GrossWeightKG"]);
+                    Hweight1 += Helper.GetDBDecimal(hitem["GrossWeightLB"]);
                     Hvolume += Helper.GetDBDecimal(hitem["VolumeCBM"]);
                     Hvolume2 += Helper.GetDBDecimal(hitem["VolumeCBF"]);
-                    Hfweigth += Helper.GetDBDecimal(hitem["VolumeWeight"]);
-                    Hcweigth += Helper.GetDBDecimal(hitem["ChargeWeight"]);
+                    Hfweight += Helper.GetDBDecimal(hitem["VolumeWeight"]);
+                    Hcweight += Helper.GetDBDecimal(hitem["ChargeWeight"]);
                 }
             }
-            Decimal Mpiece = 0, Mweigth = 0, Mweigth1 = 0, Mvolume = 0, Mvolume2 = 0, Mfweigth = 0, Mcweigth = 0;
+            Decimal Mpiece = 0, Mweight = 0, Mweight1 = 0, Mvolume = 0, Mvolume2 = 0, Mfweight = 0, Mcweight = 0;
             string Mcode = string.Empty;
             int Mflag = 1;
             string strMCondition = "where {0} in ( select {1} from RENRILIACargo..JobAirMAWB where {2}='{3}')";
@@ -522,12 +522,12 @@ namespace RENRILIA.Cargo.WinCargoAir2
                         }
                     }
                     Mpiece += Helper.GetDBDecimal(item["Pieces"]);
-                    Mweigth += Helper.GetDBDecimal(item["GrossWeightKG"]);
-                    Mweigth1 += Helper.GetDBDecimal(item["GrossWeightLB"]);
+                    Mweight += Helper.GetDBDecimal(item["GrossWeightKG"]);
+                    Mweight1 += Helper.GetDBDecimal(item["GrossWeightLB"]);
                     Mvolume += Helper.GetDBDecimal(item["VolumeCBM"]);
                     Mvolume2 += Helper.GetDBDecimal(item["VolumeCBF"]);
-                    Mfweigth += Helper.GetDBDecimal(item["VolumeWeight"]);
-                    Mcweigth += Helper.GetDBDecimal(item["ChargeWeight"]);
+                    Mfweight += Helper.GetDBDecimal(item["VolumeWeight"]);
+                    Mcweight += Helper.GetDBDecimal(item["ChargeWeight"]);
                 }
             }
             // When there are no goods rows, the flag stays at 1, so the piece box shows 0 and the
@@ -550,18 +550,18 @@ namespace RENRILIA.Cargo.WinCargoAir2
             }
             owner.UCPackingTypeIDH.Value = Hcode;
             owner.UCPackingTypeIDM.Value = Mcode;
-            owner.UNEGrossWeightKGH.Value = Hweigth;
-            owner.UNEGrossWeightKGM.Value = Mweigth;
-            owner.UNEGrossWeightLBH.Value = Hweigth1;
-            owner.UNEGrossWeightLBM.Value = Mweigth1;
+            owner.UNEGrossWeightKGH.Value = Hweight;
+            owner.UNEGrossWeightKGM.Value = Mweight;
+            owner.UNEGrossWeightLBH.Value = Hweight1;
+            owner.UNEGrossWeightLBM.Value = Mweight1;
             owner.UNEVolumeCBFH.Value = Hvolume2;
             owner.UNEVolumeCBFM.Value = Mvolume2;
             owner.UNEVolumeCBMH.Value = Hvolume;
             owner.UNEVolumeCBMM.Value = Mvolume;
-            owner.UNEVolumeWeightH.Value = Hfweigth;
-            owner.UNEVolumeWeightM.Value = Mfweigth;
-            owner.UNEChargeWeightH.Value = Hcweigth;
-            owner.UNEChargeWeightM.Value = Mcweigth;
+            owner.UNEVolumeWeightH.Value = Hfweight;
+            owner.UNEVolumeWeightM.Value = Mfweight;
+            owner.UNEChargeWeightH.Value = Hcweight;
+            owner.UNEChargeWeightM.Value = Mcweight;
 
         }
         /// <summary>
