@@ -145,7 +145,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UCSignatureCarrierIDM)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UCEIsArragedMAWB)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsArrangedMAWB)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UGMAWBGoods)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEOtherAmountM)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEInsuranceAmountM)).EndInit();

@@ -55,7 +55,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
         public LHHComLib.ComboBoxHz2Py UCCustomerH;
         private Infragistics.Win.UltraWinEditors.UltraWinCalc.UltraCalculatorDropDown UCDDWarehouseFee;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEDirectMAWB;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsArragedMAWB;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsArrangedMAWB;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsArrangedHAWB;
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCoagentAll;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsCustomers;

@@ -215,7 +215,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             this.panel2.Controls.Add(this.UCSignatureCarrierIDM);
             this.panel2.Controls.Add(this.ucUDDBPrint2);
             this.panel2.Controls.Add(this.ultraLabel115);
-            this.panel2.Controls.Add(this.UCEIsArragedMAWB);
+            this.panel2.Controls.Add(this.UCEIsArrangedMAWB);
             this.panel2.Controls.Add(this.UGMAWBGoods);
             this.panel2.Controls.Add(this.UNEOtherAmountM);
             this.panel2.Controls.Add(this.UNEInsuranceAmountM);
@@ -314,15 +314,15 @@ namespace RENRILIA.Cargo.WinCargoAir2
             this.ultraLabel115.TabIndex = 459;
             this.ultraLabel115.Text = "Signature of Shipper:";
             //
-            //UCEIsArragedMAWB
+            //UCEIsArrangedMAWB
             //
-            this.UCEIsArragedMAWB.BackColor = System.Drawing.Color.Transparent;
-            this.UCEIsArragedMAWB.BackColorInternal = System.Drawing.Color.Transparent;
-            this.UCEIsArragedMAWB.Location = new System.Drawing.Point(841, 403);
-            this.UCEIsArragedMAWB.Name = "UCEIsArragedMAWB";
-            this.UCEIsArragedMAWB.Size = new System.Drawing.Size(119, 20);
-            this.UCEIsArragedMAWB.TabIndex = 457;
-            this.UCEIsArragedMAWB.Text = "As Arranged";
+            this.UCEIsArrangedMAWB.BackColor = System.Drawing.Color.Transparent;
+            this.UCEIsArrangedMAWB.BackColorInternal = System.Drawing.Color.Transparent;
+            this.UCEIsArrangedMAWB.Location = new System.Drawing.Point(841, 403);
+            this.UCEIsArrangedMAWB.Name = "UCEIsArrangedMAWB";
+            this.UCEIsArrangedMAWB.Size = new System.Drawing.Size(119, 20);
+            this.UCEIsArrangedMAWB.TabIndex = 457;
+            this.UCEIsArrangedMAWB.Text = "As Arranged";
             //
             //UGMAWBGoods
             //

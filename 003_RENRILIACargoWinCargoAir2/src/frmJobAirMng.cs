@@ -296,7 +296,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             this.UCSignatureCarrierIDM = new LHHComLib.ComboBoxHz2Py();
             this.ucUDDBPrint2 = new RENRILIA.Base.ComLib.UserControls.ucUDDBPrint();
             this.ultraLabel115 = new Infragistics.Win.Misc.UltraLabel();
-            this.UCEIsArragedMAWB = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIsArrangedMAWB = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.UGMAWBGoods = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.UNEOtherAmountM = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
             this.UNEInsuranceAmountM = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
@@ -590,7 +590,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             ((System.ComponentModel.ISupportInitialize)(this.UCCargoID)).BeginInit();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UCSignatureCarrierIDM)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UCEIsArragedMAWB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIsArrangedMAWB)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UGMAWBGoods)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEOtherAmountM)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEInsuranceAmountM)).BeginInit();
