@@ -281,7 +281,7 @@ namespace RENRILIA.Cargo.WinTrans
             UCDriverName.Text = Helper.GetDBString(dr["DriverName"]);
             UTEDriverTel.Text = Helper.GetDBString(dr["DriverTel"]);
             UTEGoodsName.Text = Helper.GetDBString(dr["GoodsName"]);
-            UNEGoodsQuntity.Value = Helper.GetDBDecimal(dr["GoodsQuantity"]);
+            UNEGoodsQuantity.Value = Helper.GetDBDecimal(dr["GoodsQuantity"]);
             UOSGoodsSpec.Value = Helper.GetDBString(dr["GoodsSpec"]);
             UNEGoodsTotalWeight.Value = Helper.GetDBDecimal(dr["GoodsTotalWeight"]);
             UNEGoodsWeight.Value = Helper.GetDBDecimal(dr["GoodsWeight"]);

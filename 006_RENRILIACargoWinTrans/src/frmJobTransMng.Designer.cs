@@ -36,7 +36,7 @@ namespace RENRILIA.Cargo.WinTrans
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGoodsWeight;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGoodsQuntity;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGoodsQuantity;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         public Infragistics.Win.UltraWinEditors.UltraOptionSet UOSGoodsSpec;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;

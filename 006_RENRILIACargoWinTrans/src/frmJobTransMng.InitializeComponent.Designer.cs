@@ -155,7 +155,7 @@ namespace RENRILIA.Cargo.WinTrans
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.UNEGoodsWeight = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
-            this.UNEGoodsQuntity = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.UNEGoodsQuantity = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.UOSGoodsSpec = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
@@ -206,7 +206,7 @@ namespace RENRILIA.Cargo.WinTrans
             this.ultraGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsTotalWeight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsWeight)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsQuntity)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsQuantity)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSGoodsSpec)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEGoodsName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCEIsBill)).BeginInit();
@@ -850,7 +850,7 @@ namespace RENRILIA.Cargo.WinTrans
             this.ultraGroupBox1.Controls.Add(this.ultraLabel7);
             this.ultraGroupBox1.Controls.Add(this.UNEGoodsWeight);
             this.ultraGroupBox1.Controls.Add(this.ultraLabel6);
-            this.ultraGroupBox1.Controls.Add(this.UNEGoodsQuntity);
+            this.ultraGroupBox1.Controls.Add(this.UNEGoodsQuantity);
             this.ultraGroupBox1.Controls.Add(this.ultraLabel3);
             this.ultraGroupBox1.Controls.Add(this.UOSGoodsSpec);
             this.ultraGroupBox1.Controls.Add(this.ultraLabel2);
@@ -894,7 +894,7 @@ namespace RENRILIA.Cargo.WinTrans
             this.UNEGoodsWeight.Name = "UNEGoodsWeight";
             this.UNEGoodsWeight.Size = new System.Drawing.Size(161, 21);
             this.UNEGoodsWeight.TabIndex = 4;
-            this.UNEGoodsWeight.ValueChanged += new System.EventHandler(this.UNEGoodsQuntity_ValueChanged);
+            this.UNEGoodsWeight.ValueChanged += new System.EventHandler(this.UNEGoodsQuantity_ValueChanged);
             // 
             // ultraLabel6
             // 
@@ -911,14 +911,14 @@ namespace RENRILIA.Cargo.WinTrans
             this.ultraLabel6.TabIndex = 19;
             this.ultraLabel6.Text = "单件重量";
             // 
-            // UNEGoodsQuntity
+            // UNEGoodsQuantity
             // 
-            this.UNEGoodsQuntity.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.WindowsVista;
-            this.UNEGoodsQuntity.Location = new System.Drawing.Point(333, 58);
-            this.UNEGoodsQuntity.Name = "UNEGoodsQuntity";
-            this.UNEGoodsQuntity.Size = new System.Drawing.Size(158, 21);
-            this.UNEGoodsQuntity.TabIndex = 3;
-            this.UNEGoodsQuntity.ValueChanged += new System.EventHandler(this.UNEGoodsQuntity_ValueChanged);
+            this.UNEGoodsQuantity.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.WindowsVista;
+            this.UNEGoodsQuantity.Location = new System.Drawing.Point(333, 58);
+            this.UNEGoodsQuantity.Name = "UNEGoodsQuantity";
+            this.UNEGoodsQuantity.Size = new System.Drawing.Size(158, 21);
+            this.UNEGoodsQuantity.TabIndex = 3;
+            this.UNEGoodsQuantity.ValueChanged += new System.EventHandler(this.UNEGoodsQuantity_ValueChanged);
             // 
             // ultraLabel3
             // 
@@ -1450,7 +1450,7 @@ namespace RENRILIA.Cargo.WinTrans
             this.ultraGroupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsTotalWeight)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsWeight)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsQuntity)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UNEGoodsQuantity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSGoodsSpec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEGoodsName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCEIsBill)).EndInit();

@@ -31,7 +31,7 @@ namespace RENRILIA.Cargo.WinTrans
             dr["DriverName"] = this.UCDriverName.Text;
             dr["DriverTel"] = this.UTEDriverTel.Text;
             dr["GoodsName"] = this.UTEGoodsName.Text;
-            dr["GoodsQuantity"] = this.UNEGoodsQuntity.Value;
+            dr["GoodsQuantity"] = this.UNEGoodsQuantity.Value;
 
             dr["GoodsSpec"] = this.UOSGoodsSpec.Value;
             dr["GoodsTotalWeight"] = this.UNEGoodsTotalWeight.Value;
@@ -546,15 +546,15 @@ namespace RENRILIA.Cargo.WinTrans
             }
         }
 
-        private void UNEGoodsQuntity_ValueChanged(object sender, EventArgs e)
+        private void UNEGoodsQuantity_ValueChanged(object sender, EventArgs e)
         {
-            if (UNEGoodsQuntity.Value == null || UNEGoodsWeight.Value == null)
+            if (UNEGoodsQuantity.Value == null || UNEGoodsWeight.Value == null)
             {
                 UNEGoodsTotalWeight.Value = 0;
             }
             else
             {
-                UNEGoodsTotalWeight.Value = Convert.ToDecimal(UNEGoodsQuntity.Value) * Convert.ToDecimal(UNEGoodsWeight.Value);
+                UNEGoodsTotalWeight.Value = Convert.ToDecimal(UNEGoodsQuantity.Value) * Convert.ToDecimal(UNEGoodsWeight.Value);
             }
         }
 
