@@ -114,7 +114,7 @@ namespace RENRILIA.Cargo.WinTrans
         private void SetDefaultValue()
         {
             DataRow dr;
-            string condititon;
+            string feeCondition;
             if ("N" == this.mode)
             {
                 this.Text = "新增厢车作业";
@@ -141,11 +141,11 @@ namespace RENRILIA.Cargo.WinTrans
 
                 // The job ID is passed as JobTransID for agent fees but as JobID for balances and
                 // as BusiID for auth objects.
-                condititon = string.Format("where {0}='{1}'", "JobTransID", EscapeSqlValue(this.id));
-                dsJobTransAgentFeeData = RENRILIA.Cargo.Base.WSLayer.GetJobTransAgentFeeByCondition(condititon);
+                feeCondition = string.Format("where {0}='{1}'", "JobTransID", EscapeSqlValue(this.id));
+                dsJobTransAgentFeeData = RENRILIA.Cargo.Base.WSLayer.GetJobTransAgentFeeByCondition(feeCondition);
 
-                condititon = string.Format("where {0}='{1}'", "JobID", EscapeSqlValue(this.id));
-                dsJobBalance = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceByCondition(condititon);
+                feeCondition = string.Format("where {0}='{1}'", "JobID", EscapeSqlValue(this.id));
+                dsJobBalance = RENRILIA.Cargo.Base.WSLayer.GetJobBalanceByCondition(feeCondition);
                 // Fee type CT000156 appears in two places. Its Income and Payout rows feed the two
                 // freight editors, and the other-fee grid and its FeeType list exclude it. Those
                 // two uses must stay in step.
