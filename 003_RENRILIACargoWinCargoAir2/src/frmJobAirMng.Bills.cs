@@ -85,7 +85,7 @@ namespace RENRILIA.Cargo.WinCargoAir2
             Infragistics.Win.UltraWinEditors.UltraNumericEditor cbm, Infragistics.Win.UltraWinEditors.UltraNumericEditor cbf,
             Infragistics.Win.UltraWinEditors.UltraNumericEditor volumeWeight, Infragistics.Win.UltraWinEditors.UltraNumericEditor chargeWeight)
         {
-            decimal p = 0, w = 0, w1 = 0, v = 0, v2 = 0, fw = 0, cw = 0;
+            decimal totalPieces = 0, totalKG = 0, totalLB = 0, totalCBM = 0, totalCBF = 0, totalVolumeWeight = 0, totalChargeWeight = 0;
             string code = string.Empty;
             int flag = 1;
             foreach (DataRow dr in dt.Rows)
@@ -103,22 +103,22 @@ namespace RENRILIA.Cargo.WinCargoAir2
                     code = string.Empty;
                     flag = 2;
                 }
-                p += Helper.GetDBDecimal(dr["Pieces"]);
-                w += Helper.GetDBDecimal(dr["GrossWeightKG"]);
-                w1 += Helper.GetDBDecimal(dr["GrossWeightLB"]);
-                v += Helper.GetDBDecimal(dr["VolumeCBM"]);
-                v2 += Helper.GetDBDecimal(dr["VolumeCBF"]);
-                fw += Helper.GetDBDecimal(dr["VolumeWeight"]);
-                cw += Helper.GetDBDecimal(dr["ChargeWeight"]);
+                totalPieces += Helper.GetDBDecimal(dr["Pieces"]);
+                totalKG += Helper.GetDBDecimal(dr["GrossWeightKG"]);
+                totalLB += Helper.GetDBDecimal(dr["GrossWeightLB"]);
+                totalCBM += Helper.GetDBDecimal(dr["VolumeCBM"]);
+                totalCBF += Helper.GetDBDecimal(dr["VolumeCBF"]);
+                totalVolumeWeight += Helper.GetDBDecimal(dr["VolumeWeight"]);
+                totalChargeWeight += Helper.GetDBDecimal(dr["ChargeWeight"]);
             }
-            pieces.Value = flag == 2 ? null : (object)p;
+            pieces.Value = flag == 2 ? null : (object)totalPieces;
             packType.Value = code;
-            kg.Value = w;
-            lb.Value = w1;
-            cbm.Value = v;
-            cbf.Value = v2;
-            volumeWeight.Value = fw;
-            chargeWeight.Value = cw;
+            kg.Value = totalKG;
+            lb.Value = totalLB;
+            cbm.Value = totalCBM;
+            cbf.Value = totalCBF;
+            volumeWeight.Value = totalVolumeWeight;
+            chargeWeight.Value = totalChargeWeight;
         }
         #endregion
 
