@@ -450,7 +450,7 @@ namespace RENRILIA.Cargo.WinStorage
 			fm.mode="N";//满足存储过程编写的要求，N:add new;M:change
 
 			fm.ShowDialog();
-			Fefresh(fm.id);
+			RefreshRow(fm.id);
 		}
 
 
@@ -467,7 +467,7 @@ namespace RENRILIA.Cargo.WinStorage
 					fm.mode="M";//满足存储过程编写的要求，N:add new;M:change
 					fm.ShowDialog();
 
-					Fefresh(UGList.ActiveRow.Cells["CoagentID"].Value.ToString());
+					RefreshRow(UGList.ActiveRow.Cells["CoagentID"].Value.ToString());
 
 				}
 				else
@@ -493,7 +493,7 @@ namespace RENRILIA.Cargo.WinStorage
 					fm.mode="M";//满足存储过程编写的要求，N:add new;M:change
 					fm.ShowDialog();
 
-					Fefresh(UGList.ActiveRow.Cells["CoagentID"].Value.ToString());
+					RefreshRow(UGList.ActiveRow.Cells["CoagentID"].Value.ToString());
 
 				}
 				else
@@ -535,7 +535,7 @@ namespace RENRILIA.Cargo.WinStorage
 		}
 		
 		//刷新UI
-		private void Fefresh(string id)
+		private void RefreshRow(string id)
 		{
 			try
 			{

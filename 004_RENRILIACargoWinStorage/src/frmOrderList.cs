@@ -118,7 +118,7 @@ namespace RENRILIA.Cargo.WinStorage
         private void UBNew_Click(object sender, EventArgs e)
         {
             frmOrderMng frm = new frmOrderMng();
-            frm.DataChanged += new frmBaseMng.DataChangedEventHandler(Fefresh);
+            frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshRow);
             frm.mode = "N";
 
             frm.MdiParent = this.MdiParent;
@@ -173,7 +173,7 @@ namespace RENRILIA.Cargo.WinStorage
                 if (this.UGList.ActiveRow != null && !(this.UGList.ActiveRow is UltraGridGroupByRow))
                 {
                     frmOrderMng frm = new frmOrderMng();
-                    frm.DataChanged += new frmBaseMng.DataChangedEventHandler(Fefresh);
+                    frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshRow);
                     frm.id = this.UGList.ActiveRow.Cells["调拨单号"].Value.ToString();
                     frm.mode = "M";
 
@@ -351,7 +351,7 @@ namespace RENRILIA.Cargo.WinStorage
             Helper.DoUGSet(UGList, hashtable);
         }
         //改变主界面
-        public void Fefresh(string id)
+        public void RefreshRow(string id)
         {
             try
             {

@@ -27,7 +27,7 @@ namespace RENRILIA.Cargo.WinStorage
             frm.ShowDialog();
             // The new product's id comes from the dialog after it closes, and that row is then
             // loaded into the list.
-            Fefresh(frm.id);
+            RefreshRow(frm.id);
         }
 
         private void frmSProductList_Load(object sender, EventArgs e)
@@ -108,7 +108,7 @@ namespace RENRILIA.Cargo.WinStorage
                     frm.ShowDialog();
                     // The id is read again from the active row after the dialog closes, so the
                     // product id is not expected to change while editing.
-                    Fefresh(UGList.ActiveRow.Cells["SProductID"].Value.ToString());
+                    RefreshRow(UGList.ActiveRow.Cells["SProductID"].Value.ToString());
 
                 }
                 else
@@ -134,7 +134,7 @@ namespace RENRILIA.Cargo.WinStorage
                     frm.id = UGList.ActiveRow.Cells["SProductID"].Value.ToString();
                     frm.mode = "M";
                     frm.ShowDialog();
-                    Fefresh(UGList.ActiveRow.Cells["SProductID"].Value.ToString());
+                    RefreshRow(UGList.ActiveRow.Cells["SProductID"].Value.ToString());
                 }
                 else
                 {
@@ -165,7 +165,7 @@ namespace RENRILIA.Cargo.WinStorage
             this.Close();
         }
 
-        private void Fefresh(string id)//刷新纪录
+        private void RefreshRow(string id)//刷新纪录
         {
             try
             {

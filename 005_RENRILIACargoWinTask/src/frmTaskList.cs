@@ -324,7 +324,7 @@ namespace RENRILIA.Cargo.WinTask
             Helper.DoUGSet(UGList, htRowColors);
         }
 
-        public void Fefresh(string id)
+        public void RefreshRow(string id)
         {
             try
             {
@@ -427,9 +427,9 @@ namespace RENRILIA.Cargo.WinTask
                     frmTaskMng f = new frmTaskMng();
                     f.id = this.UGList.ActiveRow.Cells["TaskID"].Value.ToString();
                     f.taskType = this.UGList.ActiveRow.Cells["TaskTypeID"].Value.ToString();
-                    // Saves made in the tracking form call Fefresh with the task id, so the task's
+                    // Saves made in the tracking form call RefreshRow with the task id, so the task's
                     // row in this list is updated.
-                    f.DataChanged += new RENRILIA.Base.Base.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+                    f.DataChanged += new RENRILIA.Base.Base.frmBaseMng.DataChangedEventHandler(this.RefreshRow);
                     f.MdiParent = this.MdiParent;
                     f.Show();
                 }
@@ -449,9 +449,9 @@ namespace RENRILIA.Cargo.WinTask
         {
             Helper.AddNewTrackData("任务操作", "任务列表界面", "选择创建任务功能");
             frmTaskNew f = new frmTaskNew();
-            // A newly created task reaches this list through Fefresh, which appends it when it is
+            // A newly created task reaches this list through RefreshRow, which appends it when it is
             // not already listed.
-            f.DataChanged += new RENRILIA.Base.Base.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+            f.DataChanged += new RENRILIA.Base.Base.frmBaseMng.DataChangedEventHandler(this.RefreshRow);
             f.MdiParent = this.MdiParent;
             f.Show();
         }
