@@ -400,7 +400,7 @@ namespace RENRILIA.Cargo.WinTask
             }
         }
         
-        private void FefreshWindowList()
+        private void RefreshWindowList()
         {
             Form[] childForms = this.MdiParent.MdiChildren;
             foreach (Form form in childForms)

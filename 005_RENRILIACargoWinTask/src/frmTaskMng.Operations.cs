@@ -49,7 +49,7 @@ namespace RENRILIA.Cargo.WinTask
                     // read again rather than kept from before the save.
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
 
@@ -67,7 +67,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
                 UTCTask.Tabs["Edit"].Selected = true;
@@ -95,7 +95,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
                 UTEFileName.Value = null;
@@ -111,7 +111,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
                 UTETaskSumm2.Value = Helper.GetDBString(drTask["TaskSumm"]);
@@ -129,7 +129,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
 
@@ -147,7 +147,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
                 UDTETipTime.Value = Helper.GetSysTime();
@@ -169,7 +169,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
 
@@ -200,7 +200,7 @@ namespace RENRILIA.Cargo.WinTask
                     WSLayer.SaveTask(ref dsTask);
                     drTask = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTask);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTask["ApplyID"]), Helper.GetDBString(drTask["TaskerID"]));
                 }
                 // Follow-up tasks default to the General type and the current operator.
@@ -254,7 +254,7 @@ namespace RENRILIA.Cargo.WinTask
 
                     DataRow drTasksettle = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTasksettle);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTasksettle["ApplyID"]), Helper.GetDBString(drTasksettle["TaskerID"]));
 
                     // The applicant gets a notice only when the task asks for one. The mail below
@@ -279,7 +279,7 @@ namespace RENRILIA.Cargo.WinTask
                     Helper.MsgInformation("该任务已经确认完毕！");
                     DataRow drTasksettle = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTasksettle);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTasksettle["ApplyID"]), Helper.GetDBString(drTasksettle["TaskerID"]));
                     // A follow-up is offered only when the task type's workflow has Follow
                     // entries.
@@ -305,7 +305,7 @@ namespace RENRILIA.Cargo.WinTask
                     Helper.MsgInformation("任务已经重新开启！");
                     DataRow drTasksettle = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTasksettle);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTasksettle["ApplyID"]), Helper.GetDBString(drTasksettle["TaskerID"]));
 
 
@@ -324,7 +324,7 @@ namespace RENRILIA.Cargo.WinTask
                     Helper.MsgInformation("任务已经接受！");
                     DataRow drTasksettle = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTasksettle);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTasksettle["ApplyID"]), Helper.GetDBString(drTasksettle["TaskerID"]));
                 }
             }
@@ -337,7 +337,7 @@ namespace RENRILIA.Cargo.WinTask
                     Helper.MsgInformation("任务已经拒绝！");
                     DataRow drTasksettle = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drTasksettle);
-                    FefreshWindowList();
+                    RefreshWindowList();
                     InitTaskOperation(Helper.GetDBString(drTasksettle["ApplyID"]), Helper.GetDBString(drTasksettle["TaskerID"]));
                 }
             }

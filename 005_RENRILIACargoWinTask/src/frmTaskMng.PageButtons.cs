@@ -318,7 +318,7 @@ namespace RENRILIA.Cargo.WinTask
                 {
                     Helper.MsgInformation("分配成功！");
                     UTCTask.Tabs["Default"].Selected = true;
-                    FefreshWindowList();
+                    RefreshWindowList();
                     DataRow drBase = dsTask.Tables[0].Rows[0];
                     string strTaskType = Helper.GetDBString(drBase["TaskTypeID"]);
                     string strApplyID = Helper.GetDBString(drBase["ApplyID"]);
@@ -415,7 +415,7 @@ namespace RENRILIA.Cargo.WinTask
                 if (bSave)
                 {
                     Helper.MsgInformation("修改成功！");
-                    FefreshWindowList();
+                    RefreshWindowList();
                     DataRow drBase = dsTask.Tables[0].Rows[0];
                     SetBaseParm(drBase);
                     // Operations are configured again because the type or category may have
@@ -629,7 +629,7 @@ namespace RENRILIA.Cargo.WinTask
                 {
                     Helper.MsgInformation("创建备注成功！");
                     LoadUGMemo();
-                    FefreshWindowList();
+                    RefreshWindowList();
                     UTCTask.Tabs["Default"].Selected = true;
                 }
                 else

@@ -51,7 +51,7 @@ namespace RENRILIA.Cargo.WinTask
                 }
                 Helper.MsgInformation("创建日志成功！");
                 LoadUGTaskLog();
-                FefreshWindowList();
+                RefreshWindowList();
                 this.UTCTask.Tabs["Default"].Selected = true;
             }
             else
@@ -89,7 +89,7 @@ namespace RENRILIA.Cargo.WinTask
             bool isSave = WSLayer.SaveTask(ref dsTask);
             if (isSave)
             {
-                FefreshWindowList();
+                RefreshWindowList();
             }
             this.Close();
         }
