@@ -464,7 +464,7 @@ namespace RENRILIA.Cargo.WinStorage
             try
             {
                 string stat = Convert.ToString(e.Row.Cells["AccountStatusID"].Value);
-                bool colord = false;
+                bool colored = false;
                 if (stat == "Normal")
                 {
                     string PayConditionID = GHelper.GetDBString(e.Row.Cells["PayConditionID"].Value);
@@ -484,7 +484,7 @@ namespace RENRILIA.Cargo.WinStorage
                             if (payNoticeDay <= Today)
                             {
                                 e.Row.Appearance.BackColor = Color.Thistle;
-                                colord = true;
+                                colored = true;
                             }
                         }
                     }
@@ -512,7 +512,7 @@ namespace RENRILIA.Cargo.WinStorage
                             if (payNoticeDay <= Today)
                             {
                                 e.Row.Appearance.BackColor = Color.Thistle;
-                                colord = true;
+                                colored = true;
                             }
                         }
                     }
@@ -529,11 +529,11 @@ namespace RENRILIA.Cargo.WinStorage
                             if (payNoticeDay <= Today)
                             {
                                 e.Row.Appearance.BackColor = Color.Thistle;
-                                colord = true;
+                                colored = true;
                             }
                         }
                     }
-                    if (!colord)
+                    if (!colored)
                     {
                         switch (GHelper.GetDBInt(e.Row.Cells["AcctInOutFlag"].Value))
                         {
