@@ -325,10 +325,10 @@ namespace RENRILIA.Cargo.WinTask
         /// Label for the business number field of each task category. An unknown category gives an
         /// empty string.
         /// </summary>
-        public static string GetBusiNoDesc(string taskCatagoryID)
+        public static string GetBusiNoDesc(string taskCategoryID)
         {
             string ret = string.Empty;
-            switch (taskCatagoryID)
+            switch (taskCategoryID)
             {
                 case "OrderForm":
                     ret = "托书编号";
@@ -349,9 +349,9 @@ namespace RENRILIA.Cargo.WinTask
         /// job tasks use the number itself as the ID. JobAir maps JobNo to JobAirID. Coagent maps
         /// the short name to the ID of a coagent in Normal status only.
         /// </summary>
-        public static bool GetBusiIDByBusiNo(string taskCatagoryID, string busiNo,ref string busiID)
+        public static bool GetBusiIDByBusiNo(string taskCategoryID, string busiNo,ref string busiID)
         {
-            switch (taskCatagoryID)
+            switch (taskCategoryID)
             {
 
                 case "OrderForm":

@@ -208,12 +208,12 @@ namespace RENRILIA.Cargo.WinTask
             }
 
             DataRow[] drs = Helper.memoryDB.Tables["TaskType"].Select(string.Format("{0}='{1}'", "TaskTypeID", Helper.GetDBString(dr["TaskTypeID"])));
-            DataRow[] drsTaskCatgory = Helper.memoryDB.Tables["TaskCategory"].Select(string.Format("{0}='{1}'", "TaskCategoryID", Helper.GetDBString(dr["TaskCategoryID"])));
+            DataRow[] drsTaskCategory = Helper.memoryDB.Tables["TaskCategory"].Select(string.Format("{0}='{1}'", "TaskCategoryID", Helper.GetDBString(dr["TaskCategoryID"])));
             // The category is added to the title only when the task has a category ID and the
             // lookup finds exactly one match. Otherwise only the type name is shown.
-            if (Helper.GetDBString(dr["TaskCategoryID"]).Length > 0 && drsTaskCatgory.Length == 1)
+            if (Helper.GetDBString(dr["TaskCategoryID"]).Length > 0 && drsTaskCategory.Length == 1)
             {
-                this.Text ="任务管理："+ Helper.GetDBString(drs[0]["TaskTypeDefCN"])+ "(" + Helper.GetDBString(drsTaskCatgory[0]["TaskCategoryDefCN"]) + ")";
+                this.Text ="任务管理："+ Helper.GetDBString(drs[0]["TaskTypeDefCN"])+ "(" + Helper.GetDBString(drsTaskCategory[0]["TaskCategoryDefCN"]) + ")";
             } else
             {
                 this.Text = "任务管理：" + Helper.GetDBString(drs[0]["TaskTypeDefCN"]);
