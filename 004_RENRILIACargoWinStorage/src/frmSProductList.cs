@@ -58,17 +58,17 @@ namespace RENRILIA.Cargo.WinStorage
 
         private string GetWhereString()
         {
-            string pssProduckID = "";
+            string productIDFilter = "";
             string ProductDesc = "";
 
             // An empty filter box adds the always-true 1=1 in place of its condition, so the
             // combined clause stays valid with one, both or neither filter set.
             if (UTESProductID.Value == null | UTESProductID.Value == DBNull.Value)
             {
-                pssProduckID = "1=1 ";
+                productIDFilter = "1=1 ";
             }
             else
-            { pssProduckID = string.Format(" {0} like '%{1}%'", "SProductID", UTESProductID.Value.ToString().Replace("'", "''")); }
+            { productIDFilter = string.Format(" {0} like '%{1}%'", "SProductID", UTESProductID.Value.ToString().Replace("'", "''")); }
 
             if (UTEProductDesc.Value == null | UTEProductDesc.Value == DBNull.Value)
             {
@@ -80,7 +80,7 @@ namespace RENRILIA.Cargo.WinStorage
 
             // Example: code "A1" and an empty description give " where ( SProductID like '%A1%')
             // AND (1=1 )".
-            return string.Format(" where ({0}) AND ({1})", pssProduckID, ProductDesc);
+            return string.Format(" where ({0}) AND ({1})", productIDFilter, ProductDesc);
         }
 
         private void UBQuery_Click(object sender, EventArgs e)
