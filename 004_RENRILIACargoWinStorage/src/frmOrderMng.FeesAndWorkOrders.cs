@@ -526,10 +526,10 @@ namespace RENRILIA.Cargo.WinStorage
                 DataSet dsS = WSLayer.GetSStockByCondition(strWhere);
                 foreach (DataRow dr in dsS.Tables[0].Rows)
                 {
-                    String SProduceID = dr["SProductID"].ToString();
+                    String SProductID = dr["SProductID"].ToString();
                     string connStr = "RENRILIACargo..CalcStock";
-                    string sql1 = string.Format(" WHERE WO.SWOTypeID = 'In' AND S.SProductID ='{0}' ORDER BY WO.OperationTime", SqlEscape(SProduceID));
-                    string sql2 = string.Format(" WHERE WO.SWOTypeID = 'Out' AND S.SProductID ='{0}' ORDER BY WO.OperationTime", SqlEscape(SProduceID));
+                    string sql1 = string.Format(" WHERE WO.SWOTypeID = 'In' AND S.SProductID ='{0}' ORDER BY WO.OperationTime", SqlEscape(SProductID));
+                    string sql2 = string.Format(" WHERE WO.SWOTypeID = 'Out' AND S.SProductID ='{0}' ORDER BY WO.OperationTime", SqlEscape(SProductID));
                     DataSet dsIn = WCFLayer.GetDataSetBySPCondition(sql1, connStr);
                     DataSet dsOut = WCFLayer.GetDataSetBySPCondition(sql2, connStr);
                     // The first inbound record for the product, ordered by operation time, is
