@@ -115,7 +115,7 @@ namespace RENRILIA.Cargo.WinStorage
             }
             // Starts false and is only set true inside the loop; saving is allowed when at least
             // one row has a quantity.
-            bool rcnotempty = false;
+            bool hasRealQuantity = false;
             for (int i = 0; i < UGLSStock.Rows.Count; i++)
             {
                 // A row counts when its real quantity is not null, not DBNull and not zero.
@@ -123,10 +123,10 @@ namespace RENRILIA.Cargo.WinStorage
                     UGLSStock.Rows[i].Cells["RealCommQuantity"].Value != System.DBNull.Value
                     && Convert.ToDecimal(UGLSStock.Rows[i].Cells["RealCommQuantity"].Value) != 0)
                 {
-                    rcnotempty = true;
+                    hasRealQuantity = true;
                 }       
             }
-            if (!rcnotempty)
+            if (!hasRealQuantity)
             {
                 Helper.MsgInformation("所有计划入库的产品数量都为0或为空，不能保存！");
                 return false;
