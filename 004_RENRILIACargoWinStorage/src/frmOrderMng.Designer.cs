@@ -224,7 +224,7 @@ namespace RENRILIA.Cargo.WinStorage
             this.UGSOrderTrans = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraTabPageControl4 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.UBWOView = new Infragistics.Win.Misc.UltraButton();
-            this.UBReflesh = new Infragistics.Win.Misc.UltraButton();
+            this.UBRefresh = new Infragistics.Win.Misc.UltraButton();
             this.UBExceptionProcess = new Infragistics.Win.Misc.UltraButton();
             this.UGWOList = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraTabPageControl5 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
@@ -1028,7 +1028,7 @@ namespace RENRILIA.Cargo.WinStorage
             // ultraTabPageControl4
             // 
             this.ultraTabPageControl4.Controls.Add(this.UBWOView);
-            this.ultraTabPageControl4.Controls.Add(this.UBReflesh);
+            this.ultraTabPageControl4.Controls.Add(this.UBRefresh);
             this.ultraTabPageControl4.Controls.Add(this.UBExceptionProcess);
             this.ultraTabPageControl4.Controls.Add(this.UGWOList);
             this.ultraTabPageControl4.Location = new System.Drawing.Point(-10000, -10000);
@@ -1045,15 +1045,15 @@ namespace RENRILIA.Cargo.WinStorage
             this.UBWOView.Text = "查看";
             this.UBWOView.Click += new System.EventHandler(this.UBView_Click);
             // 
-            // UBReflesh
+            // UBRefresh
             // 
-            this.UBReflesh.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
-            this.UBReflesh.Location = new System.Drawing.Point(733, 5);
-            this.UBReflesh.Name = "UBReflesh";
-            this.UBReflesh.Size = new System.Drawing.Size(80, 28);
-            this.UBReflesh.TabIndex = 7;
-            this.UBReflesh.Text = "刷新";
-            this.UBReflesh.Click += new System.EventHandler(this.UBReflesh_Click);
+            this.UBRefresh.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005Button;
+            this.UBRefresh.Location = new System.Drawing.Point(733, 5);
+            this.UBRefresh.Name = "UBRefresh";
+            this.UBRefresh.Size = new System.Drawing.Size(80, 28);
+            this.UBRefresh.TabIndex = 7;
+            this.UBRefresh.Text = "刷新";
+            this.UBRefresh.Click += new System.EventHandler(this.UBRefresh_Click);
             // 
             // UBExceptionProcess
             // 

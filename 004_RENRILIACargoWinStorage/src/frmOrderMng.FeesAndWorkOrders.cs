@@ -128,7 +128,7 @@ namespace RENRILIA.Cargo.WinStorage
             Helper.InitUGColumnViewMode(UGWOList);
         }
 
-        private void UBReflesh_Click(object sender, EventArgs e)
+        private void UBRefresh_Click(object sender, EventArgs e)
         {
             string strWhere = "where {0}='{1}' AND {2}='{3}'";
             // The same where clause is sent both to GetSWOByCondition and to the in and out list

@@ -47,7 +47,7 @@ namespace RENRILIA.Cargo.WinStorage
         private Infragistics.Win.Misc.UltraLabel ULTip;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMemo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel12;
-        private Infragistics.Win.Misc.UltraButton UBReflesh;
+        private Infragistics.Win.Misc.UltraButton UBRefresh;
         private Infragistics.Win.Misc.UltraButton UBWOView;
         private Infragistics.Win.Misc.UltraButton UBAccount;
         public Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
