@@ -209,7 +209,7 @@ namespace RENRILIA.Cargo.WinTask
         private Infragistics.Win.Misc.UltraLabel ultraLabel64;
         private Infragistics.Win.Misc.UltraLabel ultraLabel65;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl21;
-        private Infragistics.Win.Misc.UltraButton UBFollowCance2;
+        private Infragistics.Win.Misc.UltraButton UBFollowCancel2;
         private Infragistics.Win.Misc.UltraButton UBFollowFlowCreate;
         protected Infragistics.Win.Misc.UltraButton UBFollowFlowBack;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGFollowWorkList;
@@ -233,7 +233,7 @@ namespace RENRILIA.Cargo.WinTask
         private System.Windows.Forms.Panel panel15;
         private Infragistics.Win.Misc.UltraLabel ultraLabel76;
         private Infragistics.Win.Misc.UltraLabel ultraLabel77;
-        private Infragistics.Win.Misc.UltraButton UBFollowCance3;
+        private Infragistics.Win.Misc.UltraButton UBFollowCancel3;
         private Infragistics.Win.Misc.UltraButton UBFollowTaskCreate;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Timer timer2;

@@ -402,7 +402,7 @@ namespace RENRILIA.Cargo.WinTask
             // 
             // ultraTabPageControl21
             // 
-            this.ultraTabPageControl21.Controls.Add(this.UBFollowCance2);
+            this.ultraTabPageControl21.Controls.Add(this.UBFollowCancel2);
             this.ultraTabPageControl21.Controls.Add(this.UBFollowFlowCreate);
             this.ultraTabPageControl21.Controls.Add(this.UBFollowFlowBack);
             this.ultraTabPageControl21.Controls.Add(this.UGFollowWorkList);
@@ -411,15 +411,15 @@ namespace RENRILIA.Cargo.WinTask
             this.ultraTabPageControl21.Name = "ultraTabPageControl21";
             this.ultraTabPageControl21.Size = new System.Drawing.Size(832, 588);
             // 
-            // UBFollowCance2
+            // UBFollowCancel2
             // 
-            this.UBFollowCance2.ButtonStyle = UIElementButtonStyle.WindowsVista;
-            this.UBFollowCance2.Location = new System.Drawing.Point(742, 561);
-            this.UBFollowCance2.Name = "UBFollowCance2";
-            this.UBFollowCance2.Size = new System.Drawing.Size(90, 24);
-            this.UBFollowCance2.TabIndex = 246;
-            this.UBFollowCance2.Text = "取消";
-            this.UBFollowCance2.Click += new System.EventHandler(this.UBFollowCance2_Click);
+            this.UBFollowCancel2.ButtonStyle = UIElementButtonStyle.WindowsVista;
+            this.UBFollowCancel2.Location = new System.Drawing.Point(742, 561);
+            this.UBFollowCancel2.Name = "UBFollowCancel2";
+            this.UBFollowCancel2.Size = new System.Drawing.Size(90, 24);
+            this.UBFollowCancel2.TabIndex = 246;
+            this.UBFollowCancel2.Text = "取消";
+            this.UBFollowCancel2.Click += new System.EventHandler(this.UBFollowCancel2_Click);
             // 
             // UBFollowFlowCreate
             // 
@@ -634,7 +634,7 @@ namespace RENRILIA.Cargo.WinTask
             this.ultraTabPageControl22.Controls.Add(this.ultraLabel74);
             this.ultraTabPageControl22.Controls.Add(this.ultraLabel75);
             this.ultraTabPageControl22.Controls.Add(this.panel15);
-            this.ultraTabPageControl22.Controls.Add(this.UBFollowCance3);
+            this.ultraTabPageControl22.Controls.Add(this.UBFollowCancel3);
             this.ultraTabPageControl22.Controls.Add(this.UBFollowTaskCreate);
             this.ultraTabPageControl22.Location = new System.Drawing.Point(0, 0);
             this.ultraTabPageControl22.Name = "ultraTabPageControl22";

@@ -254,7 +254,7 @@ namespace RENRILIA.Cargo.WinTask
 			this.ultraLabel64 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel65 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraTabPageControl21 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-			this.UBFollowCance2 = new Infragistics.Win.Misc.UltraButton();
+			this.UBFollowCancel2 = new Infragistics.Win.Misc.UltraButton();
 			this.UBFollowFlowCreate = new Infragistics.Win.Misc.UltraButton();
 			this.UBFollowFlowBack = new Infragistics.Win.Misc.UltraButton();
 			this.UGFollowWorkList = new Infragistics.Win.UltraWinGrid.UltraGrid();
@@ -287,7 +287,7 @@ namespace RENRILIA.Cargo.WinTask
 			this.panel15 = new System.Windows.Forms.Panel();
 			this.ultraLabel76 = new Infragistics.Win.Misc.UltraLabel();
 			this.ultraLabel77 = new Infragistics.Win.Misc.UltraLabel();
-			this.UBFollowCance3 = new Infragistics.Win.Misc.UltraButton();
+			this.UBFollowCancel3 = new Infragistics.Win.Misc.UltraButton();
 			this.UBFollowTaskCreate = new Infragistics.Win.Misc.UltraButton();
 			this.ultraTabPageControl17 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
 			this.ultraLabel36 = new Infragistics.Win.Misc.UltraLabel();

@@ -415,12 +415,12 @@ namespace RENRILIA.Cargo.WinTask
             this.UTCTask.Tabs["Default"].Selected = true;
         }
 
-        private void UBFollowCance2_Click(object sender, EventArgs e)
+        private void UBFollowCancel2_Click(object sender, EventArgs e)
         {
             this.UTCTask.Tabs["Default"].Selected = true;
         }
 
-        private void UBFollowCance3_Click(object sender, EventArgs e)
+        private void UBFollowCancel3_Click(object sender, EventArgs e)
         {
             this.UTCTask.Tabs["Default"].Selected = true;
         }
