@@ -48,7 +48,7 @@ namespace RENRILIA.Cargo.WinStorage
         private DataSet dsID=new DataSet();
         private PELNENOComLib.OptionSet UOSAccountStatus;
         private PELNENOComLib.OptionSet UOSBalanceDirection;
-        private UltraCheckEditor UCEInclueDisable;
+        private UltraCheckEditor UCEIncludeDisabled;
         private UltraLabel ultraLabel3;
         private UltraLabel ultraLabel1;
 
@@ -152,7 +152,7 @@ namespace RENRILIA.Cargo.WinStorage
             if (AccStatus == "All")
             {
 
-                if (UCEInclueDisable.Checked)
+                if (UCEIncludeDisabled.Checked)
                 {
                     strAccountStatus = "1=1";
                 }
@@ -650,7 +650,7 @@ namespace RENRILIA.Cargo.WinStorage
             this.UCESelectAll = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.UOSAccountStatus = new PELNENOComLib.OptionSet();
             this.UOSBalanceDirection = new PELNENOComLib.OptionSet();
-            this.UCEInclueDisable = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.UCEIncludeDisabled = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.UDSNoManner)).BeginInit();
@@ -665,7 +665,7 @@ namespace RENRILIA.Cargo.WinStorage
             ((System.ComponentModel.ISupportInitialize)(this.UCESelectAll)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSAccountStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSBalanceDirection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UCEInclueDisable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIncludeDisabled)).BeginInit();
             this.SuspendLayout();
             // 
             // ultraLabel4
@@ -921,7 +921,7 @@ namespace RENRILIA.Cargo.WinStorage
             this.groupBox2.Controls.Add(this.UDTEOrderTimeBegin);
             this.groupBox2.Controls.Add(this.UTESOrderID);
             this.groupBox2.Controls.Add(this.ultraLabel2);
-            this.groupBox2.Controls.Add(this.UCEInclueDisable);
+            this.groupBox2.Controls.Add(this.UCEIncludeDisabled);
             this.groupBox2.Controls.Add(this.UOSAccountStatus);
             this.groupBox2.Controls.Add(this.ultraLabel1);
             this.groupBox2.Controls.Add(this.UOSBalanceDirection);
@@ -1023,13 +1023,13 @@ namespace RENRILIA.Cargo.WinStorage
             this.UOSBalanceDirection.TabIndex = 141;
             this.UOSBalanceDirection.Text = "全部";
             // 
-            // UCEInclueDisable
+            // UCEIncludeDisabled
             // 
-            this.UCEInclueDisable.Location = new System.Drawing.Point(561, 48);
-            this.UCEInclueDisable.Name = "UCEInclueDisable";
-            this.UCEInclueDisable.Size = new System.Drawing.Size(100, 21);
-            this.UCEInclueDisable.TabIndex = 143;
-            this.UCEInclueDisable.Text = "包含作废帐单";
+            this.UCEIncludeDisabled.Location = new System.Drawing.Point(561, 48);
+            this.UCEIncludeDisabled.Name = "UCEIncludeDisabled";
+            this.UCEIncludeDisabled.Size = new System.Drawing.Size(100, 21);
+            this.UCEIncludeDisabled.TabIndex = 143;
+            this.UCEIncludeDisabled.Text = "包含作废帐单";
             // 
             // ultraLabel1
             // 
@@ -1074,7 +1074,7 @@ namespace RENRILIA.Cargo.WinStorage
             ((System.ComponentModel.ISupportInitialize)(this.UCESelectAll)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSAccountStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UOSBalanceDirection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UCEInclueDisable)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCEIncludeDisabled)).EndInit();
             this.ResumeLayout(false);
         }
         #endregion

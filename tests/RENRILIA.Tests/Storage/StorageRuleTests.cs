@@ -227,7 +227,7 @@ namespace RENRILIA.Tests.Storage
                 C<UltraOptionSet>(list, "UOSBalanceDirection").Value = "All";
                 C<UltraOptionSet>(list, "UOSAccountStatus").Value = "All";
                 Assert.Equal(2, query().Length);
-                C<UltraCheckEditor>(list, "UCEInclueDisable").Checked = true;
+                C<UltraCheckEditor>(list, "UCEIncludeDisabled").Checked = true;
                 Assert.Contains(voided + "||", query());
             }
             finally
