@@ -600,7 +600,7 @@ INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN,
 ('ME1202', 'frmCMSMain', '邮件管理', 'Mail centre', 'Menu', 'frmMain', 'ME1200', 2, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmCMSMain', NULL),
 ('ME1203', 'frmClueList', '客户选择', 'Lead list', 'Menu', 'frmMain', 'ME1200', 3, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmClueList', NULL);
 
--- Side bar of frmSalesMng (frmSalesMng.3.cs: SecuObjCatalogID 'CtrlItem', SecuObjType 'frmSalesMng.UEB'; groups have
+-- Side bar of frmSalesMng (frmSalesMng.LoadAndResourceLibrary.cs: SecuObjCatalogID 'CtrlItem', SecuObjType 'frmSalesMng.UEB'; groups have
 -- ParentID NULL, items carry the key of the tab they select and the names of their images in Properties.Resources).
 INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, Attribute1, Attribute2) VALUES
 ('SM0100', 'GroupCustomer', '客户', 'Customers', 'CtrlItem', 'frmSalesMng.UEB', NULL, 1, NULL, NULL),
