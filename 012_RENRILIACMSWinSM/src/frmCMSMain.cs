@@ -183,7 +183,7 @@ namespace RENRILIA.CMS.WinSM
             this.Controls.Add(this.UEB);
             this.Name = "frmCMSMain";
             this.Text = "邮件管理";
-            this.Load += new System.EventHandler(this.frmCRMMain_Load);
+            this.Load += new System.EventHandler(this.frmCMSMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.UEB)).EndInit();
             this.ResumeLayout(false);
 
@@ -260,7 +260,7 @@ namespace RENRILIA.CMS.WinSM
             foreach (Control c in old)
                 c.Dispose();
         }
-        private void frmCRMMain_Load(object sender, System.EventArgs e)
+        private void frmCMSMain_Load(object sender, System.EventArgs e)
         {
         }
         private void UBClose_Click(object sender, System.EventArgs e)
