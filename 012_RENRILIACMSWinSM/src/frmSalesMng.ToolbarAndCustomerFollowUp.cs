@@ -131,8 +131,8 @@ namespace RENRILIA.CMS.WinSM
                     //线索日志
                     SClueLogData ssculelog = GetSClueLogByConditon(id);
                     //保存线索
-                    Boolean sucees = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
-                    if (sucees == false)
+                    Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
+                    if (success == false)
                     {
                         Helper.MsgWarning("保存失败！");
                     }
@@ -228,8 +228,8 @@ namespace RENRILIA.CMS.WinSM
                     //线索日志
                     SClueLogData ssculelog = GetSClueLogByConditon(id);
                     //保存线索
-                    Boolean sucees = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
-                    if (sucees == false)
+                    Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
+                    if (success == false)
                     {
                         Helper.MsgWarning("关闭失败");
                     }
@@ -340,8 +340,8 @@ namespace RENRILIA.CMS.WinSM
                     //线索日志
                     SClueLogData ssculelog = GetSClueLogByConditon(id);
                     //保存线索
-                    Boolean sucees = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
-                    if (sucees == false)
+                    Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
+                    if (success == false)
                     {
                         Helper.MsgWarning("关闭失败");
                     }
@@ -354,7 +354,7 @@ namespace RENRILIA.CMS.WinSM
                     }
                   
 
-                    if (sucees == false)
+                    if (success == false)
                     {
                         return;
                     }
