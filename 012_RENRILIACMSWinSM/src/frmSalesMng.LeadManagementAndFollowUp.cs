@@ -116,7 +116,7 @@ namespace RENRILIA.CMS.WinSM
         /// After an edit, only the changed row is refreshed in place. A row that is not yet in the
         /// list is imported instead.
         /// </summary>
-        private void Refreshclue(String id)
+        private void RefreshClue(String id)
         {
             if (id != null)
             {
@@ -151,7 +151,7 @@ namespace RENRILIA.CMS.WinSM
                 frmSClueNew fSclue = new frmSClueNew();
                 fSclue.mode = "M";
                 fSclue.frmfa = this;
-                fSclue.DataChanged += new frmBaseMng.DataChangedEventHandler(Refreshclue);
+                fSclue.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshClue);
                 fSclue.id = this.UGClue4.ActiveRow.Cells["SClueID"].Value.ToString();
                 fSclue.Show();
             }
@@ -237,7 +237,7 @@ namespace RENRILIA.CMS.WinSM
             frmSClueNew fSclue = new frmSClueNew();
             fSclue.mode = "M";
             fSclue.frmfa = this;
-            fSclue.DataChanged += new frmBaseMng.DataChangedEventHandler(Refreshclue);
+            fSclue.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshClue);
             // The double-clicked row is taken as the active row, and its lead opens in edit mode.
             fSclue.id = this.UGClue4.ActiveRow.Cells["SClueID"].Value.ToString();
             fSclue.Show();

@@ -311,10 +311,10 @@ namespace RENRILIA.CMS.WinSM
             frmSResourceMng Fc = new frmSResourceMng();
             Fc.mode = "N";
             Fc.ShowDialog();
-            Fefreshresource(Fc.id);
+            RefreshResource(Fc.id);
             InitUGGlean3();
         }
-        private void Fefreshresource(string id)
+        private void RefreshResource(string id)
         {
             if (id != null)
             {
@@ -347,7 +347,7 @@ namespace RENRILIA.CMS.WinSM
                 Fc.mode = "M";
                 Fc.id= UGResource5.ActiveRow.Cells["SResourceID"].Value.ToString();
                 Fc.ShowDialog();
-                Fefreshresource(Fc.id);
+                RefreshResource(Fc.id);
                 InitUGGlean3();
             }
             else

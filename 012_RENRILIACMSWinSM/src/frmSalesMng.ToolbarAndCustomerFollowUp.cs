@@ -560,7 +560,7 @@ namespace RENRILIA.CMS.WinSM
                     frmscutr.id = UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();
 
                     frmscutr.MdiParent = this.MdiParent;
-                    frmscutr.DataChanged += new frmBaseMng.DataChangedEventHandler(Fefreshcustomer);
+                    frmscutr.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshCustomer);
                     frmscutr.Show();
                 }
                 else
@@ -569,7 +569,7 @@ namespace RENRILIA.CMS.WinSM
         /// <summary>
         /// 刷新选中的用
         /// </summary> 
-        private void Fefreshcustomer(string id)
+        private void RefreshCustomer(string id)
         {
             if (id != null)
             {
