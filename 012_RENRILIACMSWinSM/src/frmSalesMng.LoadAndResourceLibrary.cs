@@ -104,7 +104,7 @@ namespace RENRILIA.CMS.WinSM
             WinSMHelper.BindSingleColumn(UCSCustomerStage2, "DefCN", "ID", Helper.memoryDB.Tables["SCustomerStage"].DefaultView);
 
             InitUGCustomer2();
-            InitUGResuorce5();
+            InitUGResource5();
             Helper.InitUltraGrid(UGGlean3, "线索列表", "将列标题拖动到该处以对该列进行分组！");
             Helper.InitUltraGrid(UGResource5, "资源库列表", "将列标题拖动到该处以对该列进行分组！");
             Helper.InitUltraGrid(UGClue4, "线索列表", "将列标题拖动到该处以对该列进行分组！");
@@ -260,7 +260,7 @@ namespace RENRILIA.CMS.WinSM
                 SetDefaultValue();
                 string strparam = "WHERE SResourceStatusID='Normal'";
                 dsresource = WCFCMSLayer.GetSResourceByCondition(strparam);
-                LoadUGResuorce5();
+                LoadUGResource5();
             
             
             }
@@ -301,7 +301,7 @@ namespace RENRILIA.CMS.WinSM
             Cursor = Cursors.WaitCursor;
             strParam = string.Format("WHERE ({0}) AND ({1}) AND ({2})  ", str1,str2,str3);
             dsresource = WCFCMSLayer.GetSResourceByCondition(strParam);
-            LoadUGResuorce5();
+            LoadUGResource5();
             Cursor = Cursors.Default;
         }
 
@@ -355,7 +355,7 @@ namespace RENRILIA.CMS.WinSM
                 Helper.MsgInformation("请选择要修改的数据!");
             }
         }
-        private void InitUGResuorce5()
+        private void InitUGResource5()
         {
             ValueListsCollection vsc = UGResource5.DisplayLayout.ValueLists;
             ValueList vl = vsc.Add("Operator");
@@ -371,7 +371,7 @@ namespace RENRILIA.CMS.WinSM
                 }
             }
         }
-        private void LoadUGResuorce5()
+        private void LoadUGResource5()
         {
             UGResource5.DataSource = dsresource.Tables["SResource"].DefaultView;
             UGResource5.DataBind();
