@@ -411,7 +411,7 @@ namespace RENRILIA.CMS.WinSM
                     drs[0]["PlanDesc"] = Helper.GetControlValue(this.UTEPlanDesc);
                 }
                 // The log set is built before validation. It is sent only when validation passes.
-                SClueLogData dsSClueLog = GetSClueLogByConditon(sclueID);
+                SClueLogData dsSClueLog = GetSClueLogByCondition(sclueID);
                 
                 // The customer short name and tel must both be filled. Either gap moves focus to
                 // that box and skips the save.
@@ -442,7 +442,7 @@ namespace RENRILIA.CMS.WinSM
                 }
             }
         }
-        private SClueLogData GetSClueLogByConditon(string sclueID)
+        private SClueLogData GetSClueLogByCondition(string sclueID)
         {
             // Sorting newest first makes row zero the latest log, which is the only row the
             // same-day check reads.

@@ -129,7 +129,7 @@ namespace RENRILIA.CMS.WinSM
                         dr[0]["SClueStatusID"] = "Finish";
                     }
                     //线索日志
-                    SClueLogData ssculelog = GetSClueLogByConditon(id);
+                    SClueLogData ssculelog = GetSClueLogByCondition(id);
                     //保存线索
                     Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
                     if (success == false)
@@ -226,7 +226,7 @@ namespace RENRILIA.CMS.WinSM
                         dr[0]["SClueStatusID"] = "Close";
                     }
                     //线索日志
-                    SClueLogData ssculelog = GetSClueLogByConditon(id);
+                    SClueLogData ssculelog = GetSClueLogByCondition(id);
                     //保存线索
                     Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
                     if (success == false)
@@ -338,7 +338,7 @@ namespace RENRILIA.CMS.WinSM
 
                     }
                     //线索日志
-                    SClueLogData ssculelog = GetSClueLogByConditon(id);
+                    SClueLogData ssculelog = GetSClueLogByCondition(id);
                     //保存线索
                     Boolean success = WCFCMSLayer.SaveSClue(ref dssclue, ref ssculelog);
                     if (success == false)
