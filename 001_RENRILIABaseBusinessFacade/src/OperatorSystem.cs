@@ -24,7 +24,7 @@ namespace RENRILIA.Base.BusinessFacade
             try
             {
                 Operator operatorObj = new Operator();
-                return operatorObj.VerifyOpertorID(operatorID);
+                return operatorObj.VerifyOperatorID(operatorID);
             }
             catch (Exception ex)
             {

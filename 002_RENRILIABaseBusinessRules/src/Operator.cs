@@ -55,12 +55,12 @@ namespace RENRILIA.Base.BusinessRules
         }
 
         /** 
-         * @fun    : VerifyOpertorID
+         * @fun    : VerifyOperatorID
          * @param  : OperatorID
          * @return : bool
          * @created: 2006-01-18
          */
-        public bool VerifyOpertorID(string id)
+        public bool VerifyOperatorID(string id)
         {
             OperatorData aData;
             using (RENRILIA.Base.DataAccess.Operators objOp = new RENRILIA.Base.DataAccess.Operators())
