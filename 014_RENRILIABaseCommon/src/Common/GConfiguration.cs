@@ -8,7 +8,7 @@ namespace RENRILIA.Base.Common
         /// <summary>
         /// Key of the connectionStrings entry in the application configuration file.
         /// </summary>
-        private static string connectonStringKey = "ConnectionString";
+        private static string connectionStringKey = "ConnectionString";
         #endregion
 
         #region Properties
@@ -19,7 +19,7 @@ namespace RENRILIA.Base.Common
         {
             get
             {
-                return ConfigurationManager.ConnectionStrings[connectonStringKey].ConnectionString;
+                return ConfigurationManager.ConnectionStrings[connectionStringKey].ConnectionString;
             }
         }
         #endregion

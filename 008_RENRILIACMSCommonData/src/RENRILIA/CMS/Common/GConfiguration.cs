@@ -9,7 +9,7 @@ namespace RENRILIA.CMS.Common
         /// Key of the connectionStrings entry in the application configuration file. Renaming the
         /// entry there without changing this value breaks every database access.
         /// </summary>
-        private static string connectonStringKey = "ConnectionStringCMS";
+        private static string connectionStringKey = "ConnectionStringCMS";
         #endregion
 
         #region Properties
@@ -22,7 +22,7 @@ namespace RENRILIA.CMS.Common
             {
                 // The indexer yields null when the key is absent, so reading ConnectionString then
                 // throws NullReferenceException rather than returning an empty value.
-                return ConfigurationManager.ConnectionStrings[connectonStringKey].ConnectionString;
+                return ConfigurationManager.ConnectionStrings[connectionStringKey].ConnectionString;
             }
         }
         #endregion
