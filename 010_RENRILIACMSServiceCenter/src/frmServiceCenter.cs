@@ -751,16 +751,16 @@ namespace RENRILIA.CMS.ServiceCenter
         {
             //1.判断是否打开远程协助
             Process[] ps = Process.GetProcesses();
-            bool IsExsit = false;
+            bool isRunning = false;
             foreach (Process p in ps)
             {
                 if ("teamviewer" == p.ProcessName.ToLower())
                 {
-                    IsExsit = true;
+                    isRunning = true;
                     break;
                 }
             }
-            if (!IsExsit)
+            if (!isRunning)
             {
                 Helper.MsgInformation("系统未检测到远程协助模块，请点击“打开远程协助”，再提交服务申请。");
                 return false;
