@@ -63,14 +63,14 @@ namespace RENRILIA.CMS.WinMng
                     UltraExplorerBarItem item = new UltraExplorerBarItem();
                     item.Settings.Style = Infragistics.Win.UltraWinExplorerBar.ItemStyle.Button;
                     System.Resources.ResourceManager rm = new System.Resources.ResourceManager("RENRILIA.CMS.WinMng.Properties.Resources", typeof(Properties.Resources).Assembly);
-                    Infragistics.Win.Appearance apearance1 = new Infragistics.Win.Appearance();
+                    Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
                     //小图标
-                    apearance1.Image = (Bitmap)rm.GetObject(largeimage);
-                    Infragistics.Win.Appearance apearance2 = new Infragistics.Win.Appearance();
+                    appearance1.Image = (Bitmap)rm.GetObject(largeimage);
+                    Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
                     //大图标
-                    apearance2.Image = (Bitmap)rm.GetObject(smallimage);
-                    item.Settings.AppearancesSmall.Appearance = apearance1;
-                    item.Settings.AppearancesLarge.Appearance = apearance2;
+                    appearance2.Image = (Bitmap)rm.GetObject(smallimage);
+                    item.Settings.AppearancesSmall.Appearance = appearance1;
+                    item.Settings.AppearancesLarge.Appearance = appearance2;
                     //选项名称
                     item.Text = GHelper.GetDBString(childRow["SecuObjNameCN"]);
                     item.Key = GHelper.GetDBString(childRow["SecuObjKey"]);
