@@ -198,7 +198,7 @@ namespace RENRILIA.CMS.WinSM
             UCSCustomerStage2.Value = null;
         }
 
-        private void InitiUbchart()
+        private void InitPyramidChart()
         {
             DataSet ds = WCFLayer.GetDataSetBySPCondition(" and salesid='" + Helper.operatorID + "'", "EAFCMS..pyramidchart");
             DataColumn dr = new DataColumn();
@@ -253,7 +253,7 @@ namespace RENRILIA.CMS.WinSM
             this.UCColumnChart.DataBind();
         }
 
-        private void InitiUCColumnChart()
+        private void InitUCColumnChart()
         {
             string sqlCondition = " where SalesID='" + Helper.operatorID + "' and convert(varchar(10), createtime, 120)='" + Helper.GetSysTime().ToString("yyyy-MM-dd") + "'";
             string sqlCondition1 = " where createid='" + Helper.operatorID + "' and convert(varchar(10), createtime, 120)='" + Helper.GetSysTime().ToString("yyyy-MM-dd") + "'";
@@ -325,11 +325,11 @@ namespace RENRILIA.CMS.WinSM
             this.ultraTabControl1.SelectedTab = this.ultraTabControl1.Tabs[e.Item.Key];
             if (e.Item.Key.ToString() == "Picture")
             {
-                this.InitiUbchart();
+                this.InitPyramidChart();
             }
             if (e.Item.Key.ToString() == "Dayaction")
             {
-                this.InitiUCColumnChart();
+                this.InitUCColumnChart();
             }
         }
 
