@@ -735,7 +735,7 @@ namespace RENRILIA.CMS.WinSM
 				this.UTBSetCustomer2.Appearance = appearance4;
 				this.UTBSetCustomer2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonBorderless;
 				this.UTBSetCustomer2.Name = "UTBSetCustomer2";
-				this.UTBSetCustomer2.Click += new System.EventHandler(this.UTBSetCustome2_Click);
+				this.UTBSetCustomer2.Click += new System.EventHandler(this.UTBSetCustomer2_Click);
 				// 
 				// UTBSearch2
 				// 

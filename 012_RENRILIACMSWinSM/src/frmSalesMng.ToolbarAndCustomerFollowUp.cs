@@ -488,8 +488,8 @@ namespace RENRILIA.CMS.WinSM
       
         #region 数位客户相关
 
-        #region UTBSetCustome2_Click(object sender, EventArgs e) 数位客户设置
-        private void UTBSetCustome2_Click(object sender, EventArgs e)
+        #region UTBSetCustomer2_Click(object sender, EventArgs e) 数位客户设置
+        private void UTBSetCustomer2_Click(object sender, EventArgs e)
         {
             System.Collections.Hashtable ht = new System.Collections.Hashtable();
             ht.Add("明天将要访问的客户", System.Drawing.Color.Yellow);
