@@ -45,7 +45,7 @@ namespace RENRILIA.CMS.WinSM
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEEndDate;
         protected Infragistics.Win.Misc.UltraButton UBDetail;
         private Infragistics.Win.Misc.UltraLabel ultraLabel14;
-        protected Infragistics.Win.Misc.UltraButton UTBSerch;
+        protected Infragistics.Win.Misc.UltraButton UTBSearch;
         private Infragistics.Win.Misc.UltraLabel ultraLabel13;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGActivity;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;

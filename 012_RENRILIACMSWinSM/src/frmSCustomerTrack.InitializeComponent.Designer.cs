@@ -228,7 +228,7 @@ namespace RENRILIA.CMS.WinSM
             this.UDTEEndDate = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.UBDetail = new Infragistics.Win.Misc.UltraButton();
             this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
-            this.UTBSerch = new Infragistics.Win.Misc.UltraButton();
+            this.UTBSearch = new Infragistics.Win.Misc.UltraButton();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
             this.UGActivity = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
@@ -1293,7 +1293,7 @@ namespace RENRILIA.CMS.WinSM
             this.ultraGroupBox5.Controls.Add(this.UDTEEndDate);
             this.ultraGroupBox5.Controls.Add(this.UBDetail);
             this.ultraGroupBox5.Controls.Add(this.ultraLabel14);
-            this.ultraGroupBox5.Controls.Add(this.UTBSerch);
+            this.ultraGroupBox5.Controls.Add(this.UTBSearch);
             this.ultraGroupBox5.Controls.Add(this.ultraLabel13);
             this.ultraGroupBox5.Location = new System.Drawing.Point(8, 9);
             this.ultraGroupBox5.Name = "ultraGroupBox5";
@@ -1370,23 +1370,23 @@ namespace RENRILIA.CMS.WinSM
             this.ultraLabel14.TabIndex = 232;
             this.ultraLabel14.Text = "结束：";
             // 
-            // UTBSerch
+            // UTBSearch
             // 
-            this.UTBSerch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.UTBSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance173.Image = ((object)(resources.GetObject("appearance5.Image")));
             appearance173.ImageAlpha = Infragistics.Win.Alpha.Transparent;
             appearance173.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance173.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            this.UTBSerch.Appearance = appearance173;
-            this.UTBSerch.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-            this.UTBSerch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.UTBSerch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UTBSerch.Location = new System.Drawing.Point(494, 15);
-            this.UTBSerch.Name = "UTBSerch";
-            this.UTBSerch.Size = new System.Drawing.Size(64, 26);
-            this.UTBSerch.TabIndex = 2;
-            this.UTBSerch.Text = "查询";
-            this.UTBSerch.Click += new System.EventHandler(this.UTBSerch_Click);
+            this.UTBSearch.Appearance = appearance173;
+            this.UTBSearch.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UTBSearch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UTBSearch.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UTBSearch.Location = new System.Drawing.Point(494, 15);
+            this.UTBSearch.Name = "UTBSearch";
+            this.UTBSearch.Size = new System.Drawing.Size(64, 26);
+            this.UTBSearch.TabIndex = 2;
+            this.UTBSearch.Text = "查询";
+            this.UTBSearch.Click += new System.EventHandler(this.UTBSearch_Click);
             // 
             // ultraLabel13
             // 

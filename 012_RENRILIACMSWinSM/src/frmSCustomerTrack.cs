@@ -284,7 +284,7 @@ namespace RENRILIA.CMS.WinSM
         /// <summary>
         /// 选择客户查询历史跟进
         /// </summary>
-        private void UTBSerch_Click(object sender, EventArgs e)
+        private void UTBSearch_Click(object sender, EventArgs e)
 		{                        
 			// The date filters are appended after the SCustomerID condition, so each date test is
 			// ANDed with the customer test.

@@ -522,7 +522,7 @@ namespace RENRILIA.Tests.WinSM
                 Get<TabControl>(t, "UTCIdeaSource").SelectedTab = Get<TabPage>(t, "ultraTabPageControl1");
                 Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(t, "UDTEBeginDate").Value = DateTime.Today;
                 Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(t, "UDTEEndDate").Value = DateTime.Today;
-                Click(t, "UTBSerch");
+                Click(t, "UTBSearch");
                 DataTable listed = GridTable(Get<UltraGrid>(t, "UGActivity"));
                 Assert.Equal(new[] { activity }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SActivityID"])));
                 t.Close();
