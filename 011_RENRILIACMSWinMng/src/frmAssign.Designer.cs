@@ -309,7 +309,7 @@ namespace RENRILIA.CMS.WinMng
             this.UBClearcustomer = new Infragistics.Win.Misc.UltraButton();
             this.UBSendout1 = new Infragistics.Win.Misc.UltraButton();
             this.UBAllSendin1 = new Infragistics.Win.Misc.UltraButton();
-            this.UBMutilSend1 = new Infragistics.Win.Misc.UltraButton();
+            this.UBMultiSend1 = new Infragistics.Win.Misc.UltraButton();
             this.UBSingleSend1 = new Infragistics.Win.Misc.UltraButton();
             this.CBHSales3 = new LHHComLib.ComboBoxHz2Py();
             this.UGSCustomerIn = new Infragistics.Win.UltraWinGrid.UltraGrid();
@@ -329,7 +329,7 @@ namespace RENRILIA.CMS.WinMng
             this.CBHSales1 = new LHHComLib.ComboBoxHz2Py();
             this.UBAllSendin2 = new Infragistics.Win.Misc.UltraButton();
             this.UBAllSendin12 = new Infragistics.Win.Misc.UltraButton();
-            this.UBMutilSend2 = new Infragistics.Win.Misc.UltraButton();
+            this.UBMultiSend2 = new Infragistics.Win.Misc.UltraButton();
             this.UBSingleSend2 = new Infragistics.Win.Misc.UltraButton();
             this.UGClueIn = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.UBClose1 = new Infragistics.Win.Misc.UltraButton();
@@ -373,7 +373,7 @@ namespace RENRILIA.CMS.WinMng
             this.ultraTabPageControl1.Controls.Add(this.UBClearcustomer);
             this.ultraTabPageControl1.Controls.Add(this.UBSendout1);
             this.ultraTabPageControl1.Controls.Add(this.UBAllSendin1);
-            this.ultraTabPageControl1.Controls.Add(this.UBMutilSend1);
+            this.ultraTabPageControl1.Controls.Add(this.UBMultiSend1);
             this.ultraTabPageControl1.Controls.Add(this.UBSingleSend1);
             this.ultraTabPageControl1.Controls.Add(this.CBHSales3);
             this.ultraTabPageControl1.Controls.Add(this.UGSCustomerIn);
@@ -433,15 +433,15 @@ namespace RENRILIA.CMS.WinMng
             this.UBAllSendin1.Text = ">>";
             this.UBAllSendin1.Click += new System.EventHandler(this.UBAllSendin1_Click);
             // 
-            // UBMutilSend1
+            // UBMultiSend1
             // 
-            this.UBMutilSend1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010Button;
-            this.UBMutilSend1.Location = new System.Drawing.Point(375, 121);
-            this.UBMutilSend1.Name = "UBMutilSend1";
-            this.UBMutilSend1.Size = new System.Drawing.Size(32, 21);
-            this.UBMutilSend1.TabIndex = 307;
-            this.UBMutilSend1.Text = ">";
-            this.UBMutilSend1.Click += new System.EventHandler(this.UBMutilSend1_Click);
+            this.UBMultiSend1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010Button;
+            this.UBMultiSend1.Location = new System.Drawing.Point(375, 121);
+            this.UBMultiSend1.Name = "UBMultiSend1";
+            this.UBMultiSend1.Size = new System.Drawing.Size(32, 21);
+            this.UBMultiSend1.TabIndex = 307;
+            this.UBMultiSend1.Text = ">";
+            this.UBMultiSend1.Click += new System.EventHandler(this.UBMultiSend1_Click);
             // 
             // UBSingleSend1
             // 
@@ -1033,7 +1033,7 @@ namespace RENRILIA.CMS.WinMng
             this.ultraTabPageControl2.Controls.Add(this.CBHSales1);
             this.ultraTabPageControl2.Controls.Add(this.UBAllSendin2);
             this.ultraTabPageControl2.Controls.Add(this.UBAllSendin12);
-            this.ultraTabPageControl2.Controls.Add(this.UBMutilSend2);
+            this.ultraTabPageControl2.Controls.Add(this.UBMultiSend2);
             this.ultraTabPageControl2.Controls.Add(this.UBSingleSend2);
             this.ultraTabPageControl2.Controls.Add(this.UGClueIn);
             this.ultraTabPageControl2.Controls.Add(this.UBClose1);
@@ -1159,15 +1159,15 @@ namespace RENRILIA.CMS.WinMng
             this.UBAllSendin12.Text = ">>";
             this.UBAllSendin12.Click += new System.EventHandler(this.UBAllSendin12_Click);
             // 
-            // UBMutilSend2
+            // UBMultiSend2
             // 
-            this.UBMutilSend2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010Button;
-            this.UBMutilSend2.Location = new System.Drawing.Point(375, 121);
-            this.UBMutilSend2.Name = "UBMutilSend2";
-            this.UBMutilSend2.Size = new System.Drawing.Size(32, 21);
-            this.UBMutilSend2.TabIndex = 306;
-            this.UBMutilSend2.Text = ">";
-            this.UBMutilSend2.Click += new System.EventHandler(this.UBMutilSend2_Click);
+            this.UBMultiSend2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2010Button;
+            this.UBMultiSend2.Location = new System.Drawing.Point(375, 121);
+            this.UBMultiSend2.Name = "UBMultiSend2";
+            this.UBMultiSend2.Size = new System.Drawing.Size(32, 21);
+            this.UBMultiSend2.TabIndex = 306;
+            this.UBMultiSend2.Text = ">";
+            this.UBMultiSend2.Click += new System.EventHandler(this.UBMultiSend2_Click);
             // 
             // UBSingleSend2
             // 
@@ -1792,11 +1792,11 @@ namespace RENRILIA.CMS.WinMng
         private Infragistics.Win.UltraWinGrid.UltraGrid UGClueIn;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGSCustomerIn;
         private Infragistics.Win.Misc.UltraButton UBSingleSend2;
-        private Infragistics.Win.Misc.UltraButton UBMutilSend2;
+        private Infragistics.Win.Misc.UltraButton UBMultiSend2;
         private Infragistics.Win.Misc.UltraButton UBAllSendin12;
         private Infragistics.Win.Misc.UltraButton UBAllSendin2;
         private Infragistics.Win.Misc.UltraButton UBSingleSend1;
-        private Infragistics.Win.Misc.UltraButton UBMutilSend1;
+        private Infragistics.Win.Misc.UltraButton UBMultiSend1;
         private Infragistics.Win.Misc.UltraButton UBSendout1;
         private Infragistics.Win.Misc.UltraButton UBAllSendin1;
         private Infragistics.Win.Misc.UltraButton UBClearcustomer;

@@ -257,7 +257,7 @@ namespace RENRILIA.CMS.WinMng
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UBMutilSend2_Click(object sender, EventArgs e)
+        private void UBMultiSend2_Click(object sender, EventArgs e)
         {
             if (UNEClueAmount.Value != null)
             {
@@ -507,7 +507,7 @@ namespace RENRILIA.CMS.WinMng
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UBMutilSend1_Click(object sender, EventArgs e)
+        private void UBMultiSend1_Click(object sender, EventArgs e)
         {
             if (UNECusAmount.Value != null)
             {
