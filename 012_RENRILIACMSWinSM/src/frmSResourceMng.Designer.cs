@@ -58,7 +58,7 @@ namespace RENRILIA.CMS.WinSM
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
-            this.UTEResuorceName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEResourceName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.UCSResourceStatus = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.UCCreater = new LHHComLib.ComboBoxHz2Py();
@@ -70,7 +70,7 @@ namespace RENRILIA.CMS.WinSM
             this.ultraLabel27 = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).BeginInit();
             this.ultraGroupBox2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEResuorceName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEResourceName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCSResourceStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCCreater)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEResuoceDESC)).BeginInit();
@@ -89,7 +89,7 @@ namespace RENRILIA.CMS.WinSM
             // 
             // ultraGroupBox2
             // 
-            this.ultraGroupBox2.Controls.Add(this.UTEResuorceName);
+            this.ultraGroupBox2.Controls.Add(this.UTEResourceName);
             this.ultraGroupBox2.Controls.Add(this.UCSResourceStatus);
             this.ultraGroupBox2.Controls.Add(this.ultraLabel1);
             this.ultraGroupBox2.Controls.Add(this.UCCreater);
@@ -106,12 +106,12 @@ namespace RENRILIA.CMS.WinSM
             this.ultraGroupBox2.Text = "资源库信息";
             this.ultraGroupBox2.UseAppStyling = false;
             // 
-            // UTEResuorceName
+            // UTEResourceName
             // 
-            this.UTEResuorceName.Location = new System.Drawing.Point(71, 23);
-            this.UTEResuorceName.Name = "UTEResuorceName";
-            this.UTEResuorceName.Size = new System.Drawing.Size(168, 21);
-            this.UTEResuorceName.TabIndex = 0;
+            this.UTEResourceName.Location = new System.Drawing.Point(71, 23);
+            this.UTEResourceName.Name = "UTEResourceName";
+            this.UTEResourceName.Size = new System.Drawing.Size(168, 21);
+            this.UTEResourceName.TabIndex = 0;
             // 
             // UCSResourceStatus
             // 
@@ -298,7 +298,7 @@ namespace RENRILIA.CMS.WinSM
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
             this.ultraGroupBox2.ResumeLayout(false);
             this.ultraGroupBox2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEResuorceName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEResourceName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCSResourceStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCCreater)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEResuoceDESC)).EndInit();
@@ -309,7 +309,7 @@ namespace RENRILIA.CMS.WinSM
 
         #endregion
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEResuorceName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEResourceName;
         public LHHComLib.ComboBoxHz2Py UCSResourceStatus;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         public LHHComLib.ComboBoxHz2Py UCCreater;

@@ -75,7 +75,7 @@ namespace RENRILIA.CMS.WinSM
 
             // Assumes the record exists; an empty table throws here.
             DataRow dr = dsresource.Tables[0].Rows[0];
-            UTEResuorceName.Value = Helper.GetDBString(dr["SResourceName"]);
+            UTEResourceName.Value = Helper.GetDBString(dr["SResourceName"]);
             UTEResuoceDESC.Value = Helper.GetDBString(dr["SResourceDESC"]);
             UCSResourceStatus.Value = Helper.GetDBString(dr["SResourceStatusID"]);
             UCCreater.Value = Helper.GetDBString(dr["CreateID"]);
@@ -88,7 +88,7 @@ namespace RENRILIA.CMS.WinSM
         private void SetDatesetValue()
         {
             DataRow dr = dsresource.Tables[0].Rows[0];
-            dr["SResourceName"] = Helper.GetControlValue(UTEResuorceName);
+            dr["SResourceName"] = Helper.GetControlValue(UTEResourceName);
             dr["SResourceStatusID"] = Helper.GetControlValue(UCSResourceStatus);
             dr["SResourceDESC"] = Helper.GetControlValue(UTEResuoceDESC);
             // Creator and create time are written only for new records; an edit keeps the stored

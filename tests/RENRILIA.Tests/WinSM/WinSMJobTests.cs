@@ -236,7 +236,7 @@ namespace RENRILIA.Tests.WinSM
                     {
                         if (!(m is frmSResourceMng) || m.Tag != null) return;
                         m.Tag = "filled";
-                        Get<Control>(m, "UTEResuorceName").Text = name;
+                        Get<Control>(m, "UTEResourceName").Text = name;
                         m.BeginInvoke((Action)(() => Click(m, "UBSave")));
                     };
                     Click(f, "UTBAdd5");
@@ -263,7 +263,7 @@ namespace RENRILIA.Tests.WinSM
                 {
                     d.OnModal = m =>
                     {
-                        Get<Control>(m, "UTEResuorceName").Text = name;
+                        Get<Control>(m, "UTEResourceName").Text = name;
                         m.BeginInvoke((Action)(() => Click(m, "UBClose")));
                     };
                     Click(f, "UTBAdd5");
@@ -588,7 +588,7 @@ namespace RENRILIA.Tests.WinSM
                 {
                     d.OnModal = m =>
                     {
-                        Get<Control>(m, "UTEResuorceName").Text = name + "改";
+                        Get<Control>(m, "UTEResourceName").Text = name + "改";
                         m.BeginInvoke((Action)(() => Click(m, "UBClose")));
                     };
                     Click(f, "UTBModify5");
