@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 namespace RENRILIA.CMS.WinSM
 {
     /// <summary>
-    /// 分发: Handing a mail to a sales person, opened from the mail list (modal). The first commit holds nothing behind it, so it only shows and closes.
+    /// 分发: Handing a mail to a sales person, opened from the mail list (modal). It has no logic behind it, so it only shows and closes.
     /// </summary>
     public class frmCoagentAssign : Form
     {

@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 namespace RENRILIA.CMS.WinSM
 {
     /// <summary>
-    /// 建档: Filing the sender of a mail as a customer, opened from the mail list (modal). The first commit holds nothing behind it, so it only shows and closes.
+    /// 建档: Filing the sender of a mail as a customer, opened from the mail list (modal). It has no logic behind it, so it only shows and closes.
     /// </summary>
     public class frmCoagentInfor : Form
     {

@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 namespace RENRILIA.CMS.WinSM
 {
     /// <summary>
-    /// 新邮件: New mail, opened from the inbox (modal). The first commit holds nothing behind it, so it only shows and closes.
+    /// 新邮件: New mail, opened from the inbox (modal). It has no logic behind it, so it only shows and closes.
     /// </summary>
     public class frmMailNew : Form
     {

@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 namespace RENRILIA.CMS.WinSM
 {
     /// <summary>
-    /// 导入线索: Lead import, opened from the Resource tab (modal). The first commit holds nothing behind it, so it only shows and closes.
+    /// 导入线索: Lead import, opened from the Resource tab (modal). It has no logic behind it, so it only shows and closes.
     /// </summary>
     public class frmSClueImport : Form
     {
