@@ -130,8 +130,7 @@ namespace RENRILIA.Base.BusinessRules
 			strCond = "WHERE (" + strCond + ")";
 			if (null != secuString && secuString != "") strCond += " AND " + secuString;
 
-			NoticeData ds = new BusinessRules.Notice().GetNoticeByCondition(strCond);
-			return ds;
+			return new BusinessRules.Notice().GetNoticeByCondition(strCond);
 		}
 		/// <summary>
 		/// Notice

@@ -189,8 +189,7 @@ namespace RENRILIA.Base.BusinessRules
 			strCond = "WHERE (" + strCond + ")";
 			if (null != secuString && secuString != "") strCond += " AND " + secuString;
 
-			OperatorData ds = new BusinessRules.Operator().GetOperatorByCondition(strCond);
-			return ds;
+			return new BusinessRules.Operator().GetOperatorByCondition(strCond);
 		}
 		/// <summary>
 		/// Operator

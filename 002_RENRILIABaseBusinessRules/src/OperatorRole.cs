@@ -75,8 +75,7 @@ namespace RENRILIA.Base.BusinessRules
 			strCond = "WHERE (" + strCond + ")";
 			if (null != secuString && secuString != "") strCond += " AND " + secuString;
 
-			OperatorRoleData ds = new BusinessRules.OperatorRole().GetOperatorRoleByCondition(strCond);
-			return ds;
+			return new BusinessRules.OperatorRole().GetOperatorRoleByCondition(strCond);
 		}
 		/// <summary>
 		/// OperatorRole
