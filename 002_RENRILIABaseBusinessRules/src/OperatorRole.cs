@@ -88,7 +88,7 @@ namespace RENRILIA.Base.BusinessRules
 			{
 				using (RENRILIA.Base.DataAccess.OperatorRoles objOp = new RENRILIA.Base.DataAccess.OperatorRoles())
 				{
-					return objOp.UpdateOperatorRole((DataSet)operatorroleData);
+					return objOp.UpdateOperatorRole(operatorroleData);
 				}
 			}
 			catch (Exception ex)
