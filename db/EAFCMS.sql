@@ -7,7 +7,7 @@ DELIMITER //
 CREATE OR REPLACE FUNCTION getdate() RETURNS DATETIME NOT DETERMINISTIC RETURN NOW()//
 DELIMITER ;
 
--- One table for each typed DataSet of 008 (RENRILIA.CMS.Common.Data), same columns.
+-- One table for each typed DataSet of RENRILIA.CMS.Common.Data, same columns.
 -- MailAddressData
 CREATE TABLE IF NOT EXISTS MailAddress (
   MailAddressID VARCHAR(50) NOT NULL,
@@ -486,7 +486,7 @@ INSERT IGNORE INTO SCustomerNotice (SCustomerNoticeID, NoticeCatalogID, ServiceC
 -- to its SELECT. Result columns are those the screens read.
 DELIMITER //
 
--- 010 frmServiceCenter: service history of one customer; the grid reads 服务编号.
+-- RENRILIA.CMS.ServiceCenter frmServiceCenter: service history of one customer; the grid reads 服务编号.
 CREATE OR REPLACE PROCEDURE frmSServiceList(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SServiceID AS `服务编号`, ApplyTime AS `申请时间`, ServiceDesc AS `服务内容`, ',
@@ -495,21 +495,21 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 frmSalesMng: leads added today (Rows[0][0]).
+-- RENRILIA.CMS.WinSM frmSalesMng: leads added today (Rows[0][0]).
 CREATE OR REPLACE PROCEDURE scluecount(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT COUNT(*) AS `数量` FROM EAFCMS.SClue ', IFNULL(`Condition`, ''));
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 frmSalesMng: lead follow-ups logged today (Rows[0][0]).
+-- RENRILIA.CMS.WinSM frmSalesMng: lead follow-ups logged today (Rows[0][0]).
 CREATE OR REPLACE PROCEDURE scluelogcount(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT COUNT(*) AS `数量` FROM EAFCMS.SClueLog ', IFNULL(`Condition`, ''));
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 plan-versus-actual chart: Rows[0..2][0] = new leads (Condition on SClue), lead follow-ups
+-- RENRILIA.CMS.WinSM plan-versus-actual chart: Rows[0..2][0] = new leads (Condition on SClue), lead follow-ups
 -- (Condition1 on SClueLog), customer follow-ups (Condition1 on SActivity).
 CREATE OR REPLACE PROCEDURE scluecount1(IN `Condition` TEXT, IN Condition1 TEXT)
 BEGIN
@@ -520,7 +520,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 sales pyramid: five rows, one column; row n counts the open leads that reached SPossibility
+-- RENRILIA.CMS.WinSM sales pyramid: five rows, one column; row n counts the open leads that reached SPossibility
 -- stage n (1 已找到负责人 ... 5 已打消顾虑). The condition starts with " and ".
 CREATE OR REPLACE PROCEDURE pyramidchart(IN `Condition` TEXT)
 BEGIN
@@ -534,7 +534,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 name check: leads whose name matches (condition on SClue columns).
+-- RENRILIA.CMS.WinSM name check: leads whose name matches (condition on SClue columns).
 CREATE OR REPLACE PROCEDURE frmcustomercheck1(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SClueID, CustomerName, CustomerShort, SalesID, CreateID, CreateTime, SClueStatusID, CheckName, ',
@@ -542,7 +542,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 012 name check: customers whose name matches (condition on SCustomer columns), in the columns
+-- RENRILIA.CMS.WinSM name check: customers whose name matches (condition on SCustomer columns), in the columns
 -- of frmcustomercheck1 so the two results merge into one table.
 CREATE OR REPLACE PROCEDURE frmcustomercheck2(IN `Condition` TEXT)
 BEGIN
@@ -555,7 +555,7 @@ END//
 DELIMITER ;
 
 USE EAFCMS;
--- Sales management and mail centre (012). ReasonRef and SAttribute1-6 code rows are already there.
+-- Sales management and mail centre (RENRILIA.CMS.WinSM). ReasonRef and SAttribute1-6 code rows are already there.
 
 -- Day targets of the plan-versus-actual chart (frmSalesMng Dayaction tab): per sales person, STargetCategoryID
 -- 'Self' (own plan) / 'Corp' (company plan), STargetTypeID 'ClueNew' / 'ClueTrack' / 'CustomerTrack'.

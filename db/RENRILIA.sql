@@ -480,7 +480,7 @@ INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
 ('RD0100', 'R00001', 'ME0100'),
 ('RD0101', 'R00001', 'ME0101');
 
--- Warehouse module (004): menu rows of its entry screens under 仓储管理 (ME0100, with ME0101
+-- Warehouse module (RENRILIA.Cargo.WinStorage): menu rows of its entry screens under 仓储管理 (ME0100, with ME0101
 -- 产品资料 already in db/RENRILIA.sql), each granted to role R00001.
 INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
 ('ME0102', 'frmOrderList', '调拨单列表', 'Transfer orders', 'Menu', 'frmMain', 'ME0100', 2, 'RENRILIA.Cargo.WinStorage.dll', 'RENRILIA.Cargo.WinStorage.frmOrderList', NULL),
@@ -501,7 +501,7 @@ INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
 ('RD0108', 'R00001', 'ME0108'),
 ('RD0109', 'R00001', 'ME0109');
 
--- Task module (005): memory DB tables of the task screens, menu entries, progress-mail template. Idempotent.
+-- Task module (RENRILIA.Cargo.WinTask): memory DB tables of the task screens, menu entries, progress-mail template. Idempotent.
 
 -- Menu: task list, create a task, task wizard (MDI children), granted to R00001.
 INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
@@ -520,7 +520,7 @@ INSERT IGNORE INTO TextTemplate (TextTemplateID, TextTemplateName, TextTemplateC
 ('TT0801', 'JobCustomer', '<html><body><p>尊敬的$CustomerName：</p><p>作业 $JobID（PO：$PO）的进度如下：</p>$Task<p>此致</p></body></html>'),
 ('TT0802', 'JobAgent', '<html><body><p>Dear $AgentName,</p><p>Progress of job $JobID (PO: $PO):</p>$Task</body></html>');
 
--- Air job (003) and van transport (006): menu entries (granted to R00001) and the print
+-- Air job (RENRILIA.Cargo.WinCargoAir2) and van transport (RENRILIA.Cargo.WinTrans): menu entries (granted to R00001) and the print
 -- templates the air screens name (ucUDDBPrint TemplateType; TemplateContent = the procedure in
 -- Air.RENRILIACargo.sql that gives the data). Idempotent.
 
@@ -591,9 +591,9 @@ INSERT IGNORE INTO RoleDef (RoleDefID, RoleID, SecuObjID) VALUES
 ('RD0503', 'R00001', 'ME0503'), ('RD0504', 'R00001', 'ME0504'), ('RD0505', 'R00001', 'ME0505'),
 ('RD0510', 'R00001', 'CA0500'), ('RD0511', 'R00001', 'CA0501'), ('RD0512', 'R00001', 'CA0502');
 
--- Sales management and mail centre (012).
+-- Sales management and mail centre (RENRILIA.CMS.WinSM).
 
--- Main-window menu: one group for 012, one row an entry screen (frmSalesMng, frmCMSMain, frmClueList).
+-- Main-window menu: one group for RENRILIA.CMS.WinSM, one row an entry screen (frmSalesMng, frmCMSMain, frmClueList).
 INSERT IGNORE INTO SecuObj (SecuObjID, SecuObjKey, SecuObjNameCN, SecuObjNameEN, SecuObjCatalogID, SecuObjType, ParentID, SN, DllName, ModuleName, Attribute2) VALUES
 ('ME1200', 'MenuSM', '营销管理', 'Sales', 'Menu', 'frmMain', NULL, 12, NULL, NULL, NULL),
 ('ME1201', 'frmSalesMng', '营销管理', 'Sales workbench', 'Menu', 'frmMain', 'ME1200', 1, 'RENRILIA.CMS.WinSM.dll', 'RENRILIA.CMS.WinSM.frmSalesMng', NULL),

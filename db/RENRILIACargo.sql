@@ -934,7 +934,7 @@ INSERT IGNORE INTO RENRILIA.PreLoadTable (PreLoadTableID, PreLoadTableName, IsST
 ('PL0119','RENRILIACargo..TaskCategory',0,NULL,1);
 
 USE RENRILIACargo;
--- Warehouse module (004): procedures the screens call as RENRILIACargo..<name> with the where text
+-- Warehouse module (RENRILIA.Cargo.WinStorage): procedures the screens call as RENRILIACargo..<name> with the where text
 -- they build. Each appends the text to its SELECT; result columns are those the screens read.
 DELIMITER //
 
@@ -946,7 +946,7 @@ RETURN REGEXP_REPLACE(REGEXP_REPLACE(REGEXP_REPLACE(IFNULL(c, ''),
   '(?i)(=|<>|!=)\\s*''true''', '\\1 1'),
   '(?i)(=|<>|!=)\\s*''false''', '\\1 0')//
 
--- 004 frmOrderList (调拨单列表): orders, alias SOrder; the screen reads 调拨单号.
+-- RENRILIA.Cargo.WinStorage frmOrderList (调拨单列表): orders, alias SOrder; the screen reads 调拨单号.
 CREATE OR REPLACE PROCEDURE frmSOrderList(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SOrder.SOrderID AS `调拨单号`, SOrder.OrderTime AS `调拨时间`, ',
@@ -960,7 +960,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmWOInList / frmWOOutList (待入库 / 待出库调拨单列表): orders, alias SOrder; read 调拨单号.
+-- RENRILIA.Cargo.WinStorage frmWOInList / frmWOOutList (待入库 / 待出库调拨单列表): orders, alias SOrder; read 调拨单号.
 CREATE OR REPLACE PROCEDURE frmSOrderInStorageList(IN `Condition` TEXT)
 BEGIN
   CALL frmSOrderList(`Condition`);
@@ -971,7 +971,7 @@ BEGIN
   CALL frmSOrderList(`Condition`);
 END//
 
--- 004 frmWOList (出入库单列表): work orders, aliases SWO and SO (their order); the screen reads
+-- RENRILIA.Cargo.WinStorage frmWOList (出入库单列表): work orders, aliases SWO and SO (their order); the screen reads
 -- 类型 (入库/出库), SWOID and 出入库单号.
 CREATE OR REPLACE PROCEDURE frmSWOList(IN `Condition` TEXT)
 BEGIN
@@ -988,7 +988,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmOrderMng (仓库记录 tab): the inbound / outbound work orders of an order; the condition
+-- RENRILIA.Cargo.WinStorage frmOrderMng (仓库记录 tab): the inbound / outbound work orders of an order; the condition
 -- names SWO columns unqualified; the screen reads SWOID.
 CREATE OR REPLACE PROCEDURE frmSOrderWOInList(IN `Condition` TEXT)
 BEGIN
@@ -1009,7 +1009,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmOrderMngWOChoose (reads 单号) and frmWORecord (reads 产品编号, 单位): the stock lines
+-- RENRILIA.Cargo.WinStorage frmOrderMngWOChoose (reads 单号) and frmWORecord (reads 产品编号, 单位): the stock lines
 -- moved by work orders, aliases S (SStock) and SWO.
 CREATE OR REPLACE PROCEDURE frmSOrderWOList(IN `Condition` TEXT)
 BEGIN
@@ -1024,7 +1024,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmOrderMng storage fee: stock moved by live work orders, aliases S (SStock) and WO (SWO);
+-- RENRILIA.Cargo.WinStorage frmOrderMng storage fee: stock moved by live work orders, aliases S (SStock) and WO (SWO);
 -- the screen reads OperationTime and SOrderID.
 CREATE OR REPLACE PROCEDURE CalcStock(IN `Condition` TEXT)
 BEGIN
@@ -1035,7 +1035,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmOrderTrasList (车辆登记): transport lines, condition on SOrderTrans columns; reads SOrderTransID.
+-- RENRILIA.Cargo.WinStorage frmOrderTrasList (车辆登记): transport lines, condition on SOrderTrans columns; reads SOrderTransID.
 CREATE OR REPLACE PROCEDURE frmSTransList(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SOrderTransID, SOrderID AS `调拨单号`, ',
@@ -1049,7 +1049,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmStorageCheck (库存盘点): the unchecked stock (alias ss) summed per customer, product, unit
+-- RENRILIA.Cargo.WinStorage frmStorageCheck (库存盘点): the unchecked stock (alias ss) summed per customer, product, unit
 -- and site (In and Check add, Out takes away), with the editable AdjustQuantity and exception
 -- fields; CheckID identifies a row.
 CREATE OR REPLACE PROCEDURE frmSStockCheck(IN `Condition` TEXT)
@@ -1065,7 +1065,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmSProductList (产品列表): products; reads SProductID.
+-- RENRILIA.Cargo.WinStorage frmSProductList (产品列表): products; reads SProductID.
 CREATE OR REPLACE PROCEDURE frmSProductList(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT SProductID, ProductDesc AS `产品描述`, Unit AS `单位`, ProductProperty1 AS `属性1`, ',
@@ -1074,7 +1074,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmCoagentList (合作伙伴列表): partners, alias C; reads CoagentID.
+-- RENRILIA.Cargo.WinStorage frmCoagentList (合作伙伴列表): partners, alias C; reads CoagentID.
 CREATE OR REPLACE PROCEDURE frmStorageCoagentList(IN `Condition` TEXT)
 BEGIN
   SET @sql = CONCAT('SELECT C.CoagentID, C.CoagentNameCN AS `名称`, C.CoagentShort AS `简称`, C.CoagentTel AS `电话`, ',
@@ -1110,7 +1110,7 @@ BEGIN
   PREPARE stmt FROM @sql; EXECUTE stmt; DEALLOCATE PREPARE stmt;
 END//
 
--- 004 frmOrderInvoiceList (帐单列表): the bills of a job, condition on Account columns; reads
+-- RENRILIA.Cargo.WinStorage frmOrderInvoiceList (帐单列表): the bills of a job, condition on Account columns; reads
 -- AccountStatusID and AccountID.
 CREATE OR REPLACE PROCEDURE GetFJobMngAccount(IN `Condition` TEXT)
 BEGIN
@@ -1126,7 +1126,7 @@ END//
 DELIMITER ;
 
 USE RENRILIACargo;
--- Task module (005): tables the task screens' business-number lookups and progress mail read,
+-- Task module (RENRILIA.Cargo.WinTask): tables the task screens' business-number lookups and progress mail read,
 -- and the task-type operations (screens opened from a task). Idempotent.
 
 -- Order forms (托书): TaskHelper.GetBusiIDByBusiNo / CheckBusiNo look them up by OrderFormID.
@@ -1174,7 +1174,7 @@ INSERT IGNORE INTO TaskTypeOperation (TaskTypeOperationID, TaskTypeID, Operation
  ('TTO0001','General','创建关联任务','RENRILIA.Cargo.WinTask.dll','RENRILIA.Cargo.WinTask.frmTaskSimpleNew',0);
 
 USE RENRILIACargo;
--- Air job (003) and van transport (006): the goods-total table of an air job and the
+-- Air job (RENRILIA.Cargo.WinCargoAir2) and van transport (RENRILIA.Cargo.WinTrans): the goods-total table of an air job and the
 -- procedures behind the print templates the air screens name (ucUDDBPrint TemplateType ArriveBLA,
 -- AIRMANI, AIRTrans; the Template rows are in Air.RENRILIA.sql). Each procedure appends the
 -- screen's where text to its SELECT. GetFJobMngAccount (bill list) is in Storage.RENRILIACargo.sql.

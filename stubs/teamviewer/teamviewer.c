@@ -1,4 +1,4 @@
-/* Stands in for the remote-control program (TeamViewer) that the service centre (010) starts as
+/* Stands in for the remote-control program (TeamViewer) that the service centre (RENRILIA.CMS.ServiceCenter) starts as
  * <startup>\TeamViewer\TeamViewer.exe (SCHelper.StartTeamViewer, with " -i "<ID>" --Password "<pw>""
  * from frmServiceSettle) and looks for as a running process named "teamviewer"
  * (frmServiceCenter.IsCheckServiceInfoPass). A native program, so that Mono reports its process

@@ -1,4 +1,4 @@
-// Stands in for the data layer of the CMS WCF service: reads and writes the 008 typed DataSets in
+// Stands in for the data layer of the CMS WCF service: reads and writes the RENRILIA.CMS.Common.Data typed DataSets in
 // MariaDB EAFCMS. Condition texts sent by the clients are given SQL and are appended as sent, after
 // the small translation of what MariaDB lacks (DESIGN.md); values of new SQL go as parameters.
 using System;
@@ -14,7 +14,7 @@ namespace CMSService
 {
     internal static class CMSDb
     {
-        // Columns that are Boolean in any 008 DataSet; they are TINYINT(1) in EAFCMS.
+        // Columns that are Boolean in any RENRILIA.CMS.Common.Data DataSet; they are TINYINT(1) in EAFCMS.
         private static readonly HashSet<string> BoolColumns = new HashSet<string>(
             typeof(SClueData).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(DataSet)) && t.GetConstructor(Type.EmptyTypes) != null)
