@@ -388,7 +388,7 @@ namespace RENRILIA.Tests.Air
 
         internal static void MenuClick(string moduleName)
         {
-            MenuStrip menu = (MenuStrip)RENRILIA.Tests.Client.B1LoginTests.Find(SignIn(), "MSMain");
+            MenuStrip menu = (MenuStrip)RENRILIA.Tests.Client.LoginTests.Find(SignIn(), "MSMain");
             Func<ToolStripItemCollection, ToolStripMenuItem> find = null;
             find = items =>
             {

@@ -40,7 +40,7 @@ namespace RENRILIA.Tests.Storage
         public static Form Open(string moduleName)
         {
             frmMain m = SignIn();
-            MenuStrip menu = (MenuStrip)B1LoginTests.Find(m, "MSMain");
+            MenuStrip menu = (MenuStrip)LoginTests.Find(m, "MSMain");
             ToolStripMenuItem item = Items(menu.Items).First(i => i.Tag is DataRow && Convert.ToString(((DataRow)i.Tag)["ModuleName"]) == moduleName);
             item.PerformClick();
             Application.DoEvents();

@@ -44,7 +44,7 @@ namespace RENRILIA.Tests.Task
         public static T OpenFromMenu<T>(string secuObjKey) where T : Form
         {
             frmMain m = SignIn();
-            MenuStrip menu = (MenuStrip)B1LoginTests.Find(m, "MSMain");
+            MenuStrip menu = (MenuStrip)LoginTests.Find(m, "MSMain");
             ToolStripMenuItem item = menu.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.OfType<ToolStripMenuItem>())
                 .First(i => Convert.ToString(((DataRow)i.Tag)["SecuObjKey"]) == secuObjKey);
             item.PerformClick();

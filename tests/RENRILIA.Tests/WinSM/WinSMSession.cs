@@ -43,7 +43,7 @@ namespace RENRILIA.Tests.WinSM
         public T OpenFromMenu<T>(string secuObjKey) where T : Form
         {
             frmMain main = SignIn();
-            MenuStrip menu = (MenuStrip)B1LoginTests.Find(main, "MSMain");
+            MenuStrip menu = (MenuStrip)LoginTests.Find(main, "MSMain");
             ToolStripMenuItem item = menu.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.OfType<ToolStripMenuItem>())
                 .First(i => Convert.ToString(((DataRow)i.Tag)["SecuObjKey"]) == secuObjKey);
             item.PerformClick();

@@ -17,7 +17,7 @@ namespace RENRILIA.Tests.CMS
     /// through WCFCMSLayer and the CMS service stand-in; and the rules of a request's status.
     /// </summary>
     [Collection("Client")]
-    public class C2ServiceRequestTests : IClassFixture<CmsFixture>
+    public class ServiceRequestTests : IClassFixture<CmsFixture>
     {
         /// <summary>A request of the test customer as the service centre saves it.</summary>
         private static string NewRequest(string status)

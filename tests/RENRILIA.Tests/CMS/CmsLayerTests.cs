@@ -19,7 +19,7 @@ namespace RENRILIA.Tests.CMS
     /// service stand-in; and HandleFaultException's code lookup.
     /// </summary>
     [Collection("Client")]
-    public class C5CmsLayerTests : IClassFixture<CmsFixture>
+    public class CmsLayerTests : IClassFixture<CmsFixture>
     {
         [Fact]
         public void SessionAndSessionlessCallsReachTheService()

@@ -19,7 +19,7 @@ namespace RENRILIA.Tests.CMS
     /// frmCustomerMailImport from the menu), through WCFCMSLayer and the CMS service stand-in.
     /// </summary>
     [Collection("Client")]
-    public class C4MailImportTests : IClassFixture<CmsFixture>
+    public class MailImportTests : IClassFixture<CmsFixture>
     {
         /// <summary>A .xls in a new folder, named file, whose Sheet1 has the header 邮箱 and one row per cell.</summary>
         private static string Workbook(string file, params string[] cells)

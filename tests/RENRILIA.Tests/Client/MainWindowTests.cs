@@ -16,14 +16,14 @@ namespace RENRILIA.Tests.Client
     /// start-up method fills Helper and shows the main window whose menu is the operator's SecuObj rows.
     /// </summary>
     [Collection("Client")]
-    public class B2MainWindowTests
+    public class MainWindowTests
     {
         private const string OperatorID = "admin";
 
         private static List<string> MenuRowsOf(string operatorID)
         {
             List<string> ids = new List<string>();
-            using (MySqlConnection conn = new MySqlConnection(B1LoginTests.ConnectionString))
+            using (MySqlConnection conn = new MySqlConnection(LoginTests.ConnectionString))
             {
                 conn.Open();
                 MySqlCommand cmd = new MySqlCommand(
@@ -64,7 +64,7 @@ namespace RENRILIA.Tests.Client
                 Assert.Equal("管理员", Helper.operatorName);
                 Assert.NotNull(Helper.memoryDB);
 
-                MenuStrip menu = (MenuStrip)B1LoginTests.Find(main, "MSMain");
+                MenuStrip menu = (MenuStrip)LoginTests.Find(main, "MSMain");
                 List<ToolStripMenuItem> items = Flatten(menu.Items).ToList();
                 List<string> expected = MenuRowsOf(OperatorID);
                 Assert.NotEmpty(expected);

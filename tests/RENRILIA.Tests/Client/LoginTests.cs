@@ -9,7 +9,7 @@ namespace RENRILIA.Tests.Client
     /// B1: the login goes through WCFLayer to SecurityHelper.Login on the Base service.
     /// </summary>
     [Collection("Client")]
-    public class B1LoginTests
+    public class LoginTests
     {
         internal const string ConnectionString = "Server=127.0.0.1;Database=RENRILIA;User ID=renrilia;Password=renrilia";
 

@@ -19,7 +19,7 @@ namespace RENRILIA.Tests.CMS
     /// rate and close, history and the record's detail.
     /// </summary>
     [Collection("Client")]
-    public class C1ServiceCenterTests : IClassFixture<CmsFixture>
+    public class ServiceCenterTests : IClassFixture<CmsFixture>
     {
         [Fact]
         public void SubmitPollRateAndFindTheRequestInTheHistory()

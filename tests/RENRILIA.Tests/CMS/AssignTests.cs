@@ -15,7 +15,7 @@ namespace RENRILIA.Tests.CMS
     /// WCFCMSLayer and the CMS service stand-in.
     /// </summary>
     [Collection("Client")]
-    public class C3AssignTests : IClassFixture<CmsFixture>
+    public class AssignTests : IClassFixture<CmsFixture>
     {
         private const string From = CmsFixture.OperatorID;
         private const string To = "admin";
