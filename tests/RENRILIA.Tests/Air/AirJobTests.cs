@@ -128,7 +128,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A1_NewAirJobIsSavedWithItsGoods()
+        public void NewAirJobIsSavedWithItsGoods()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -146,7 +146,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A2_HouseBillIsSavedWithItsGoodsAndTotalled()
+        public void HouseBillIsSavedWithItsGoodsAndTotalled()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -179,7 +179,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A3_MasterBillIsSavedWithItsBusinessFile()
+        public void MasterBillIsSavedWithItsBusinessFile()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -199,7 +199,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A4_FeesAreSavedWithTheJobAndGiveTheGrossProfit()
+        public void FeesAreSavedWithTheJobAndGiveTheGrossProfit()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -216,7 +216,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A5_BillGathersTheJobsUnbilledFees()
+        public void BillGathersTheJobsUnbilledFees()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -248,7 +248,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A6_ArrivalNoticeOfAHouseBillIsSaved()
+        public void ArrivalNoticeOfAHouseBillIsSaved()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -275,7 +275,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A7_ManifestOfTheJobIsMadeAndPrinted()
+        public void ManifestOfTheJobIsMadeAndPrinted()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -342,7 +342,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A8_TickedCheckListItemIsLogged()
+        public void TickedCheckListItemIsLogged()
         {
             frmJobAirMng job = NewSavedJob();
             try
@@ -359,7 +359,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void A9_JobPropertyAndAdvancedSearchOpenFromTheMenu()
+        public void JobPropertyAndAdvancedSearchOpenFromTheMenu()
         {
             string mode = null;
             bool search = false;

@@ -27,7 +27,7 @@ namespace RENRILIA.Tests.Air
         /// its designer hides the export button (UBExport.Visible = false) and no code shows it.
         /// </summary>
         [Fact]
-        public void V1_NewVanJobIsSavedWithItsFreightThenEdited()
+        public void NewVanJobIsSavedWithItsFreightThenEdited()
         {
             frmJobTransMng job = (frmJobTransMng)Open("RENRILIA.Cargo.WinTrans.frmJobTransMng");
             string id = job.UTEJobTransID.Text;
@@ -108,7 +108,7 @@ namespace RENRILIA.Tests.Air
         }
 
         [Fact]
-        public void V2_AgentFeeOfAFoundVanJobIsSaved()
+        public void AgentFeeOfAFoundVanJobIsSaved()
         {
             string id = SeedVanJob();
             Form frm = Open("RENRILIA.Cargo.WinTrans.frmAgentFeeMng");

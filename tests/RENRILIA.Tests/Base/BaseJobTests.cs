@@ -20,7 +20,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B3_SaveOperatorWithRoleAndDetail_ThenVerify()
+        public void SaveOperatorWithRoleAndDetail_ThenVerify()
         {
             string email = Unique() + "@127.0.0.1";
             OperatorData op = new OperatorData();
@@ -53,7 +53,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B4_SessionSavedAsLoginDoes_LogoutStampsIt()
+        public void SessionSavedAsLoginDoes_LogoutStampsIt()
         {
             string guid = Guid.NewGuid().ToString();
             SessionData s = new SessionData();
@@ -75,7 +75,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B5_CodeTableSaveAndLoadByName()
+        public void CodeTableSaveAndLoadByName()
         {
             string name = "部门" + Unique();
             CodeTableData ct = new CodeTableData();
@@ -94,7 +94,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B6_NewNoticeIsListedUntilProcessed()
+        public void NewNoticeIsListedUntilProcessed()
         {
             string recipient = Unique();
             Assert.True(new NoticeSystem().NewNotice(recipient, "Task", "标题", "内容", "", "", "", "", "admin"));
@@ -108,7 +108,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B7_ExcelTemplateWithConfigSavedTogether()
+        public void ExcelTemplateWithConfigSavedTogether()
         {
             ExcelTemplateData et = new ExcelTemplateData();
             DataRow r = et.Tables["ExcelTemplate"].NewRow();
@@ -129,7 +129,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B8_SqlInSqlServerFormRunsAndGB2BIGConverts()
+        public void SqlInSqlServerFormRunsAndGB2BIGConverts()
         {
             DataSet ds = new DBSyncSystem().GetDataSetBySQLCmd("SELECT OperatorID, convert(varchar(10), EffTime, 120) AS Eff FROM RENRILIA..Operator WHERE OperatorID='admin'");
             Assert.Equal("2000-01-01", ds.Tables[0].Rows[0]["Eff"]);
@@ -138,7 +138,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B9_UnknownMachineIsRecordedUnauthorizedThenApplies()
+        public void UnknownMachineIsRecordedUnauthorizedThenApplies()
         {
             string machine = Unique();
             Assert.False(new AuthorizedMachineSystem().CheckAuthorizedMachine(machine, "host1", "127.0.0.1"));
@@ -152,7 +152,7 @@ namespace RENRILIA.Tests.Base
         }
 
         [Fact]
-        public void B10_UploadedFileRoundTripAndMailSent()
+        public void UploadedFileRoundTripAndMailSent()
         {
             UploadFileData f = new UploadFileData();
             DataRow r = f.Tables["UploadFile"].NewRow();

@@ -24,7 +24,7 @@ namespace RENRILIA.Tests.Storage
     public class StorageJobTests
     {
         [Fact]
-        public void S1_OrderListFindsAnOrderAndDeletesItSoftly()
+        public void OrderListFindsAnOrderAndDeletesItSoftly()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 5);
             Form list = Open("RENRILIA.Cargo.WinStorage.frmOrderList");
@@ -51,7 +51,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S10_StockInFromTheWaitingListStoresTheProductsAndFinishesTheOrder()
+        public void StockInFromTheWaitingListStoresTheProductsAndFinishesTheOrder()
         {
             string product = NewID("SPT");
             string id = SeedOrder("InStorage", product, 8);
@@ -119,7 +119,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S10_OrderScreenExportWritesTheStockInSlipFromItsTemplate()
+        public void OrderScreenExportWritesTheStockInSlipFromItsTemplate()
         {
             string product = NewID("SPT");
             string id = SeedOrder("InStorage", product, 8);
@@ -152,7 +152,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S14_NewProductIsSavedFromTheProductList()
+        public void NewProductIsSavedFromTheProductList()
         {
             Form list = Open("RENRILIA.Cargo.WinStorage.frmSProductList");
             try
@@ -182,7 +182,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S8_WorkOrderListDeletesAWorkOrderAndItsStock()
+        public void WorkOrderListDeletesAWorkOrderAndItsStock()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 3);
             string swoID = NewID("SWO");
@@ -213,7 +213,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S15_NewPartnerIsSavedFromThePartnerList()
+        public void NewPartnerIsSavedFromThePartnerList()
         {
             Form list = Open("RENRILIA.Cargo.WinStorage.frmCoagentList");
             try
@@ -242,7 +242,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S11_StockOutWarnsOfAShortageAndStoresTheOutLines()
+        public void StockOutWarnsOfAShortageAndStoresTheOutLines()
         {
             string product = NewID("SPT");
             string id = SeedOrder("OutStorage", product, 5);
@@ -278,7 +278,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S7_VehicleIsRegisteredInFromTheVehicleList()
+        public void VehicleIsRegisteredInFromTheVehicleList()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 2);
             string carNo = NewID("粤B");
@@ -307,7 +307,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S13_StockCheckAdjustsTheStockAndRecordsTheException()
+        public void StockCheckAdjustsTheStockAndRecordsTheException()
         {
             string customer = NewID("CU");
             string product = NewID("SPT");
@@ -347,7 +347,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S2_NewOrderWithAProductLineIsSavedFromTheOrderList()
+        public void NewOrderWithAProductLineIsSavedFromTheOrderList()
         {
             string product = NewID("SPT");
             Exec("INSERT INTO SProduct (SProductID, ProductDesc, Unit) VALUES (@0, @0, 'PCS')", product);
@@ -386,7 +386,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S6_OrderFeeIsBilledFromTheOrderBillsList()
+        public void OrderFeeIsBilledFromTheOrderBillsList()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 4);
             string feeID = NewID("JB");
@@ -436,7 +436,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S12_StockInWorkOrderIsEditedFromTheWorkOrderList()
+        public void StockInWorkOrderIsEditedFromTheWorkOrderList()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 3);
             string swoID = NewID("SWO");
@@ -521,7 +521,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S3_StorageFeeOfAStockOutWorkOrderCountsTheDaysSinceTheProductCameIn()
+        public void StorageFeeOfAStockOutWorkOrderCountsTheDaysSinceTheProductCameIn()
         {
             string product = NewID("SPT");
             string inOrder = SeedOrder("InStorage", product, 20);
@@ -560,7 +560,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S4_OutboundLineIsChangedToAProductPickedFromTheStockRecordWithItsStock()
+        public void OutboundLineIsChangedToAProductPickedFromTheStockRecordWithItsStock()
         {
             string product = NewID("SPT");
             string stocked = NewID("SPT");
@@ -613,7 +613,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S5_TransportLineAddedInsideAnOrderIsSavedWithTheOrder()
+        public void TransportLineAddedInsideAnOrderIsSavedWithTheOrder()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 2);
             string carNo = NewID("沪A");

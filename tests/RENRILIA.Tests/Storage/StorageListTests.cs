@@ -25,7 +25,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S9_WaitingListsShowTheOpenOrdersOfTheirType()
+        public void WaitingListsShowTheOpenOrdersOfTheirType()
         {
             string customer = NewID("CU");
             Exec("INSERT INTO Coagent (CoagentID, CoagentNameCN, CoagentShort, IsCustomer, CoagentStatusID) VALUES (@0, @0, @0, 1, 'Normal')", customer);
@@ -50,7 +50,7 @@ namespace RENRILIA.Tests.Storage
         }
 
         [Fact]
-        public void S16_OpenBillIsSettledFromTheFinanceList()
+        public void OpenBillIsSettledFromTheFinanceList()
         {
             string id = SeedOrder("InStorage", NewID("SPT"), 1);
             string accountID = NewID("AC");

@@ -46,7 +46,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T1_TaskListShowsTheOperatorsCountersAndACounterListsItsTasks()
+        public void TaskListShowsTheOperatorsCountersAndACounterListsItsTasks()
         {
             NewTask("T1 紧急", "tk01", "admin", "TaskInit", priority: "1");
             frmTaskList list = OpenFromMenu<frmTaskList>("frmTaskList");
@@ -65,7 +65,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T2_SearchFindsOnlyTheTasksTheOperatorMaySee()
+        public void SearchFindsOnlyTheTasksTheOperatorMaySee()
         {
             string text = "T2检索" + Guid.NewGuid().ToString("N").Substring(0, 6);
             string seen = NewTask(text + " 可见", "tk01", "tk01", "TaskInit");
@@ -86,7 +86,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T3_TheListOpensTrackingAndANewTaskJoinsTheList()
+        public void TheListOpensTrackingAndANewTaskJoinsTheList()
         {
             string text = "T3列表" + Guid.NewGuid().ToString("N").Substring(0, 6);
             frmTaskList list = OpenFromMenu<frmTaskList>("frmTaskList");
@@ -111,7 +111,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T4_CreateATaskWithACommonSummaryAndItsNotice()
+        public void CreateATaskWithACommonSummaryAndItsNotice()
         {
             NewTask("T4常用概要", "admin", "admin", "TaskFinish");
             frmTaskNew f = OpenFromMenu<frmTaskNew>("frmTaskNew");
@@ -141,7 +141,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T6_WizardCreatesTheTasksOfTheDefaultExcelTemplate()
+        public void WizardCreatesTheTasksOfTheDefaultExcelTemplate()
         {
             frmWizardTaskNew f = OpenFromMenu<frmWizardTaskNew>("frmWizardTaskNew");
             UltraOptionSet type = Get<UltraOptionSet>(f, "UOSType");
@@ -164,7 +164,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T7_TrackingShowsTheTaskWithMemosSubTasksAttachmentsAndOperations()
+        public void TrackingShowsTheTaskWithMemosSubTasksAttachmentsAndOperations()
         {
             string id = NewTask("T7查看", "tk01", "admin", "TaskAccept");
             NewTask("T7子任务", "admin", "admin", "TaskInit", parentID: id);
@@ -185,7 +185,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T8_AcceptThenSettleOnceTheSubTasksAreFinished()
+        public void AcceptThenSettleOnceTheSubTasksAreFinished()
         {
             string id = NewTask("T8状态", "tk01", "admin", "TaskInit");
             string sub = NewTask("T8子任务", "admin", "admin", "TaskAccept", parentID: id);
@@ -202,7 +202,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T9_ReassignGivesTheNewTaskerItsAccessRow()
+        public void ReassignGivesTheNewTaskerItsAccessRow()
         {
             string id = NewTask("T9分配", "admin", "admin", "TaskAccept");
             frmTaskMng f = OpenTask(id);
@@ -220,7 +220,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T10_EditMemoWorkLogAndAttachmentAreSaved()
+        public void EditMemoWorkLogAndAttachmentAreSaved()
         {
             string id = NewTask("T10编辑", "admin", "admin", "TaskInit");
             frmTaskMng f = OpenTask(id);
@@ -256,7 +256,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T11_SubTaskAndFollowUpsFromTheWorkFlow()
+        public void SubTaskAndFollowUpsFromTheWorkFlow()
         {
             string id = NewTask("T11父任务", "tk01", "admin", "TaskAccept");
             frmTaskMng f = OpenTask(id);
@@ -290,7 +290,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T12_ProgressMailIsPreviewedAndSentToTheJobsCustomerContact()
+        public void ProgressMailIsPreviewedAndSentToTheJobsCustomerContact()
         {
             string job = "JB" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Exec("INSERT INTO Job (JobID, JobNo, CustomerID, PO, JobSourceID) VALUES (@j, @j, 'CA000001', 'PO-77', 'Normal')", new MySqlParameter("@j", job));
@@ -316,7 +316,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T13_ABusinessNumberBecomesItsBusinessID()
+        public void ABusinessNumberBecomesItsBusinessID()
         {
             frmTaskNew f = OpenFromMenu<frmTaskNew>("frmTaskNew");
             string text = "T13业务号" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -330,7 +330,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T14_EachTaskTypeOperationOpensItsScreenWithTheTask()
+        public void EachTaskTypeOperationOpensItsScreenWithTheTask()
         {
             DataTable ops = new DataTable();
             new MySqlDataAdapter("SELECT TaskTypeOperationID, TaskTypeID, OperationName, ModuleName FROM TaskTypeOperation", TaskSession.Cargo).Fill(ops);
@@ -349,7 +349,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T5_ARelatedTaskFromATaskOperationTakesTheBusinessOfItsTask()
+        public void ARelatedTaskFromATaskOperationTakesTheBusinessOfItsTask()
         {
             string id = NewTask("T14关联", "admin", "admin", "TaskAccept", categoryID: "Coagent", busiID: "CA000001");
             frmTaskMng f = OpenTask(id);
@@ -390,7 +390,7 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
-        public void T15_MailHelpShowsAndCanBeTurnedOff()
+        public void MailHelpShowsAndCanBeTurnedOff()
         {
             string config = Path.Combine(Helper.startupPath, "LocalConfig.xml");
             string saved = File.ReadAllText(config);

@@ -113,7 +113,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M1CustomerListFindsTheCustomerByName()
+        public void CustomerListFindsTheCustomerByName()
         {
             string name = NewID("客户");
             WinSMSession.Exec("INSERT INTO SCustomer (SCustomerID, SCustomerName, SCustomerShort, SalesID, SCustomerStageID, SCustomerStatusID, CreateID, CreateTime) VALUES (@id, @n, @n, 'admin', '0', 'Normal', 'admin', NOW())",
@@ -148,7 +148,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M2FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
+        public void FollowUpSaveWritesTheLeadAndOneLogThenToCustomerMovesIt()
         {
             string name = NewID("线索");
             string id = AddClue(name);
@@ -186,7 +186,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M3LeadManagementAddsALeadAndVoidsIt()
+        public void LeadManagementAddsALeadAndVoidsIt()
         {
             string name = NewID("新线索");
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
@@ -223,7 +223,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M4ResourceLibraryAddsAResource()
+        public void ResourceLibraryAddsAResource()
         {
             string name = NewID("资源");
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
@@ -251,7 +251,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M4ClosingANewResourceUnsavedSavesNothing()
+        public void ClosingANewResourceUnsavedSavesNothing()
         {
             string name = NewID("资源");
             frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
@@ -278,7 +278,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M5LeadDevelopmentSearchFindsTheNewLeadByName()
+        public void LeadDevelopmentSearchFindsTheNewLeadByName()
         {
             string name = NewID("开发");
             string id = AddClue(name);
@@ -299,7 +299,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M6PyramidChartCountsTheOpenLeadsPerStage()
+        public void PyramidChartCountsTheOpenLeadsPerStage()
         {
             AddClue(NewID("漏斗"), null, "3");
             long stage3 = Convert.ToInt64(WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE SalesID='admin' AND SClueStatusID<>'Close' AND SPossibilityID>='3'"));
@@ -319,7 +319,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M7PlanVersusActualShowsTodaysCountsAndTargets()
+        public void PlanVersusActualShowsTodaysCountsAndTargets()
         {
             AddClue(NewID("今日"));
             long today = Convert.ToInt64(WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE SalesID='admin' AND DATE(CreateTime)=DATE(NOW())"));
@@ -341,7 +341,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M8LeadRecordNameCheckListsTheSimilarLeadThenSaves()
+        public void LeadRecordNameCheckListsTheSimilarLeadThenSaves()
         {
             string old = NewID("相似");
             string oldID = AddClue(old);
@@ -379,7 +379,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M9LeadViewShowsTheChosenLead()
+        public void LeadViewShowsTheChosenLead()
         {
             string name = NewID("查看");
             string id = AddClue(name);
@@ -404,7 +404,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M10NewCustomerIsSavedAfterTheNameCheck()
+        public void NewCustomerIsSavedAfterTheNameCheck()
         {
             string name = NewID("新客户");
             string clueID = AddClue(name);
@@ -450,7 +450,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M11CustomerFollowUpSavesThePlanAndOneActivity()
+        public void CustomerFollowUpSavesThePlanAndOneActivity()
         {
             string name = NewID("跟踪");
             string id = NewID("CU");
@@ -682,7 +682,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M12LeadListFindsTheLeadByShortName()
+        public void LeadListFindsTheLeadByShortName()
         {
             string name = NewID("列表");
             string id = AddClue(name);
@@ -702,7 +702,7 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
-        public void M13MailCentreShowsTheViewOfEachEntry()
+        public void MailCentreShowsTheViewOfEachEntry()
         {
             frmCMSMain f = s.OpenFromMenu<frmCMSMain>("frmCMSMain");
             try
