@@ -18,7 +18,7 @@ using static RENRILIA.Tests.Storage.StorageSession;
 namespace RENRILIA.Tests.Air
 {
     /// <summary>
-    /// Air jobs A1–A9, each from the main window behind the licence check: the job screen opened
+    /// Air jobs, each from the main window behind the licence check: the job screen opened
     /// from its menu entry (a new job), filled, clicked, and the database read; then the rules the
     /// jobs rest on (bill totals, gross profit, finish and close checks, the billed-fee lock).
     /// </summary>

@@ -15,14 +15,14 @@ using static RENRILIA.Tests.Storage.StorageSession;
 namespace RENRILIA.Tests.Air
 {
     /// <summary>
-    /// Van transport jobs V1, V2 from the main window behind the licence check, the lock of a
+    /// Van transport jobs from the main window behind the licence check, the lock of a
     /// billed freight and the "changed elsewhere" rule of the van job save.
     /// </summary>
     [Collection("Client")]
     public class TransJobTests
     {
         /// <summary>
-        /// V1: a new van job from the menu is saved with its freight, then opened again as its list
+        /// A new van job from the menu is saved with its freight, then opened again as its list
         /// opens it (mode M with the job ID), changed and saved. The screen offers no Excel export:
         /// its designer hides the export button (UBExport.Visible = false) and no code shows it.
         /// </summary>

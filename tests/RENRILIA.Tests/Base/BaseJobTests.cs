@@ -10,7 +10,7 @@ using Xunit;
 namespace RENRILIA.Tests.Base
 {
     /// <summary>
-    /// One test per job B3-B10 through the facade classes, against the RENRILIA database.
+    /// One test per base job through the facade classes, against the RENRILIA database.
     /// </summary>
     public class BaseJobTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace RENRILIA.Tests.CMS
 {
     /// <summary>
-    /// C3: reassigning leads and customers from one sales person to another (frmAssign from the menu) through
+    /// Reassigning leads and customers from one sales person to another (frmAssign from the menu) through
     /// WCFCMSLayer and the CMS service stand-in.
     /// </summary>
     [Collection("Client")]

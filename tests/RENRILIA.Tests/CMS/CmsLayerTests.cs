@@ -15,7 +15,7 @@ using Xunit;
 namespace RENRILIA.Tests.CMS
 {
     /// <summary>
-    /// C5: WCFCMSLayer (session calls) and PublicCMSLayer (sessionless calls) through the one CMS proxy and the
+    /// WCFCMSLayer (session calls) and PublicCMSLayer (sessionless calls) through the one CMS proxy and the
     /// service stand-in; and HandleFaultException's code lookup.
     /// </summary>
     [Collection("Client")]

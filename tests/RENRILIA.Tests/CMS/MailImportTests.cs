@@ -15,7 +15,7 @@ using Xunit;
 namespace RENRILIA.Tests.CMS
 {
     /// <summary>
-    /// C4: importing customers' mail addresses from an Excel sheet named after the operator (RENRILIA.CMS.WinMng and RENRILIA.CMS.Mail
+    /// Importing customers' mail addresses from an Excel sheet named after the operator (RENRILIA.CMS.WinMng and RENRILIA.CMS.Mail
     /// frmCustomerMailImport from the menu), through WCFCMSLayer and the CMS service stand-in.
     /// </summary>
     [Collection("Client")]

@@ -14,7 +14,7 @@ using Xunit;
 namespace RENRILIA.Tests.CMS
 {
     /// <summary>
-    /// C1: the customer's service centre (frmServiceCenter from the main window's menu) through PublicCMSLayer /
+    /// The customer's service centre (frmServiceCenter from the main window's menu) through PublicCMSLayer /
     /// WCFCMSLayer and the CMS service stand-in: remote assist, submit a request and poll for the support contact,
     /// rate and close, history and the record's detail.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace RENRILIA.Tests.CMS
 {
     /// <summary>
-    /// C2: the support staff's request list (frmServiceRequestList from the menu) and the settle screen it opens,
+    /// The support staff's request list (frmServiceRequestList from the menu) and the settle screen it opens,
     /// through WCFCMSLayer and the CMS service stand-in; and the rules of a request's status.
     /// </summary>
     [Collection("Client")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace RENRILIA.Tests.Client
 {
     /// <summary>
-    /// B1: the login goes through WCFLayer to SecurityHelper.Login on the Base service.
+    /// The login goes through WCFLayer to SecurityHelper.Login on the Base service.
     /// </summary>
     [Collection("Client")]
     public class LoginTests

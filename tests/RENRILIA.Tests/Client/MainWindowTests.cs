@@ -12,7 +12,7 @@ using Xunit;
 namespace RENRILIA.Tests.Client
 {
     /// <summary>
-    /// B2: behind the licence check (a Session row saved as Login saves it after its checks), the
+    /// Behind the licence check (a Session row saved as Login saves it after its checks), the
     /// start-up method fills Helper and shows the main window whose menu is the operator's SecuObj rows.
     /// </summary>
     [Collection("Client")]

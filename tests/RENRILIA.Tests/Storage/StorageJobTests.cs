@@ -17,7 +17,7 @@ using static RENRILIA.Tests.Storage.StorageSession;
 namespace RENRILIA.Tests.Storage
 {
     /// <summary>
-    /// Warehouse jobs S1–S16, each from the main window behind the licence check: the screen opened
+    /// Warehouse jobs, each from the main window behind the licence check: the screen opened
     /// from its menu entry, filled, clicked, and the database read.
     /// </summary>
     [Collection("Client")]

@@ -13,8 +13,8 @@ using static RENRILIA.Tests.Storage.StorageSession;
 namespace RENRILIA.Tests.Storage
 {
     /// <summary>
-    /// Warehouse jobs S9 (orders waiting for stock-in / stock-out) and S16 (warehouse bills and
-    /// their settlement), each from its main-menu entry behind the licence check.
+    /// The warehouse lists of orders waiting for stock-in / stock-out and of warehouse bills and
+    /// their settlement, each from its main-menu entry behind the licence check.
     /// </summary>
     [Collection("Client")]
     public class StorageListTests

@@ -19,7 +19,7 @@ using static RENRILIA.Tests.Task.TaskSession;
 namespace RENRILIA.Tests.Task
 {
     /// <summary>
-    /// T1-T15: each task job driven on its real screen, opened from the main window's menu (or as the
+    /// Each task job driven on its real screen, opened from the main window's menu (or as the
     /// screen that opens it does), with the result read back from the database.
     /// </summary>
     [Collection("Client")]

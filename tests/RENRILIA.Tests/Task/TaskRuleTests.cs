@@ -16,7 +16,7 @@ namespace RENRILIA.Tests.Task
     /// <summary>
     /// The rules the task jobs rest on: who may move a task to which status, the task list's counters,
     /// and which tasks an operator may see through the access rows. (Settle refused while a sub-task is
-    /// open is checked in T8.)
+    /// open is checked in TaskJobTests.AcceptThenSettleOnceTheSubTasksAreFinished.)
     /// </summary>
     [Collection("Client")]
     public class TaskRuleTests

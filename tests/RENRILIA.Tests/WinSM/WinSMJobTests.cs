@@ -14,7 +14,7 @@ using Xunit;
 namespace RENRILIA.Tests.WinSM
 {
     /// <summary>
-    /// Jobs M1-M13 (sales management and mail centre, RENRILIA.CMS.WinSM), each from the main window behind the licence check.
+    /// The sales management and mail centre jobs (RENRILIA.CMS.WinSM), each from the main window behind the licence check.
     /// </summary>
     [Collection("Client")]
     public class WinSMJobTests : IClassFixture<WinSMSession>
