@@ -54,7 +54,7 @@ namespace RENRILIA.Tests.Task
             Assert.True(WaitFor(() => ulb.Groups[0].Items.Exists("TaskUrgent")));
             long todo = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskerID='admin' AND TaskStatusID IN ('TaskInit','TaskAccept')"));
             long urgent = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskerID='admin' AND TaskStatusID IN ('TaskInit','TaskAccept') AND TaskPriorityID='1'"));
-            Shot(list, "T1_list");
+            Shot(list, "list");
             ListBox lb = (ListBox)typeof(Group).GetField("List", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ulb.Groups[0]);
             Assert.Contains("待我处理的任务:" + todo, lb.Items.Cast<Item>().Select(i => i.Text));
 
@@ -79,7 +79,7 @@ namespace RENRILIA.Tests.Task
             Get<UltraDateTimeEditor>(list, "UDTEEndDate").Value = DateTime.Now.AddDays(1);
             using (new Dialogs()) Get<UltraButton>(list, "UBQuery").PerformClick();
             UltraGrid grid = Get<UltraGrid>(list, "UGList");
-            Shot(list, "T2_search");
+            Shot(list, "search");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal(seen, grid.Rows[0].Cells["TaskID"].Value);
             list.Close();
@@ -103,7 +103,7 @@ namespace RENRILIA.Tests.Task
             Get<UltraButton>(list, "UBTaskTrack").PerformClick();
             Pump();
             frmTaskMng track = SignIn().MdiChildren.OfType<frmTaskMng>().Last();
-            Shot(track, "T3_track");
+            Shot(track, "track");
             Assert.Equal(id, track.id);
             Assert.Equal("一般任务：" + text, Get<UltraLabel>(track, "ULTaskSumm").Text);
             track.Close();
@@ -130,7 +130,7 @@ namespace RENRILIA.Tests.Task
             Get<UltraTextEditor>(f, "UTETaskSumm").Value = text;
             Get<UltraComboEditor>(f, "UCTaskerID").Value = "tk01";
             Get<UltraCheckEditor>(f, "UCEIsNotifyTip").Checked = true;
-            Shot(f, "T4_new");
+            Shot(f, "new");
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(f, "UBSave").PerformClick(); Pump(); Assert.Contains("任务创建成功！", d.Shown); }
 
             string id = Convert.ToString(Scalar("SELECT TaskID FROM Task WHERE TaskSumm=@s AND TaskerID='tk01' AND ApplyID='admin' AND TaskStatusID='TaskInit'", new MySqlParameter("@s", text)));
@@ -156,7 +156,7 @@ namespace RENRILIA.Tests.Task
             DateTime before = DateTime.Now.AddSeconds(-5);
             Get<UltraButton>(f, "UBNext").PerformClick();
             Pump();
-            Shot(f, "T6_wizard");
+            Shot(f, "wizard");
             Assert.Equal(2, Get<UltraGrid>(f, "UGList").Rows.Count);
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(f, "UBCreateTemplate").PerformClick(); Pump(); }
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskSumm='准备报关资料' AND TaskerID='admin' AND TaskTypeID='General' AND CreateTime>=@t AND DATEDIFF(PreFinishTime, CreateTime)=3", new MySqlParameter("@t", before))));
@@ -173,7 +173,7 @@ namespace RENRILIA.Tests.Task
             Exec("INSERT INTO Attachment (AttachmentID, AttachmentCategoryID, BusiID, AttachmentName, CreateID, CreateTime) VALUES (@a, 'Task', @t, 'a.txt', 'admin', NOW())",
                 new MySqlParameter("@a", "AT" + id), new MySqlParameter("@t", id));
             frmTaskMng f = OpenTask(id);
-            Shot(f, "T7_view");
+            Shot(f, "view");
             Assert.Equal("任务管理：一般任务", f.Text);
             Assert.Equal(1, Get<UltraGrid>(f, "UGMemo").Rows.Count);
             Assert.Equal(1, Get<UltraGrid>(f, "UGSubTask").Rows.Count);
@@ -211,7 +211,7 @@ namespace RENRILIA.Tests.Task
             ClickItem(bar, "Assign");
             Get<UltraComboEditor>(f, "UCTaskerID").Value = "tk01";
             Get<UltraTextEditor>(f, "UTEAssignDesc").Value = "请接手";
-            Shot(f, "T9_assign");
+            Shot(f, "assign");
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(f, "UBAssign").PerformClick(); Assert.Contains("分配成功！", d.Shown); }
             Assert.Equal("tk01", Scalar("SELECT TaskerID FROM Task WHERE TaskID=@id", new MySqlParameter("@id", id)));
             Assert.Equal("TaskInit", Status(id));
@@ -249,7 +249,7 @@ namespace RENRILIA.Tests.Task
             Get<UltraTextEditor>(f, "UTEFileName").Text = Path.GetFileName(file);
             Get<UltraTextEditor>(f, "UTEAttachmentDesc").Value = "T10附件";
             using (new Dialogs()) Get<UltraButton>(f, "UBUpload").PerformClick();
-            Shot(f, "T10_edit");
+            Shot(f, "edit");
             Assert.Equal(Path.GetFileName(file), Scalar("SELECT AttachmentName FROM Attachment WHERE BusiID=@id AND AttachmentCategoryID='Task'", new MySqlParameter("@id", id)));
             Assert.Equal(1, Get<UltraGrid>(f, "UGAttachmentList").Rows.Count);
             f.Close();
@@ -284,7 +284,7 @@ namespace RENRILIA.Tests.Task
             Pump();
             Assert.Equal(1, Get<UltraGrid>(f, "UGFollowWorkList").Rows.Count);
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(f, "UBFollowFlowCreate").PerformClick(); Pump(); Assert.Contains("创建后续任务成功！", d.Shown); }
-            Shot(f, "T11_follow");
+            Shot(f, "follow");
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE ParentID=@id AND TaskTypeID='General' AND ApplyID='admin' AND TaskID NOT IN (@d) AND TaskSumm IS NULL", new MySqlParameter("@id", id), new MySqlParameter("@d", done))));
             f.Close();
         }
@@ -298,7 +298,7 @@ namespace RENRILIA.Tests.Task
                 new MySqlParameter("@c", "JC" + job), new MySqlParameter("@j", job));
             string id = NewTask("T12订舱确认", "admin", "admin", "TaskAccept", typeID: "Coagent", categoryID: "Job", busiID: job, mailCustomer: true);
             frmTaskMng f = OpenTask(id);
-            Shot(f, "T12_preview");
+            Shot(f, "preview");
             Assert.Contains("PO-77", Get<TextBox>(f, "WBCustomer").Text);
 
             string folder = Path.Combine(Path.GetTempPath(), "h12mail-" + job);
@@ -359,7 +359,7 @@ namespace RENRILIA.Tests.Task
             Get<UltraTextEditor>(related, "UTETaskSumm").Value = text;
             Get<UltraComboEditor>(related, "UCTaskTypeID").Value = "General";
             Get<UltraComboEditor>(related, "UCTaskerID").Value = "admin";
-            Shot(related, "T14_related");
+            Shot(related, "related");
             using (Dialogs d = new Dialogs()) { Get<UltraButton>(related, "UBSave").PerformClick(); Pump(); Assert.Contains("任务创建成功！", d.Shown); }
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Task WHERE TaskSumm=@s AND ParentID=@id AND BusiID='CA000001' AND BusiNo='CA000001' AND TaskCategoryID='Coagent' AND BusiNoDesc='合作伙伴简称'",
                 new MySqlParameter("@s", text), new MySqlParameter("@id", id))));

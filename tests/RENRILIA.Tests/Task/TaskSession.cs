@@ -136,12 +136,12 @@ namespace RENRILIA.Tests.Task
             return Convert.ToString(Scalar("SELECT TaskStatusID FROM Task WHERE TaskID=@id", new MySqlParameter("@id", taskID)));
         }
 
-        /// <summary>Saves a picture of the screen under /tmp/h12shots when that folder exists.</summary>
+        /// <summary>Saves a picture of the screen under /tmp/renrilia-shots when that folder exists.</summary>
         public static void Shot(Control c, string name)
         {
-            if (!Directory.Exists("/tmp/h12shots")) return;
+            if (!Directory.Exists("/tmp/renrilia-shots")) return;
             Pump(200);
-            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("import", "-window root " + Path.Combine("/tmp/h12shots", name + ".png")))
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("import", "-window root " + Path.Combine("/tmp/renrilia-shots", name + ".png")))
             {
                 p.WaitForExit(10000);
             }
