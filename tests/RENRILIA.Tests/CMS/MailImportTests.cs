@@ -24,7 +24,7 @@ namespace RENRILIA.Tests.CMS
         /// <summary>A .xls in a new folder, named file, whose Sheet1 has the header 邮箱 and one row per cell.</summary>
         private static string Workbook(string file, params string[] cells)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "c4_" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "mailimport_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string path = Path.Combine(dir, file);
             HSSFWorkbook book = new HSSFWorkbook();

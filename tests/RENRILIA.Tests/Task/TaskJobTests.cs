@@ -301,7 +301,7 @@ namespace RENRILIA.Tests.Task
             Shot(f, "preview");
             Assert.Contains("PO-77", Get<TextBox>(f, "WBCustomer").Text);
 
-            string folder = Path.Combine(Path.GetTempPath(), "h12mail-" + job);
+            string folder = Path.Combine(Path.GetTempPath(), "smtpsink-" + job);
             using (new SmtpSink.SmtpSink(2526, folder))
             using (new Dialogs())
             {
