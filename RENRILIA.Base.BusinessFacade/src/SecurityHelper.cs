@@ -92,12 +92,12 @@ namespace RENRILIA.Base.BusinessFacade
                     {
                         throw ExceptionHelper.CreateApplicationException(ExceptionCode.LoginBranchLicenseInvalid, "许可信息配置错误！");
                     }
-
-                    // 认证用户账号
-                    sessionID = AuthenticateEmail(userEmail, password);
-
-                    #endregion
                 }
+
+                // 认证用户账号
+                sessionID = AuthenticateEmail(userEmail, password);
+
+                #endregion
 
                 #region 创建会话信息
 
@@ -217,12 +217,12 @@ namespace RENRILIA.Base.BusinessFacade
                     {
                         throw ExceptionHelper.CreateApplicationException(ExceptionCode.LoginBranchLicenseInvalid, "许可信息配置错误！");
                     }
-
-                    // 认证用户账号
-                    Authenticate(username, password);
-
-                    #endregion
                 }
+
+                // 认证用户账号
+                Authenticate(username, password);
+
+                #endregion
 
                 #region 创建会话信息
                 

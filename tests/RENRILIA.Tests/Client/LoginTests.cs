@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using MySqlConnector;
+using RENRILIA.Base.Base;
 using RENRILIA.Base.WinMain;
 using Xunit;
 
@@ -48,6 +49,38 @@ namespace RENRILIA.Tests.Client
                 Assert.NotEqual(DialogResult.OK, login.DialogResult);
             }
             Assert.Equal(before, SessionCount());
+        }
+
+        private static void Exec(string sql, string machineID)
+        {
+            using (MySqlConnection conn = new MySqlConnection(ConnectionString))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@machineID", machineID);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void VipMachineStillChecksThePasswordAndOpensNoSession()
+        {
+            long before = SessionCount();
+            Exec("INSERT INTO SysParm (SysParmID, SysParmValue) VALUES ('VIPClientLoginTest', @machineID)", Helper.GetMachineID());
+            try
+            {
+                using (frmLogin login = Login("admin", "wrong"))
+                {
+                    Assert.Equal("", login.sessionID);
+                    Assert.Equal("用户名 admin 的密码不正确！", Find(login, "lblMessage").Text);
+                    Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                }
+                Assert.Equal(before, SessionCount());
+            }
+            finally
+            {
+                Exec("DELETE FROM SysParm WHERE SysParmID='VIPClientLoginTest' AND SysParmValue=@machineID", Helper.GetMachineID());
+            }
         }
 
         [Fact]
