@@ -430,22 +430,22 @@ namespace RENRILIA.CMS.Mail
                     if (IsMailSplitChar(email[i].ToString(), split))
                     {
                         haschar = true;
-                        string prefixstring = email.Substring(startindex, i - startindex);
-                        mailaddress.Add(prefixstring);
+                        string prefixstring = email.Substring(startindex, i - startindex).Trim();
+                        if (prefixstring != "") mailaddress.Add(prefixstring);
                         startindex = i + 1;
                         continue;
                     }
                 }
                 if (!haschar)
                 {
-                    mailaddress.Add(email);
+                    if (email.Trim() != "") mailaddress.Add(email.Trim());
                 }
                 else
                 {
                     if (startindex < email.Length)
                     {
-                        string lastsubstr = email.Substring(startindex, email.Length - startindex);
-                        mailaddress.Add(lastsubstr);
+                        string lastsubstr = email.Substring(startindex, email.Length - startindex).Trim();
+                        if (lastsubstr != "") mailaddress.Add(lastsubstr);
                     }
                 }
                 string EmailRealAddress = string.Empty;
@@ -531,9 +531,9 @@ namespace RENRILIA.CMS.Mail
                 if (dr[MailAddressData.MailAddressColumn.ColumnName] != DBNull.Value
                     && dr[MailAddressData.MailAddressColumn.ColumnName]!=null)
                 {
-                    // Comparison ignores case. Because it is a substring test, it also finds an
-                    // address inside a row that holds several joined addresses.
-                    if (dr[MailAddressData.MailAddressColumn.ColumnName].ToString().ToLower().Contains(em.ToLower()))
+                    // Comparison ignores case. The address is found when a row holds it alone or
+                    // as one of several ";"-joined addresses, not when it is part of a longer one.
+                    if ((";" + dr[MailAddressData.MailAddressColumn.ColumnName].ToString().ToLower() + ";").Contains(";" + em.ToLower() + ";"))
                     {
                         return true;
                     }
@@ -541,7 +541,7 @@ namespace RENRILIA.CMS.Mail
                 
             }
 
-            string currentExpressionID = string.Format("{0} like '%{1}%'", MailAddressData.MailAddressColumn.ColumnName, em);
+            string currentExpressionID = string.Format("{0} = '{1}' or {0} like '{1};%' or {0} like '%;{1}' or {0} like '%;{1};%'", MailAddressData.MailAddressColumn.ColumnName, em);
             DataRow[] drs = dsEmail.Tables[0].Select(currentExpressionID);
             if (drs.Length > 0)
             {

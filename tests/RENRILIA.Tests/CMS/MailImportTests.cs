@@ -163,5 +163,37 @@ namespace RENRILIA.Tests.CMS
                 main.Close();
             }
         }
+
+        [Fact]
+        public void PerCellImportKeepsAddressesThatArePartOfLongerOnesAndReadsSpacesAndEmptyPiecesAroundSeparators()
+        {
+            string tag = "c4p" + DateTime.Now.ToString("HHmmssfff");
+            CmsFixture.Exec(CmsFixture.ConnectionString,
+                "INSERT INTO MailAddress (MailAddressID, MailAddress, CreateID, MailAddressStatusID, SendCount) VALUES (@id, @m, 'admin', 'Normal', 0)",
+                "@id", tag, "@m", "joann." + tag + "@example.com;k." + tag + "@example.com");
+            // ann is part of a stored address, ob of one imported above; K is stored (other case), C imported above.
+            string path = Workbook(CmsFixture.OperatorID + ".xls",
+                "ann." + tag + "@example.com",
+                "bob." + tag + "@example.com; K." + tag + "@example.com;;c." + tag + "@example.com",
+                "ob." + tag + "@example.com;C." + tag + "@example.com");
+            frmMain main = CmsFixture.SignIn(CmsFixture.OperatorID);
+            try
+            {
+                Form screen = CmsFixture.OpenFromMenu(main, "ME0505");
+                PickFile(screen, path);
+                using (Dialogs d = new Dialogs())
+                {
+                    CmsFixture.Get<UltraButton>(screen, "UBImport").PerformClick();
+                    Assert.Equal(new[] { "导入完毕!" }, d.Shown);
+                }
+                DataView rows = (DataView)CmsFixture.Get<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "UGList").DataSource;
+                Assert.Equal(new[] { "ann." + tag + "@example.com", "bob." + tag + "@example.com;c." + tag + "@example.com", "ob." + tag + "@example.com" },
+                    rows.Cast<DataRowView>().Select(r => Convert.ToString(r["MailAddress"])).ToArray());
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
     }
 }
