@@ -201,19 +201,19 @@ namespace RENRILIA.CMS.WinSM
             row["SAttribute5Desc"] = Helper.GetControlValue(UTESAttribute5);
             row["SAttribute6Desc"] = Helper.GetControlValue(UTESAttribute6);
             row["OtherDesc"] = Helper.GetControlValue(UTEOtherDesc);
-            // These fields are written on every save, including edits. An edit therefore also
-            // resets CreateID, CreateTime, status, possibility and plan to the values set here.
-            row["CreateID"] = Helper.operatorID;
-            row["CreateTime"] = Helper.GetSysTime();
-            row["SClueStatusID"] = "Normal";
+            // CheckName and RegistTime are written on every save, including edits.
             row["CheckName"] = Helper.GetControlValue(UTECheckName);
-            row["SPossibilityID"] = "0";
-            row["PlanDesc"] = "第一次联系客户";
             row["RegistTime"] = Helper.GetControlValue(UDTERegistTime);
             if (mode == "N")
             {
-                // A new lead always starts at SeqNo 1 and is not yet transferred to a mail
-                // address.
+                // Only a new lead gets its creator, creation time, the Normal status, possibility
+                // 0 and the first-contact plan, so an edit keeps them. It always starts at SeqNo 1
+                // and is not yet transferred to a mail address.
+                row["CreateID"] = Helper.operatorID;
+                row["CreateTime"] = Helper.GetSysTime();
+                row["SClueStatusID"] = "Normal";
+                row["SPossibilityID"] = "0";
+                row["PlanDesc"] = "第一次联系客户";
                 row["SeqNo"] = 1;
                 row["IsTransToMailAddress"] = false;
             }
@@ -233,8 +233,10 @@ namespace RENRILIA.CMS.WinSM
                 }
 
                 // If either address field differs from the stored value, IsTransToMailAddress is
-                // reset to false. If both are unchanged, the loaded value is kept.
-                if (!(UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(ds.Tables[0].Rows[0]["PrincipalEmail"])) &&
+                // reset to false. If both are unchanged, or the fresh read did not return exactly
+                // one row, the loaded value is kept.
+                if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count == 1 &&
+                    !(UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(ds.Tables[0].Rows[0]["PrincipalEmail"])) &&
                     UTEOtherEmail.Text.Trim().Equals(Helper.GetDBString(ds.Tables[0].Rows[0]["OtherEmail"]))))
                 {
                     row["IsTransToMailAddress"] = false;

@@ -223,6 +223,40 @@ namespace RENRILIA.Tests.WinSM
         }
 
         [Fact]
+        public void LeadManagementModifyKeepsTheLeadsProgressAndCreator()
+        {
+            string name = NewID("修改线索");
+            string id = AddClue(name, null, "3");
+            WinSMSession.Exec("UPDATE SClue SET SClueStatusID='Customer', PlanDesc='第三次拜访', CreateID='sales2', CreateTime='2020-01-02 03:04:05' WHERE SClueID=@id",
+                new MySqlParameter("@id", id));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "线索管理");
+                Get<Control>(f, "UTESeqNo").Text = "1";
+                Click(f, "UTBSearch4");
+                Activate(Get<UltraGrid>(f, "UGClue4"), "SClueID", id);
+                Click(f, "UTBModify4");
+                frmSClueNew n = Application.OpenForms.OfType<frmSClueNew>().Last();
+                Assert.Equal(id, n.id);
+                Get<Control>(n, "UTECustomerTel").Text = "021-7777";
+                using (var d = new Dialogs())
+                {
+                    Click(n, "UBSave");
+                    Assert.Contains("保存成功。", d.Shown);
+                }
+                // The edit is saved; status, possibility, plan and creator stay as they were.
+                Assert.Equal("021-7777|Customer|3|第三次拜访|sales2|2020-01-02 03:04:05", WinSMSession.Scalar(
+                    "SELECT CONCAT_WS('|', CustomerTel, SClueStatusID, SPossibilityID, PlanDesc, CreateID, CreateTime) FROM SClue WHERE SClueID=@id",
+                    new MySqlParameter("@id", id)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void ResourceLibraryAddsAResource()
         {
             string name = NewID("资源");
