@@ -91,8 +91,11 @@ namespace RENRILIA.CMS.WinSM
 
 
 
-            //先将所有控件设置成没有权限
-            myControls.DisableAll();
+            // Only view mode disables every input control; in any other mode they stay editable.
+            if (this.mode == "V")
+            {
+                myControls.DisableAll();
+            }
             this.InitialUlabel();
         }
 
