@@ -145,8 +145,8 @@ namespace RENRILIA.CMS.WinSM
         }
         private void UTBModify4_Click(object sender, EventArgs e)
         {
-            // Editing needs a row in the grid. The active row supplies the lead id.
-            if (0 != UGClue4.Rows.Count)
+            // Editing needs a row in the grid and an active one, which supplies the lead id.
+            if (0 != UGClue4.Rows.Count && UGClue4.ActiveRow != null)
             {
                 frmSClueNew fSclue = new frmSClueNew();
                 fSclue.mode = "M";
