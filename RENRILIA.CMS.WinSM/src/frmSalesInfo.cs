@@ -1944,10 +1944,12 @@ namespace RENRILIA.CMS.WinSM
 
             this.UTEDevRecord.Text = Helper.GetDBString(dr["DevelopRecord"]);
 
-            // The reminder is always off on load, whatever IsRemind holds in the row. Calling the
-            // handler directly disables the plan date and text to match, because setting Checked
-            // to false on an unchecked box raises no event.
-            UCEIsRemind.Checked = false;
+            // The reminder and its plan description and time are loaded from the row. Calling the
+            // handler directly enables or disables the plan date and text to match, because setting
+            // Checked to the value the box already holds raises no event.
+            UCEIsRemind.Checked = Helper.GetDBBool(dr[CMS.Common.Data.SClueData.ISREMIND_FIELD]);
+            UCEPlanDesc.Text = Helper.GetDBString(dr[CMS.Common.Data.SClueData.PLANDESC_FIELD]);
+            UDTEPlanTime.Value = Helper.GetDBDateTime(dr[CMS.Common.Data.SClueData.PLANTIME_FIELD]);
             UCEIsRemind_CheckedChanged(null, null);
         }
 
@@ -1978,16 +1980,16 @@ namespace RENRILIA.CMS.WinSM
             dr[CMS.Common.Data.SClueData.SATTRIBUTE6DESC_FIELD] = Helper.GetControlValue(this.UTESAttribute6);
             dr[CMS.Common.Data.SClueData.OTHERDESC_FIELD] = Helper.GetControlValue(this.UTEOtherDesc);
 
+            // A new lead starts with status "Normal" and possibility "0". Saving an existing lead
+            // keeps the stored ones, which this form does not show.
             if (mode == "N")
             {
                 dr[CMS.Common.Data.SClueData.CREATEID_FIELD] = Helper.operatorID;
                 dr[CMS.Common.Data.SClueData.CREATETIME_FIELD] = Helper.GetSysTime();
+                dr[CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD] = "Normal";
+                dr[CMS.Common.Data.SClueData.SPOSSIBILITYID_FIELD] = "0";
             }
-            // Every save resets the status to "Normal" and the possibility to "0", whatever was
-            // stored before.
-            dr[CMS.Common.Data.SClueData.SCLUESTATUSID_FIELD] = "Normal";
             dr[CMS.Common.Data.SClueData.CHECKNAME_FIELD] = Helper.GetControlValue(this.UTECheckName);
-            dr[CMS.Common.Data.SClueData.SPOSSIBILITYID_FIELD] = "0";
             dr[CMS.Common.Data.SClueData.PRINCIPALTEL_FIELD] = Helper.GetControlValue(this.UTEPrincipalTel);
             dr[CMS.Common.Data.SClueData.ISMOBILEPRINCIPALTEL_FIELD] = Helper.GetControlValue(this.UCEIsMobilePrincipalTel);
             // With the reminder off, the plan description and time are always cleared, so an old
@@ -2144,9 +2146,10 @@ namespace RENRILIA.CMS.WinSM
                 }
                 // IsTransToMailAddress is reset to false only when either e-mail field differs
                 // from the server copy, compared after trimming. Unchanged addresses keep the
-                // stored flag.
-                if (UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD]))
-                    && this.UTEOtherEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.OTHEREMAIL_FIELD])))
+                // stored flag, and so does a save whose fresh read did not return the one row.
+                if (dsMail == null || dsMail.Tables.Count != 1 || dsMail.Tables[0].Rows.Count != 1
+                    || (UTEPrincipalEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.PRINCIPALEMAIL_FIELD]))
+                    && this.UTEOtherEmail.Text.Trim().Equals(Helper.GetDBString(dsMail.Tables[0].Rows[0][CMS.Common.Data.SClueData.OTHEREMAIL_FIELD]))))
                 {
                     //不做任何处理
                 }

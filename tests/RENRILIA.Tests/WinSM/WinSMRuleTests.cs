@@ -15,7 +15,7 @@ namespace RENRILIA.Tests.WinSM
     /// <summary>
     /// Rules the sales jobs rest on: one follow-up log a lead a day and the desk's daily counters, the
     /// principal's e-mail that finishing and the move to a customer need, the customer that keeps its
-    /// lead, and the duplicate e-mail check of a new lead.
+    /// lead, the duplicate e-mail check of a new lead, and the stored values that re-saving a lead keeps.
     /// </summary>
     [Collection("Client")]
     public class WinSMRuleTests : IClassFixture<WinSMSession>
@@ -174,6 +174,39 @@ namespace RENRILIA.Tests.WinSM
                 }
                 n.Close();
                 Assert.Equal(1L, WinSMSession.Scalar("SELECT COUNT(*) FROM SClue WHERE CustomerShort=@n AND PrincipalEmail=@e", new MySqlParameter("@n", name), new MySqlParameter("@e", email)));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void ResavingALeadFromLeadDevelopmentKeepsItsPlanStatusAndPossibility()
+        {
+            string name = NewID("再存");
+            string id = AddClue(name, null, "3");
+            WinSMSession.Exec("UPDATE SClue SET IsRemind=1, PlanDesc='上门拜访', PlanTime='2031-05-06', SClueStatusID='Finish' WHERE SClueID=@id", new MySqlParameter("@id", id));
+            frmSalesMng f = s.OpenFromMenu<frmSalesMng>("frmSalesMng");
+            try
+            {
+                SideBar(f, "客户开发");
+                Get<Control>(f, "UTESClueName").Text = name;
+                Click(f, "UBClueQuery");
+                Activate(Get<UltraGrid>(f, "UGSClueList"), "SClueID", id);
+                Click(f, "UBSClueModify");
+                frmSalesInfo n = Application.OpenForms.OfType<frmSalesInfo>().Last();
+                using (var d = new Dialogs())
+                {
+                    Click(n, "UBSave");
+                    Assert.Contains("保存成功。", d.Shown);
+                }
+                n.Close();
+                Assert.True(Convert.ToBoolean(Clue("IsRemind", id)));
+                Assert.Equal("上门拜访", Clue("PlanDesc", id));
+                Assert.Equal(new DateTime(2031, 5, 6), Clue("PlanTime", id));
+                Assert.Equal("Finish", Clue("SClueStatusID", id));
+                Assert.Equal("3", Clue("SPossibilityID", id));
             }
             finally
             {
