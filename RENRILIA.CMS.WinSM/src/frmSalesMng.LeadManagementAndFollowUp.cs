@@ -316,7 +316,7 @@ namespace RENRILIA.CMS.WinSM
         {
             // A lead marked as having a principal email cannot be saved while that email box is
             // empty.
-            if (this.UCEIsPrincipalEmail.Checked && (this.UTEPrincipalEmail.Value==null || this.UTEPrincipalEmail.Value == DBNull.Value))
+            if (this.UCEIsPrincipalEmail.Checked && string.IsNullOrEmpty(Helper.GetDBString(this.UTEPrincipalEmail.Value)))
             {
                 Helper.MsgInformation("请输入负责人邮箱！");
                 return;
