@@ -502,7 +502,7 @@ namespace RENRILIA.Cargo.WinTask
             }
         }
 
-        private void UCTaskTypeID_ImeModeChanged(object sender, EventArgs e)
+        private void UCTaskTypeID_ItemNotInList(object sender, Infragistics.Win.UltraWinEditors.ValidationErrorEventArgs e)
         {
             if (UCTaskTypeID.Text != "")
             {

@@ -375,7 +375,7 @@ namespace RENRILIA.Cargo.WinTask
 			this.UCTaskTypeID.Size = new System.Drawing.Size(338, 21);
 			this.UCTaskTypeID.TabIndex = 0;
 			this.UCTaskTypeID.ValueChanged += new System.EventHandler(this.UCTaskTypeID_ValueChanged);
-			this.UCTaskTypeID.ImeModeChanged += new System.EventHandler(this.UCTaskTypeID_ImeModeChanged);
+			this.UCTaskTypeID.ItemNotInList += new Infragistics.Win.UltraWinEditors.UltraComboEditor.ItemNotInListEventHandler(this.UCTaskTypeID_ItemNotInList);
 			// 
 			// UTEBusiNoEdit
 			// 

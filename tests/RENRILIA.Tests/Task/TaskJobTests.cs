@@ -256,6 +256,32 @@ namespace RENRILIA.Tests.Task
         }
 
         [Fact]
+        public void EditKeepsTheTaskTypeOnAnImeSwitchAndRefusesATypeNotInTheList()
+        {
+            string id = NewTask("任务类型", "admin", "admin", "TaskAccept");
+            frmTaskMng f = OpenTask(id);
+            UltraExplorerBar bar = Get<UltraExplorerBar>(f, "UEBTask");
+            ClickItem(bar, "Advance");
+            ClickItem(bar, "Edit");
+            UltraComboEditor type = Get<UltraComboEditor>(f, "UCTaskTypeID");
+            using (Dialogs d = new Dialogs())
+            {
+                type.ImeMode = ImeMode.On;   // as switching the input method does
+                Pump();
+                Assert.Empty(d.Shown);
+                Assert.Equal("General", type.Value);
+                type.Text = "";   // the user clears the box and types a name not in the list
+                type.Text = "没有的任务";
+                // leaving the box validates it
+                typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(type, new object[] { new System.ComponentModel.CancelEventArgs() });
+                Pump();
+                Assert.Contains("输入的任务名不合法，请重新选择！", d.Shown);
+                Assert.Equal("", type.Text);
+            }
+            f.Close();
+        }
+
+        [Fact]
         public void SubTaskAndFollowUpsFromTheWorkFlow()
         {
             string id = NewTask("T11父任务", "tk01", "admin", "TaskAccept");
