@@ -37,7 +37,7 @@ namespace RENRILIA.CMS.WinSM
                     }
                     else
                     {
-                        if (this.UCEIsPrincipalEmail.Checked && (this.UTEPrincipalEmail.Value==null||this.UTEPrincipalEmail.Value==System.DBNull.Value))
+                        if (this.UCEIsPrincipalEmail.Checked && string.IsNullOrEmpty(Helper.GetDBString(this.UTEPrincipalEmail.Value)))
                         {
                             Helper.MsgInformation("请输入负责人邮箱！");
                             return;
@@ -257,7 +257,7 @@ namespace RENRILIA.CMS.WinSM
                     }
                     else 
                     {
-                        if (this.UCEIsPrincipalEmail.Checked && (this.UTEPrincipalEmail.Value == null || this.UTEPrincipalEmail.Value == System.DBNull.Value))
+                        if (this.UCEIsPrincipalEmail.Checked && string.IsNullOrEmpty(Helper.GetDBString(this.UTEPrincipalEmail.Value)))
                         {
                             Helper.MsgInformation("请输入负责人邮箱！");
                             return;
